@@ -1,0 +1,654 @@
+namespace AxiPlotLibrary
+{
+    using System;
+    using System.Windows.Forms;
+    
+    public partial class AxiXYPlotX : System.Windows.Forms.AxHost {
+        
+        /// <summary>
+        /// Subscribers to this event are kept as one multicast delegate in ge. The add and remove
+        /// accessors below replace that delegate as a whole, which is what keeps them correct when
+        /// called from more than one thread at once.
+        /// </summary>
+        public event IiXYPlotXEvents_OnRemoveDataCursorEventHandler OnRemoveDataCursor {
+            add {
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler2;
+                // This reads the current list once as the starting guess. Invocation lists are
+                // immutable, so code that raises the event from a copy of ge keeps a stable list
+                // even while this loop swaps in a new one.
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.ge;
+                do {
+                    handler2 = handler;
+                    // Delegate.Combine returns value itself when handler2 is null, and returns
+                    // handler2 when value is null. Subscribing null therefore changes nothing.
+                    // Subscribing the same handler twice adds it twice, so it runs twice per raise
+                    // until it is removed twice.
+                    IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataCursorEventHandler) Delegate.Combine(handler2, value);
+                    // CompareExchange stores the combined list only if the field still holds the
+                    // exact list read into handler2, and it returns whatever the field held at
+                    // that moment. If another thread subscribed or unsubscribed in between, the
+                    // returned value differs, the combined list is dropped and the loop retries on
+                    // the newer list. No subscription is lost, and no lock is taken.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.ge, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler2;
+                // This reads a fresh snapshot and does not reuse any earlier value. Removal must
+                // start from the list as it stands now.
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.ge;
+                do {
+                    handler2 = handler;
+                    // Delegate.Remove takes out the last occurrence of value only. If value was
+                    // never subscribed, or is null, it returns the same list, so the exchange
+                    // writes back an identical reference and the loop ends on the first pass.
+                    // Removing the last handler yields null, which leaves the field empty again.
+                    IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataCursorEventHandler) Delegate.Remove(handler2, value);
+                    // This uses the same compare-and-retry step as the add accessor. A concurrent
+                    // add can land between the read and the write, and without the check it would
+                    // be overwritten.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.ge, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnRemoveDataView follows the same lock-free pattern with field gf. Handler order follows
+        /// subscription order, and a duplicate subscription needs a matching duplicate removal.
+        /// </summary>
+        public event IiXYPlotXEvents_OnRemoveDataViewEventHandler OnRemoveDataView {
+            add {
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.gf;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveDataViewEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Combine(handler2, value);
+                    // If another thread changes gf between the read and this exchange, the
+                    // exchange fails and the loop runs again with the value returned here.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.gf, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.gf;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveDataViewEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Remove(handler2, value);
+                    // Removing a handler that was never added leaves gf untouched, and the loop
+                    // exits at once.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.gf, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnRemoveLegend keeps its subscribers in gg. Add and remove are atomic with respect to
+        /// each other across threads.
+        /// </summary>
+        public event IiXYPlotXEvents_OnRemoveLegendEventHandler OnRemoveLegend {
+            add {
+                IiXYPlotXEvents_OnRemoveLegendEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.gg;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveLegendEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Combine(handler2, value);
+                    // The retry loop ends only when gg still held the list this pass started from.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.gg, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnRemoveLegendEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.gg;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveLegendEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.gg, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnRemoveLimit keeps its subscribers in gh, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnRemoveLimitEventHandler OnRemoveLimit {
+            add {
+                IiXYPlotXEvents_OnRemoveLimitEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.gh;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveLimitEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.gh, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnRemoveLimitEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.gh;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveLimitEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Remove(handler2, value);
+                    // Once the last handler is removed, gh becomes null, so anything that raises
+                    // the event must treat null as having no subscribers.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.gh, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnRemoveTable keeps its subscribers in gi. Each add or remove builds a new list and
+        /// publishes it atomically.
+        /// </summary>
+        public event IiXYPlotXEvents_OnRemoveTableEventHandler OnRemoveTable {
+            add {
+                IiXYPlotXEvents_OnRemoveTableEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.gi;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveTableEventHandler handler3 = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.gi, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnRemoveTableEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.gi;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveTableEventHandler handler3 = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.gi, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnRemoveAnnotation keeps its subscribers in gj, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnRemoveAnnotationEventHandler OnRemoveAnnotation {
+            add {
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.gj;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.gj, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.gj;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Remove(handler2, value);
+                    // If the exchange fails because another thread changed gj, only this pass's
+                    // new list is thrown away. The loop then retries with the list that is
+                    // current.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.gj, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnDataPointMoved keeps its subscribers in gk. Duplicate adds result in duplicate calls.
+        /// </summary>
+        public event IiXYPlotXEvents_OnDataPointMovedEventHandler OnDataPointMoved {
+            add {
+                IiXYPlotXEvents_OnDataPointMovedEventHandler handler2;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.gk;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnDataPointMovedEventHandler handler3 = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.gk, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnDataPointMovedEventHandler handler2;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.gk;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnDataPointMovedEventHandler handler3 = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.gk, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelXAxis keeps its subscribers in gl, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelXAxisEventHandler OnMouseWheelXAxis {
+            add {
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.gl;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.gl, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.gl;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.gl, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelYAxis keeps its subscribers in gm, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelYAxisEventHandler OnMouseWheelYAxis {
+            add {
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.gm;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.gm, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.gm;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.gm, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelDataView keeps its subscribers in gn, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelDataViewEventHandler OnMouseWheelDataView {
+            add {
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.gn;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.gn, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.gn;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.gn, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelLegend keeps its subscribers in go, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelLegendEventHandler OnMouseWheelLegend {
+            add {
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.go;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.go, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.go;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.go, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelChannel keeps its subscribers in gp, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelChannelEventHandler OnMouseWheelChannel {
+            add {
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.gp;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.gp, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.gp;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.gp, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelLimit keeps its subscribers in gq, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelLimitEventHandler OnMouseWheelLimit {
+            add {
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.gq;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.gq, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.gq;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.gq, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelDataCursor keeps its subscribers in gr, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler OnMouseWheelDataCursor {
+            add {
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.gr;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.gr, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.gr;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.gr, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseWheelAnnotation keeps its subscribers in gs, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler OnMouseWheelAnnotation {
+            add {
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.gs;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.gs, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler2;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.gs;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.gs, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnDataPointCustomizeHint keeps its subscribers in gt, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler OnDataPointCustomizeHint {
+            add {
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler2;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.gt;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler3 = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.gt, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler2;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.gt;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler3 = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.gt, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseDownDataPoint keeps its subscribers in gu, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseDownDataPointEventHandler OnMouseDownDataPoint {
+            add {
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler2;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.gu;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.gu, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler2;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.gu;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.gu, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseMoveDataPoint keeps its subscribers in gv, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseMoveDataPointEventHandler OnMouseMoveDataPoint {
+            add {
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler2;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.gv;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.gv, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler2;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.gv;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.gv, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnMouseUpDataPoint keeps its subscribers in gw, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpDataPointEventHandler OnMouseUpDataPoint {
+            add {
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler2;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.gw;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.gw, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler2;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.gw;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.gw, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnAnnotationMoveUser keeps its subscribers in gx, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnAnnotationMoveUserEventHandler OnAnnotationMoveUser {
+            add {
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler2;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.gx;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.gx, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler2;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.gx;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.gx, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnAnnotationResizeUser keeps its subscribers in gy, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnAnnotationResizeUserEventHandler OnAnnotationResizeUser {
+            add {
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler2;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.gy;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.gy, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler2;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.gy;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.gy, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnBeforePrintPage keeps its subscribers in gz, using the same compare-and-retry scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnBeforePrintPageEventHandler OnBeforePrintPage {
+            add {
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler2;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.gz;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnBeforePrintPageEventHandler handler3 = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Combine(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.gz, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler2;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.gz;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnBeforePrintPageEventHandler handler3 = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.gz, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+        
+        /// <summary>
+        /// OnGetMouseCursorChannel keeps its subscribers in ha, using the same compare-and-retry
+        /// scheme.
+        /// </summary>
+        public event IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler OnGetMouseCursorChannel {
+            add {
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler2;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.ha;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler3 = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Combine(handler2, value);
+                    // With several subscribers, all of them are called in subscription order when
+                    // the event is raised through the combined delegate.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.ha, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler2;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.ha;
+                do {
+                    handler2 = handler;
+                    IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler3 = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Remove(handler2, value);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.ha, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+    }
+}

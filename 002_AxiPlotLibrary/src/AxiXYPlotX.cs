@@ -1,0 +1,763 @@
+namespace AxiPlotLibrary
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+    using System.ComponentModel;
+    using iPlotLibrary;
+    
+    public partial class AxiXYPlotX : AxHost
+    {
+        /// <summary>
+        /// Hidden keeps the Windows Forms designer from writing this value into generated
+        /// initialisation code. That code runs before the component exists, so a serialised
+        /// assignment there would hit the state exception.
+        /// </summary>
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(146)]
+        public virtual int TableCount
+        {
+            get
+            {
+                // Every member checks ocx first because the wrapped component exists only after
+                // the host control has created it. Without this check, a call made too early or
+                // after disposal would fail with a NullReferenceException; instead it raises the
+                // AxHost state exception naming the member and whether it was a get or a set.
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("TableCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                // The getter returns whatever the component reports at the time of the call, so
+                // the value can differ between calls as tables change.
+                return this.ocx.TableCount;
+            }
+        }
+
+        /// <summary>
+        /// Hidden from designer serialisation like the other runtime settings, so it is set only in
+        /// code after the control has been created.
+        /// </summary>
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+
+        [DispId(153)]
+        public virtual iPlotLibrary.TxiPlotDataFileColumnSeparator DataFileColumnSeparator
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DataFileColumnSeparator", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DataFileColumnSeparator;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DataFileColumnSeparator", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                // The value goes straight to the component without any range check in this
+                // wrapper; the component decides how to handle values outside its enumeration.
+                this.ocx.DataFileColumnSeparator = value;
+            }
+        }
+
+        [DispId(154)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual iPlotLibrary.TxiPlotDataFileFormat DataFileFormat
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DataFileFormat", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DataFileFormat;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DataFileFormat", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DataFileFormat = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(155)]
+        public virtual string LastPropertiesFileName
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("LastPropertiesFileName", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastPropertiesFileName;
+            }
+        }
+
+        [DispId(156)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string LastDataFileName
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("LastDataFileName", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LastDataFileName;
+            }
+        }
+
+        [DispId(177)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual iPlotLibrary.TxiPlotReferenceType AnnotationDefaultReference
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReference", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AnnotationDefaultReference;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReference", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AnnotationDefaultReference = value;
+            }
+        }
+
+        [DispId(178)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual iPlotLibrary.TxiPlotReferenceIndividual AnnotationDefaultReferencePositionX
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    // The ToString call on a string literal returns the same text, so the
+                    // exception message matches the other members.
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferencePositionX".ToString(), AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AnnotationDefaultReferencePositionX;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferencePositionX".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AnnotationDefaultReferencePositionX = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(179)]
+        public virtual iPlotLibrary.TxiPlotReferenceIndividual AnnotationDefaultReferencePositionY
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferencePositionY".ToString(), AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AnnotationDefaultReferencePositionY;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferencePositionY".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AnnotationDefaultReferencePositionY = value;
+            }
+        }
+
+        [DispId(180)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual iPlotLibrary.TxiPlotReferenceIndividual AnnotationDefaultReferenceSizeX
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeX".ToString(), AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AnnotationDefaultReferenceSizeX;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeX".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AnnotationDefaultReferenceSizeX = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(181)]
+        public virtual iPlotLibrary.TxiPlotReferenceIndividual AnnotationDefaultReferenceSizeY
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeY".ToString(), AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AnnotationDefaultReferenceSizeY;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeY".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AnnotationDefaultReferenceSizeY = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(183)]
+        public virtual double PrintXStart
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrintXStart", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintXStart;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrintXStart", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintXStart = value;
+            }
+        }
+
+        [DispId(184)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual double PrintXStop
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrintXStop", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrintXStop;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrintXStop", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.PrintXStop = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(185)]
+        public virtual double PrinterPaperWidthInches
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrinterPaperWidthInches", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrinterPaperWidthInches;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(186)]
+        public virtual double PrinterPaperHeightInches
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrinterPaperHeightInches", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrinterPaperHeightInches;
+            }
+        }
+
+        [DispId(187)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual double PrinterPaperWidthCentimeters
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrinterPaperWidthCentimeters", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrinterPaperWidthCentimeters;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(188)]
+        public virtual double PrinterPaperHeightCentimeters
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrinterPaperHeightCentimeters", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrinterPaperHeightCentimeters;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(189)]
+        public virtual int PrinterPaperWidthPixels
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrinterPaperWidthPixels", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrinterPaperWidthPixels;
+            }
+        }
+
+        [DispId(190)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual int PrinterPaperHeightPixels
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("PrinterPaperHeightPixels", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.PrinterPaperHeightPixels;
+            }
+        }
+
+        [DispId(194)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string DefaultSaveImageDirectory
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultSaveImageDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DefaultSaveImageDirectory;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultSaveImageDirectory", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DefaultSaveImageDirectory = value;
+            }
+        }
+
+        [DispId(195)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual iPlotLibrary.TxiPlotImageFormatStyle DefaultSaveImageFormat
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultSaveImageFormat", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DefaultSaveImageFormat;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultSaveImageFormat", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DefaultSaveImageFormat = value;
+            }
+        }
+
+        [DispId(196)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string DefaultPropertyDirectory
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultPropertyDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DefaultPropertyDirectory;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultPropertyDirectory", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DefaultPropertyDirectory = value;
+            }
+        }
+
+        [DispId(197)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string DefaultDataDirectory
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultDataDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DefaultDataDirectory;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultDataDirectory", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DefaultDataDirectory = value;
+            }
+        }
+
+        [DispId(198)]
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string DefaultAnnotationDirectory
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultAnnotationDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DefaultAnnotationDirectory;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefaultAnnotationDirectory", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DefaultAnnotationDirectory = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [DispId(200)]
+        public virtual bool DifferentialPropertySave
+        {
+            get
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DifferentialPropertySave", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DifferentialPropertySave;
+            }
+            set
+            {
+                if ((object)this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DifferentialPropertySave", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DifferentialPropertySave = value;
+            }
+        }
+
+        /// <summary>
+        /// Event accessors are written out by hand with the same compare-and-swap pattern the
+        /// compiler uses for field-like events. Subscribing is therefore safe from any thread, and
+        /// this works whether or not the chart component has been created yet, since no check on
+        /// ocx is made here.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpXAxisEventHandler OnMouseUpXAxis
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.ey;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler2;
+                // Delegates are immutable, so Delegate.Combine always yields a new instance; the
+                // reference comparison in the loop condition is therefore a reliable test of
+                // whether this thread's swap won.
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpXAxisEventHandler;
+                    // Lock-free subscribe: build a new combined delegate from the snapshot and
+                    // publish it only if the field still holds that same snapshot. If another
+                    // thread changed the field meanwhile, CompareExchange returns the newer value
+                    // and the loop retries with it, so no concurrent subscription is lost.
+                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.ey, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler2);
+            }
+            remove
+            {
+                // The field is read once into a local so each retry works from one consistent
+                // snapshot rather than re-reading a value another thread may be changing.
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.ey;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpXAxisEventHandler;
+                    // Same compare-and-swap retry as in add. Delegate.Remove drops only the last
+                    // matching entry, so a handler added twice must be removed twice. Removing a
+                    // handler that was never added leaves the list unchanged and still ends the
+                    // loop on the first pass.
+                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.ey, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler2);
+            }
+        }
+        /// <summary>
+        /// Same compare-and-swap subscription pattern as OnMouseUpXAxis, applied to its own stored
+        /// delegate.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpYAxisEventHandler OnMouseUpYAxis
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.ez;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpYAxisEventHandler;
+                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.ez, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.ez;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpYAxisEventHandler;
+                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.ez, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler2);
+            }
+        }
+        /// <summary>
+        /// Same compare-and-swap subscription pattern, kept separate per event so handlers never
+        /// mix between events.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpDataViewEventHandler OnMouseUpDataView
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.fa;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler2 = iiXYPlotXEvents_OnMouseUpDataViewEventHandler;
+                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.fa, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.fa;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler2 = iiXYPlotXEvents_OnMouseUpDataViewEventHandler;
+                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.fa, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler2);
+            }
+        }
+        /// <summary>
+        /// Same compare-and-swap subscription pattern as the other mouse-up events.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpLegendEventHandler OnMouseUpLegend
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.fb;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpLegendEventHandler2 = iiXYPlotXEvents_OnMouseUpLegendEventHandler;
+                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.fb, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpLegendEventHandler != (object)iiXYPlotXEvents_OnMouseUpLegendEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.fb;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpLegendEventHandler2 = iiXYPlotXEvents_OnMouseUpLegendEventHandler;
+                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.fb, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpLegendEventHandler != (object)iiXYPlotXEvents_OnMouseUpLegendEventHandler2);
+            }
+        }
+        /// <summary>
+        /// Same compare-and-swap subscription pattern as the other mouse-up events.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpChannelEventHandler OnMouseUpChannel
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.fc;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpChannelEventHandler2 = iiXYPlotXEvents_OnMouseUpChannelEventHandler;
+                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.fc, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpChannelEventHandler != (object)iiXYPlotXEvents_OnMouseUpChannelEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.fc;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpChannelEventHandler2 = iiXYPlotXEvents_OnMouseUpChannelEventHandler;
+                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.fc, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpChannelEventHandler != (object)iiXYPlotXEvents_OnMouseUpChannelEventHandler2);
+            }
+        }
+
+        /// <summary>
+        /// Same compare-and-swap subscription pattern as the other mouse-up events.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpLimitEventHandler OnMouseUpLimit
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.fd;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpLimitEventHandler2 = iiXYPlotXEvents_OnMouseUpLimitEventHandler;
+                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.fd, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpLimitEventHandler != (object)iiXYPlotXEvents_OnMouseUpLimitEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.fd;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpLimitEventHandler2 = iiXYPlotXEvents_OnMouseUpLimitEventHandler;
+                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.fd, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpLimitEventHandler != (object)iiXYPlotXEvents_OnMouseUpLimitEventHandler2);
+            }
+        }
+
+        /// <summary>
+        /// Same compare-and-swap subscription pattern as the other mouse-up events.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpDataCursorEventHandler OnMouseUpDataCursor
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.fe;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2 = iiXYPlotXEvents_OnMouseUpDataCursorEventHandler;
+                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.fe, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.fe;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2 = iiXYPlotXEvents_OnMouseUpDataCursorEventHandler;
+                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.fe, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2);
+            }
+        }
+
+        /// <summary>
+        /// Same compare-and-swap subscription pattern as the other mouse-up events.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseUpAnnotationEventHandler OnMouseUpAnnotation
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.ff;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2 = iiXYPlotXEvents_OnMouseUpAnnotationEventHandler;
+                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.ff, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler != (object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.ff;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2 = iiXYPlotXEvents_OnMouseUpAnnotationEventHandler;
+                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.ff, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler != (object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2);
+            }
+        }
+
+        /// <summary>
+        /// Mouse-move events can fire often, yet subscribing is still lock-free through the same
+        /// compare-and-swap loop; handlers themselves should stay short.
+        /// </summary>
+        public event IiXYPlotXEvents_OnMouseMoveXAxisEventHandler OnMouseMoveXAxis
+        {
+            add
+            {
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.fg;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2 = iiXYPlotXEvents_OnMouseMoveXAxisEventHandler;
+                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.fg, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2);
+            }
+            remove
+            {
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.fg;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2;
+                do
+                {
+                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2 = iiXYPlotXEvents_OnMouseMoveXAxisEventHandler;
+                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.fg, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
+                }
+                while ((object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2);
+            }
+        }
+    }
+}
