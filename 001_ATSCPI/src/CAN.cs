@@ -3,17 +3,11 @@ using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.IO.Ports;
-using System.Management;
 using System.Reflection.Emit;
 using System.Runtime.ExceptionServices;
-using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Messaging;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Timers;
-using static ATSCPI.CTEST;
-using static ATSCPI.TEST_ESTIMATE;
-using static ATSCPI.Unit;
 using static System.Collections.Specialized.BitVector32;
 
 namespace ATSCPI
