@@ -2,6 +2,8 @@
 # Builds every part and runs every test (README.md names the packages it needs).
 set -euo pipefail
 cd "$(dirname "$0")"
+# The serial tests open socat pseudo-terminals, which need the modem-control shim preloaded.
+gcc -shared -fPIC -o stubs/ptyshim.so stubs/ptyshim.c -ldl
 if [ -z "${DISPLAY:-}" ]; then
   # Windows Forms under Mono needs an X display.
   display=":$((100 + $$ % 400))"
@@ -10,4 +12,4 @@ if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY="$display"
   sleep 1
 fi
-dotnet test Libraries.sln
+LD_PRELOAD="$PWD/stubs/ptyshim.so" dotnet test Libraries.sln

@@ -672,8 +672,7 @@ namespace ATSCPI
             {
                 if (serialPort.IsOpen && serialPort.BytesToRead > 0)
                 {
-                    string strs = serialPort.ReadExisting();
-                    return serialPort.ReadLine();
+                    return serialPort.ReadExisting();
                 }
                 return null;
             }
@@ -698,9 +697,7 @@ namespace ATSCPI
             catch (System.Exception)
             {
             }
-            // m_bRcv is set true here, not false, so RcvOver reports the receive as still running
-            // after close.
-            m_bRcv = true; //关闭串口时停止当前接收
+            m_bRcv = false; //关闭串口时停止当前接收
             serialPort = null;
         }
 
