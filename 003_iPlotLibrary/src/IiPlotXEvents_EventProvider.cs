@@ -4,6 +4,72 @@ namespace iPlotLibrary
 {
     internal sealed partial class IiPlotXEvents_EventProvider : IiPlotXEvents_Event, System.IDisposable
     {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        /// <summary>
+        /// Takes the control object, which offers its events through IConnectionPointContainer.
+        /// Nothing is advised until the first handler is added.
+        /// </summary>
+        public IiPlotXEvents_EventProvider(object pointContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer;
+        }
+
+        /// <summary>
+        /// Finds the connection point of IiPlotXEvents by that interface's Guid and starts an empty
+        /// sink list. Every add calls it while m_ConnectionPoint is null.
+        /// </summary>
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid eventsGuid = typeof(IiPlotXEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        /// <summary>
+        /// Unadvises every sink that is left and releases the connection point, as a remove does
+        /// for the last sink.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                foreach (IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        public void add_OnMouseMoveAnnotation(IiPlotXEvents_OnMouseMoveAnnotationEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
+
+                int i_cookie = 0;
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnMouseMoveAnnotationDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
+            }
+        }
+
         /// <summary>
         /// Detaches one OnMouseMoveAnnotation handler. Only the first sink whose delegate equals
         /// the handler is removed, so a handler added twice needs two removes. A handler that was

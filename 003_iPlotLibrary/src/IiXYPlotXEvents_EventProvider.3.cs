@@ -973,5 +973,41 @@ namespace iPlotLibrary
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
+
+		public void remove_OnGetMouseCursorTable(IiXYPlotXEvents_OnGetMouseCursorTableEventHandler a)
+		{
+			int nEventSinkCounter;
+			int nEventSinkCount;
+			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
+
+			lock (this)
+			{
+				if (!(m_aEventSinkHelpers is null))
+				{
+
+					nEventSinkCount = m_aEventSinkHelpers.Count;
+					for (nEventSinkCounter = 0; nEventSinkCounter < nEventSinkCount; nEventSinkCounter++)
+					{
+						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
+						if (!(aEventSinkHelper.m_OnGetMouseCursorTableDelegate is null))
+						{
+							if ((aEventSinkHelper.m_OnGetMouseCursorTableDelegate.Equals(a)))
+							{
+								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
+								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+								if (nEventSinkCount == 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								return;
+							}
+						}
+					}
+				}
+
+			}
+		}
 	}
 }

@@ -6,8 +6,56 @@ namespace iPlotLibrary
    using System.Runtime.InteropServices;
    using System.Runtime.InteropServices.ComTypes;
 
-   internal sealed partial class IiXYPlotXEvents_EventProvider : IDisposable
+   internal sealed partial class IiXYPlotXEvents_EventProvider : IiXYPlotXEvents_Event, IDisposable
    {
+      private IConnectionPointContainer m_ConnectionPointContainer;
+      private IConnectionPoint m_ConnectionPoint;
+      private System.Collections.ArrayList m_aEventSinkHelpers;
+
+      /// <summary>
+      /// Takes the control object, which offers its events through IConnectionPointContainer.
+      /// Nothing is advised until the first handler is added.
+      /// </summary>
+      public IiXYPlotXEvents_EventProvider(object pointContainer)
+      {
+         m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
+      }
+
+      /// <summary>
+      /// Finds the connection point of IiXYPlotXEvents by that interface's Guid and starts an empty
+      /// sink list. Every add calls it while m_ConnectionPoint is null.
+      /// </summary>
+      private void Init()
+      {
+         IConnectionPoint connectionPoint = null;
+         Guid eventsGuid = typeof(IiXYPlotXEvents).GUID;
+         m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+         m_ConnectionPoint = connectionPoint;
+         m_aEventSinkHelpers = new System.Collections.ArrayList();
+      }
+
+      /// <summary>
+      /// Unadvises every sink that is left and releases the connection point, as a remove does
+      /// for the last sink.
+      /// </summary>
+      public void Dispose()
+      {
+         lock (this)
+         {
+            if (m_ConnectionPoint == null)
+            {
+               return;
+            }
+            foreach (IiXYPlotXEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+            {
+               m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            }
+            Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+         }
+      }
+
       /// <summary>
       /// Each call subscribes one handler through its own sink helper and its own Advise call, so
       /// adding the same delegate twice creates two separate connections. Each of those needs its

@@ -531,6 +531,12 @@ namespace iPlotLibrary {
             [In()] int Index, 
             [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string AText);
         
+        [DispId(77)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnToolBarButtonClick(
+            [In()] int Index, 
+            [In()] TxiPlotToolBarButtonType ButtonType);
+        
         /// <summary>
         /// Same Button, Shift, X and Y layout as OnMouseDown, preceded by the index of the X axis
         /// under the mouse.
@@ -776,6 +782,16 @@ namespace iPlotLibrary {
             [In()] double OldSpan, 
             [In()] double NewMin, 
             [In()] double NewSpan);
+        
+        /// <summary>
+        /// Cancel is in/out: a handler that sets it stops the button's action.
+        /// </summary>
+        [DispId(105)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnBeforeToolBarButtonClick(
+            [In()] int Index, 
+            [In()] TxiPlotToolBarButtonType ButtonType, 
+            [In(), Out()] ref bool Cancel);
         
         /// <summary>
         /// Index is the position of the newly added channel. The other OnAdd events follow the same
@@ -1080,5 +1096,113 @@ namespace iPlotLibrary {
         void OnGetMouseCursorAnnotation(
             [In()] int Index, 
             [In(), Out()] ref int MouseCursor);
+    }
+    
+    /// <summary>
+    /// The events of IiPlotXEvents that a .NET handler can subscribe to, as add_/remove_ pairs.
+    /// ComEventInterface names IiPlotXEvents_EventProvider, which implements them by advising one
+    /// sink per handler on the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(IiPlotXEvents), typeof(IiPlotXEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IiPlotXEvents_Event {
+        
+        void add_OnMouseMoveAnnotation(IiPlotXEvents_OnMouseMoveAnnotationEventHandler handler);
+        void remove_OnMouseMoveAnnotation(IiPlotXEvents_OnMouseMoveAnnotationEventHandler handler);
+        void add_OnAfterPaint(IiPlotXEvents_OnAfterPaintEventHandler handler);
+        void remove_OnAfterPaint(IiPlotXEvents_OnAfterPaintEventHandler handler);
+        void add_OnXAxisMinSpanChangeFinished(IiPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler handler);
+        void remove_OnXAxisMinSpanChangeFinished(IiPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler handler);
+        void add_OnYAxisMinSpanChangeFinished(IiPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler handler);
+        void remove_OnYAxisMinSpanChangeFinished(IiPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler handler);
+        void add_OnBeforeToolBarButtonClick(IiPlotXEvents_OnBeforeToolBarButtonClickEventHandler handler);
+        void remove_OnBeforeToolBarButtonClick(IiPlotXEvents_OnBeforeToolBarButtonClickEventHandler handler);
+        void add_OnAddChannel(IiPlotXEvents_OnAddChannelEventHandler handler);
+        void remove_OnAddChannel(IiPlotXEvents_OnAddChannelEventHandler handler);
+        void add_OnAddXAxis(IiPlotXEvents_OnAddXAxisEventHandler handler);
+        void remove_OnAddXAxis(IiPlotXEvents_OnAddXAxisEventHandler handler);
+        void add_OnAddYAxis(IiPlotXEvents_OnAddYAxisEventHandler handler);
+        void remove_OnAddYAxis(IiPlotXEvents_OnAddYAxisEventHandler handler);
+        void add_OnAddDataCursor(IiPlotXEvents_OnAddDataCursorEventHandler handler);
+        void remove_OnAddDataCursor(IiPlotXEvents_OnAddDataCursorEventHandler handler);
+        void add_OnAddDataView(IiPlotXEvents_OnAddDataViewEventHandler handler);
+        void remove_OnAddDataView(IiPlotXEvents_OnAddDataViewEventHandler handler);
+        void add_OnAddLegend(IiPlotXEvents_OnAddLegendEventHandler handler);
+        void remove_OnAddLegend(IiPlotXEvents_OnAddLegendEventHandler handler);
+        void add_OnAddLimit(IiPlotXEvents_OnAddLimitEventHandler handler);
+        void remove_OnAddLimit(IiPlotXEvents_OnAddLimitEventHandler handler);
+        void add_OnAddTable(IiPlotXEvents_OnAddTableEventHandler handler);
+        void remove_OnAddTable(IiPlotXEvents_OnAddTableEventHandler handler);
+        void add_OnAddAnnotation(IiPlotXEvents_OnAddAnnotationEventHandler handler);
+        void remove_OnAddAnnotation(IiPlotXEvents_OnAddAnnotationEventHandler handler);
+        void add_OnRemoveChannel(IiPlotXEvents_OnRemoveChannelEventHandler handler);
+        void remove_OnRemoveChannel(IiPlotXEvents_OnRemoveChannelEventHandler handler);
+        void add_OnRemoveXAxis(IiPlotXEvents_OnRemoveXAxisEventHandler handler);
+        void remove_OnRemoveXAxis(IiPlotXEvents_OnRemoveXAxisEventHandler handler);
+        void add_OnRemoveYAxis(IiPlotXEvents_OnRemoveYAxisEventHandler handler);
+        void remove_OnRemoveYAxis(IiPlotXEvents_OnRemoveYAxisEventHandler handler);
+        void add_OnRemoveDataCursor(IiPlotXEvents_OnRemoveDataCursorEventHandler handler);
+        void remove_OnRemoveDataCursor(IiPlotXEvents_OnRemoveDataCursorEventHandler handler);
+        void add_OnRemoveDataView(IiPlotXEvents_OnRemoveDataViewEventHandler handler);
+        void remove_OnRemoveDataView(IiPlotXEvents_OnRemoveDataViewEventHandler handler);
+        void add_OnRemoveLegend(IiPlotXEvents_OnRemoveLegendEventHandler handler);
+        void remove_OnRemoveLegend(IiPlotXEvents_OnRemoveLegendEventHandler handler);
+        void add_OnRemoveLimit(IiPlotXEvents_OnRemoveLimitEventHandler handler);
+        void remove_OnRemoveLimit(IiPlotXEvents_OnRemoveLimitEventHandler handler);
+        void add_OnRemoveTable(IiPlotXEvents_OnRemoveTableEventHandler handler);
+        void remove_OnRemoveTable(IiPlotXEvents_OnRemoveTableEventHandler handler);
+        void add_OnRemoveAnnotation(IiPlotXEvents_OnRemoveAnnotationEventHandler handler);
+        void remove_OnRemoveAnnotation(IiPlotXEvents_OnRemoveAnnotationEventHandler handler);
+        void add_OnDataPointMoved(IiPlotXEvents_OnDataPointMovedEventHandler handler);
+        void remove_OnDataPointMoved(IiPlotXEvents_OnDataPointMovedEventHandler handler);
+        void add_OnMouseWheelXAxis(IiPlotXEvents_OnMouseWheelXAxisEventHandler handler);
+        void remove_OnMouseWheelXAxis(IiPlotXEvents_OnMouseWheelXAxisEventHandler handler);
+        void add_OnMouseWheelYAxis(IiPlotXEvents_OnMouseWheelYAxisEventHandler handler);
+        void remove_OnMouseWheelYAxis(IiPlotXEvents_OnMouseWheelYAxisEventHandler handler);
+        void add_OnMouseWheelDataView(IiPlotXEvents_OnMouseWheelDataViewEventHandler handler);
+        void remove_OnMouseWheelDataView(IiPlotXEvents_OnMouseWheelDataViewEventHandler handler);
+        void add_OnMouseWheelLegend(IiPlotXEvents_OnMouseWheelLegendEventHandler handler);
+        void remove_OnMouseWheelLegend(IiPlotXEvents_OnMouseWheelLegendEventHandler handler);
+        void add_OnMouseWheelChannel(IiPlotXEvents_OnMouseWheelChannelEventHandler handler);
+        void remove_OnMouseWheelChannel(IiPlotXEvents_OnMouseWheelChannelEventHandler handler);
+        void add_OnMouseWheelLimit(IiPlotXEvents_OnMouseWheelLimitEventHandler handler);
+        void remove_OnMouseWheelLimit(IiPlotXEvents_OnMouseWheelLimitEventHandler handler);
+        void add_OnMouseWheelDataCursor(IiPlotXEvents_OnMouseWheelDataCursorEventHandler handler);
+        void remove_OnMouseWheelDataCursor(IiPlotXEvents_OnMouseWheelDataCursorEventHandler handler);
+        void add_OnMouseWheelAnnotation(IiPlotXEvents_OnMouseWheelAnnotationEventHandler handler);
+        void remove_OnMouseWheelAnnotation(IiPlotXEvents_OnMouseWheelAnnotationEventHandler handler);
+        void add_OnDataPointCustomizeHint(IiPlotXEvents_OnDataPointCustomizeHintEventHandler handler);
+        void remove_OnDataPointCustomizeHint(IiPlotXEvents_OnDataPointCustomizeHintEventHandler handler);
+        void add_OnMouseDownDataPoint(IiPlotXEvents_OnMouseDownDataPointEventHandler handler);
+        void remove_OnMouseDownDataPoint(IiPlotXEvents_OnMouseDownDataPointEventHandler handler);
+        void add_OnMouseMoveDataPoint(IiPlotXEvents_OnMouseMoveDataPointEventHandler handler);
+        void remove_OnMouseMoveDataPoint(IiPlotXEvents_OnMouseMoveDataPointEventHandler handler);
+        void add_OnMouseUpDataPoint(IiPlotXEvents_OnMouseUpDataPointEventHandler handler);
+        void remove_OnMouseUpDataPoint(IiPlotXEvents_OnMouseUpDataPointEventHandler handler);
+        void add_OnAnnotationMoveUser(IiPlotXEvents_OnAnnotationMoveUserEventHandler handler);
+        void remove_OnAnnotationMoveUser(IiPlotXEvents_OnAnnotationMoveUserEventHandler handler);
+        void add_OnAnnotationResizeUser(IiPlotXEvents_OnAnnotationResizeUserEventHandler handler);
+        void remove_OnAnnotationResizeUser(IiPlotXEvents_OnAnnotationResizeUserEventHandler handler);
+        void add_OnBeforePrintPage(IiPlotXEvents_OnBeforePrintPageEventHandler handler);
+        void remove_OnBeforePrintPage(IiPlotXEvents_OnBeforePrintPageEventHandler handler);
+        void add_OnGetMouseCursorChannel(IiPlotXEvents_OnGetMouseCursorChannelEventHandler handler);
+        void remove_OnGetMouseCursorChannel(IiPlotXEvents_OnGetMouseCursorChannelEventHandler handler);
+        void add_OnGetMouseCursorXAxis(IiPlotXEvents_OnGetMouseCursorXAxisEventHandler handler);
+        void remove_OnGetMouseCursorXAxis(IiPlotXEvents_OnGetMouseCursorXAxisEventHandler handler);
+        void add_OnGetMouseCursorYAxis(IiPlotXEvents_OnGetMouseCursorYAxisEventHandler handler);
+        void remove_OnGetMouseCursorYAxis(IiPlotXEvents_OnGetMouseCursorYAxisEventHandler handler);
+        void add_OnGetMouseCursorDataCursor(IiPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler);
+        void remove_OnGetMouseCursorDataCursor(IiPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler);
+        void add_OnGetMouseCursorDataView(IiPlotXEvents_OnGetMouseCursorDataViewEventHandler handler);
+        void remove_OnGetMouseCursorDataView(IiPlotXEvents_OnGetMouseCursorDataViewEventHandler handler);
+        void add_OnGetMouseCursorLegend(IiPlotXEvents_OnGetMouseCursorLegendEventHandler handler);
+        void remove_OnGetMouseCursorLegend(IiPlotXEvents_OnGetMouseCursorLegendEventHandler handler);
+        void add_OnGetMouseCursorLimit(IiPlotXEvents_OnGetMouseCursorLimitEventHandler handler);
+        void remove_OnGetMouseCursorLimit(IiPlotXEvents_OnGetMouseCursorLimitEventHandler handler);
+        void add_OnGetMouseCursorTable(IiPlotXEvents_OnGetMouseCursorTableEventHandler handler);
+        void remove_OnGetMouseCursorTable(IiPlotXEvents_OnGetMouseCursorTableEventHandler handler);
+        void add_OnGetMouseCursorAnnotation(IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler handler);
+        void remove_OnGetMouseCursorAnnotation(IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler handler);
     }
 }

@@ -709,4 +709,94 @@ namespace iPlotLibrary
     /// </summary>
     [ComVisible(false)]
     public delegate void IiPlotXEvents_OnMouseWheelDataViewEventHandler([In] int Index, [In] int WheelData, [In] short Shift, [In] int ScreenX, [In] int ScreenY);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnXAxisSpanChangeEventHandler([In] int Index, [In] double OldValue, [In] double NewValue);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnXAxisMinChangeEventHandler([In] int Index, [In] double OldValue, [In] double NewValue);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnYAxisSpanChangeEventHandler([In] int Index, [In] double OldValue, [In] double NewValue);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnYAxisMinChangeEventHandler([In] int Index, [In] double OldValue, [In] double NewValue);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnXAxisCustomizeLabelEventHandler([In] int Index, [In] double Value, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ALabel);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnYAxisCustomizeLabelEventHandler([In] int Index, [In] double Value, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ALabel);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnPopupMenuXAxisEventHandler([In] int Index, [In, Out] ref bool Cancel, [In] int ScreenX, [In] int ScreenY);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnPopupMenuYAxisEventHandler([In] int Index, [In, Out] ref bool Cancel, [In] int ScreenX, [In] int ScreenY);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnPopupMenuDataCursorEventHandler([In] int Index, [In, Out] ref bool Cancel, [In] int ScreenX, [In] int ScreenY);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnPopupMenuDataViewEventHandler([In] int Index, [In, Out] ref bool Cancel, [In] int ScreenX, [In] int ScreenY);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnPopupMenuLegendEventHandler([In] int Index, [In, Out] ref bool Cancel, [In] int ScreenX, [In] int ScreenY);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnPopupMenuLimitEventHandler([In] int Index, [In, Out] ref bool Cancel, [In] int ScreenX, [In] int ScreenY);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnXAxisMinSpanChangeEventHandler([In] int Index, [In] double OldMin, [In] double OldSpan, [In] double NewMin, [In] double NewSpan);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnYAxisMinSpanChangeEventHandler([In] int Index, [In] double OldMin, [In] double OldSpan, [In] double NewMin, [In] double NewSpan);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnXAxisCustomizeHintEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AText);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnYAxisCustomizeHintEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AText);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnToolBarCustomizeHintEventHandler([In] int Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AText);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnToolBarButtonClickEventHandler([In] int Index, [In] TxiPlotToolBarButtonType ButtonType);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler([In] int Index, [In] double OldMin, [In] double OldSpan, [In] double NewMin, [In] double NewSpan);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler([In] int Index, [In] double OldMin, [In] double OldSpan, [In] double NewMin, [In] double NewSpan);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnBeforeToolBarButtonClickEventHandler([In] int Index, [In] TxiPlotToolBarButtonType ButtonType, [In, Out] ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveChannelEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveXAxisEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveYAxisEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveDataCursorEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveDataViewEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveLegendEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveLimitEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveTableEventHandler([In] int Index);
+
+    [ComVisible(false)]
+    public delegate void IiPlotXEvents_OnRemoveAnnotationEventHandler([In] int Index);
 }

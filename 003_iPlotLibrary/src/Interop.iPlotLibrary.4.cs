@@ -420,6 +420,11 @@ namespace iPlotLibrary
                         [In()] int Index, 
                         [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string AText);
         
+        [DispId(77)]
+        void OnToolBarButtonClick(
+                        [In()] int Index, 
+                        [In()] TxiPlotToolBarButtonType ButtonType);
+        
         [DispId(78)]
         void OnMouseDownXAxis(
                         [In()] int Index, 
@@ -627,6 +632,12 @@ namespace iPlotLibrary
                         [In()] double OldSpan, 
                         [In()] double NewMin, 
                         [In()] double NewSpan);
+        
+        [DispId(105)]
+        void OnBeforeToolBarButtonClick(
+                        [In()] int Index, 
+                        [In()] TxiPlotToolBarButtonType ButtonType, 
+                        [In()] [Out()] ref bool Cancel);
         
         /// <summary>
         /// Index identifies the element that was just added. The Add and Remove events for tables
@@ -888,5 +899,110 @@ namespace iPlotLibrary
         void OnGetMouseCursorAnnotation(
                         [In()] int Index, 
                         [In()] [Out()] ref int MouseCursor);
+    }
+
+    /// <summary>
+    /// The events of IiXYPlotXEvents that a .NET handler can subscribe to, as add_/remove_ pairs;
+    /// ComEventInterface names IiXYPlotXEvents_EventProvider, which implements them.
+    /// </summary>
+    [ComEventInterface(typeof(IiXYPlotXEvents), typeof(IiXYPlotXEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IiXYPlotXEvents_Event
+    {
+        void add_OnMouseMoveAnnotation(IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler);
+        void remove_OnMouseMoveAnnotation(IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler);
+        void add_OnAfterPaint(IiXYPlotXEvents_OnAfterPaintEventHandler handler);
+        void remove_OnAfterPaint(IiXYPlotXEvents_OnAfterPaintEventHandler handler);
+        void add_OnXAxisMinSpanChangeFinished(IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler handler);
+        void remove_OnXAxisMinSpanChangeFinished(IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler handler);
+        void add_OnYAxisMinSpanChangeFinished(IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler handler);
+        void remove_OnYAxisMinSpanChangeFinished(IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler handler);
+        void add_OnBeforeToolBarButtonClick(IiXYPlotXEvents_OnBeforeToolBarButtonClickEventHandler handler);
+        void remove_OnBeforeToolBarButtonClick(IiXYPlotXEvents_OnBeforeToolBarButtonClickEventHandler handler);
+        void add_OnAddChannel(IiXYPlotXEvents_OnAddChannelEventHandler handler);
+        void remove_OnAddChannel(IiXYPlotXEvents_OnAddChannelEventHandler handler);
+        void add_OnAddXAxis(IiXYPlotXEvents_OnAddXAxisEventHandler handler);
+        void remove_OnAddXAxis(IiXYPlotXEvents_OnAddXAxisEventHandler handler);
+        void add_OnAddYAxis(IiXYPlotXEvents_OnAddYAxisEventHandler handler);
+        void remove_OnAddYAxis(IiXYPlotXEvents_OnAddYAxisEventHandler handler);
+        void add_OnAddDataCursor(IiXYPlotXEvents_OnAddDataCursorEventHandler handler);
+        void remove_OnAddDataCursor(IiXYPlotXEvents_OnAddDataCursorEventHandler handler);
+        void add_OnAddDataView(IiXYPlotXEvents_OnAddDataViewEventHandler handler);
+        void remove_OnAddDataView(IiXYPlotXEvents_OnAddDataViewEventHandler handler);
+        void add_OnAddLegend(IiXYPlotXEvents_OnAddLegendEventHandler handler);
+        void remove_OnAddLegend(IiXYPlotXEvents_OnAddLegendEventHandler handler);
+        void add_OnAddLimit(IiXYPlotXEvents_OnAddLimitEventHandler handler);
+        void remove_OnAddLimit(IiXYPlotXEvents_OnAddLimitEventHandler handler);
+        void add_OnAddTable(IiXYPlotXEvents_OnAddTableEventHandler handler);
+        void remove_OnAddTable(IiXYPlotXEvents_OnAddTableEventHandler handler);
+        void add_OnAddAnnotation(IiXYPlotXEvents_OnAddAnnotationEventHandler handler);
+        void remove_OnAddAnnotation(IiXYPlotXEvents_OnAddAnnotationEventHandler handler);
+        void add_OnRemoveChannel(IiXYPlotXEvents_OnRemoveChannelEventHandler handler);
+        void remove_OnRemoveChannel(IiXYPlotXEvents_OnRemoveChannelEventHandler handler);
+        void add_OnRemoveXAxis(IiXYPlotXEvents_OnRemoveXAxisEventHandler handler);
+        void remove_OnRemoveXAxis(IiXYPlotXEvents_OnRemoveXAxisEventHandler handler);
+        void add_OnRemoveYAxis(IiXYPlotXEvents_OnRemoveYAxisEventHandler handler);
+        void remove_OnRemoveYAxis(IiXYPlotXEvents_OnRemoveYAxisEventHandler handler);
+        void add_OnRemoveDataCursor(IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler);
+        void remove_OnRemoveDataCursor(IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler);
+        void add_OnRemoveDataView(IiXYPlotXEvents_OnRemoveDataViewEventHandler handler);
+        void remove_OnRemoveDataView(IiXYPlotXEvents_OnRemoveDataViewEventHandler handler);
+        void add_OnRemoveLegend(IiXYPlotXEvents_OnRemoveLegendEventHandler handler);
+        void remove_OnRemoveLegend(IiXYPlotXEvents_OnRemoveLegendEventHandler handler);
+        void add_OnRemoveLimit(IiXYPlotXEvents_OnRemoveLimitEventHandler handler);
+        void remove_OnRemoveLimit(IiXYPlotXEvents_OnRemoveLimitEventHandler handler);
+        void add_OnRemoveTable(IiXYPlotXEvents_OnRemoveTableEventHandler handler);
+        void remove_OnRemoveTable(IiXYPlotXEvents_OnRemoveTableEventHandler handler);
+        void add_OnRemoveAnnotation(IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler);
+        void remove_OnRemoveAnnotation(IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler);
+        void add_OnDataPointMoved(IiXYPlotXEvents_OnDataPointMovedEventHandler handler);
+        void remove_OnDataPointMoved(IiXYPlotXEvents_OnDataPointMovedEventHandler handler);
+        void add_OnMouseWheelXAxis(IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler);
+        void remove_OnMouseWheelXAxis(IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler);
+        void add_OnMouseWheelYAxis(IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler);
+        void remove_OnMouseWheelYAxis(IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler);
+        void add_OnMouseWheelDataView(IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler);
+        void remove_OnMouseWheelDataView(IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler);
+        void add_OnMouseWheelLegend(IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler);
+        void remove_OnMouseWheelLegend(IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler);
+        void add_OnMouseWheelChannel(IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler);
+        void remove_OnMouseWheelChannel(IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler);
+        void add_OnMouseWheelLimit(IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler);
+        void remove_OnMouseWheelLimit(IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler);
+        void add_OnMouseWheelDataCursor(IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler);
+        void remove_OnMouseWheelDataCursor(IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler);
+        void add_OnMouseWheelAnnotation(IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler);
+        void remove_OnMouseWheelAnnotation(IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler);
+        void add_OnDataPointCustomizeHint(IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler);
+        void remove_OnDataPointCustomizeHint(IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler);
+        void add_OnMouseDownDataPoint(IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler);
+        void remove_OnMouseDownDataPoint(IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler);
+        void add_OnMouseMoveDataPoint(IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler);
+        void remove_OnMouseMoveDataPoint(IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler);
+        void add_OnMouseUpDataPoint(IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler);
+        void remove_OnMouseUpDataPoint(IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler);
+        void add_OnAnnotationMoveUser(IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler);
+        void remove_OnAnnotationMoveUser(IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler);
+        void add_OnAnnotationResizeUser(IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler);
+        void remove_OnAnnotationResizeUser(IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler);
+        void add_OnBeforePrintPage(IiXYPlotXEvents_OnBeforePrintPageEventHandler handler);
+        void remove_OnBeforePrintPage(IiXYPlotXEvents_OnBeforePrintPageEventHandler handler);
+        void add_OnGetMouseCursorChannel(IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler);
+        void remove_OnGetMouseCursorChannel(IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler);
+        void add_OnGetMouseCursorXAxis(IiXYPlotXEvents_OnGetMouseCursorXAxisEventHandler handler);
+        void remove_OnGetMouseCursorXAxis(IiXYPlotXEvents_OnGetMouseCursorXAxisEventHandler handler);
+        void add_OnGetMouseCursorYAxis(IiXYPlotXEvents_OnGetMouseCursorYAxisEventHandler handler);
+        void remove_OnGetMouseCursorYAxis(IiXYPlotXEvents_OnGetMouseCursorYAxisEventHandler handler);
+        void add_OnGetMouseCursorDataCursor(IiXYPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler);
+        void remove_OnGetMouseCursorDataCursor(IiXYPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler);
+        void add_OnGetMouseCursorDataView(IiXYPlotXEvents_OnGetMouseCursorDataViewEventHandler handler);
+        void remove_OnGetMouseCursorDataView(IiXYPlotXEvents_OnGetMouseCursorDataViewEventHandler handler);
+        void add_OnGetMouseCursorLegend(IiXYPlotXEvents_OnGetMouseCursorLegendEventHandler handler);
+        void remove_OnGetMouseCursorLegend(IiXYPlotXEvents_OnGetMouseCursorLegendEventHandler handler);
+        void add_OnGetMouseCursorLimit(IiXYPlotXEvents_OnGetMouseCursorLimitEventHandler handler);
+        void remove_OnGetMouseCursorLimit(IiXYPlotXEvents_OnGetMouseCursorLimitEventHandler handler);
+        void add_OnGetMouseCursorTable(IiXYPlotXEvents_OnGetMouseCursorTableEventHandler handler);
+        void remove_OnGetMouseCursorTable(IiXYPlotXEvents_OnGetMouseCursorTableEventHandler handler);
     }
 }

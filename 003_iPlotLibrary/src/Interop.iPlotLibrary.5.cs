@@ -270,4 +270,32 @@ namespace iPlotLibrary
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]
         public virtual extern bool HitTest([In] int X, [In] int Y);
     }
+
+    /// <summary>
+    /// Enums that the chart's members and events pass; no member is named by any caller here,
+    /// so each carries the control's integer value unnamed.
+    /// </summary>
+    public enum TxiPlotToolBarButtonType
+    {
+    }
+
+    public enum TxiPlotReferenceIndividual
+    {
+    }
+
+    public enum TxiPlotReferenceType
+    {
+    }
+
+    public enum TxiPlotImageFormatStyle
+    {
+    }
+
+    public enum TxiPlotDataFileFormat
+    {
+    }
+
+    public enum TxiPlotDataFileColumnSeparator
+    {
+    }
 }

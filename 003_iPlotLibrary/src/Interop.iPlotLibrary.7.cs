@@ -1144,6 +1144,44 @@ namespace iPlotLibrary
 					Monitor.Exit(this);
 			}
 		}
+
+		public void remove_OnGetMouseCursorAnnotation(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				int i, count;
+				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers != null)
+				{
+					count = m_aEventSinkHelpers.Count;
+					for (i = 0; i < count; i++)
+					{
+						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (siH.m_OnGetMouseCursorAnnotationDelegate != null &&
+							siH.m_OnGetMouseCursorAnnotationDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					Monitor.Exit(this);
+			}
+		}
 	}
 	#endregion
 }

@@ -88,4 +88,81 @@ namespace iPlotLibrary {
         [DispId(47)]
         void DoEditMenuItemClick();
     }
+    
+    /// <summary>
+    /// The chart's objects that the wrappers hand out (Get...ByName, get_...). Nothing here calls a
+    /// member of them, so they declare none.
+    /// </summary>
+    
+    public interface iPlotChannelX {
+    }
+    
+    public interface iXYPlotChannelX {
+    }
+    
+    public interface iPlotAxisX {
+    }
+    
+    public interface iPlotTableX {
+    }
+    
+    public interface iPlotLimitX {
+    }
+    
+    public interface iPlotLabelX {
+    }
+    
+    public interface iPlotDataCursorX {
+    }
+    
+    public interface iPlotAnnotationX {
+    }
+    
+    /// <summary>
+    /// Class interfaces of the data view, legend and toolbar: each is the object's own interface
+    /// (same Guid) joined with its events, and its coclass is named for creation. The event
+    /// interfaces declare no event, since nothing subscribes to one.
+    /// </summary>
+    
+    [ComImport()]
+    [Guid("24DA2975-3806-46E5-BA56-DAC1F3C234DE")]
+    [CoClass(typeof(iPlotDataViewXClass))]
+    public interface iPlotDataViewX : IiPlotDataViewX, IiPlotDataViewXEvents_Event {
+    }
+    
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IiPlotDataViewXEvents {
+    }
+    
+    [ComVisible(false)]
+    public interface IiPlotDataViewXEvents_Event {
+    }
+    
+    [ComImport()]
+    [Guid("854A06F7-C75E-4A42-B757-B4C352FC8488")]
+    [CoClass(typeof(iPlotLegendXClass))]
+    public interface iPlotLegendX : IiPlotLegendX, IiPlotLegendXEvents_Event {
+    }
+    
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IiPlotLegendXEvents {
+    }
+    
+    [ComVisible(false)]
+    public interface IiPlotLegendXEvents_Event {
+    }
+    
+    [ComImport()]
+    [Guid("0BFA465F-B214-41F6-B5D6-986D4991F257")]
+    [CoClass(typeof(iPlotToolBarXClass))]
+    public interface iPlotToolBarX : IiPlotToolBarX, IiPlotToolBarXEvents_Event {
+    }
+    
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IiPlotToolBarXEvents {
+    }
+    
+    [ComVisible(false)]
+    public interface IiPlotToolBarXEvents_Event {
+    }
 }
