@@ -5,155 +5,154 @@ namespace AxiPlotLibrary
     using System.Threading;
     using System.Windows.Forms;
 
-    [DefaultEvent("OnClick"), ClsidAttribute("{1791c036-8981-492a-bd28-f2331bc9b7c7}"), DesignTimeVisible(true)]
     public partial class AxiPlotX : AxHost
     {
         /// <summary>
-        /// Each event keeps its handlers in its own field. Add passes false and remove passes true
+        /// Each event keeps its handlers in its own field. Add passes true and remove passes false
         /// to the shared helper.
         /// </summary>
         public event IiPlotXEvents_OnGotFocusDataCursorEventHandler OnGotFocusDataCursor
         {
-            add { UpdateHandler(ref cj, value, false); }
-            remove { UpdateHandler(ref cj, value, true); }
+            add { UpdateHandler(ref onGotFocusDataCursor, value, true); }
+            remove { UpdateHandler(ref onGotFocusDataCursor, value, false); }
         }
 
         public event IiPlotXEvents_OnGotFocusDataViewEventHandler OnGotFocusDataView
         {
-            add { UpdateHandler(ref ck, value, false); }
-            remove { UpdateHandler(ref ck, value, true); }
+            add { UpdateHandler(ref onGotFocusDataView, value, true); }
+            remove { UpdateHandler(ref onGotFocusDataView, value, false); }
         }
 
         public event IiPlotXEvents_OnGotFocusLegendEventHandler OnGotFocusLegend
         {
-            add { UpdateHandler(ref cl, value, false); }
-            remove { UpdateHandler(ref cl, value, true); }
+            add { UpdateHandler(ref onGotFocusLegend, value, true); }
+            remove { UpdateHandler(ref onGotFocusLegend, value, false); }
         }
 
         public event IiPlotXEvents_OnLostFocusChannelEventHandler OnLostFocusChannel
         {
-            add { UpdateHandler(ref cm, value, false); }
-            remove { UpdateHandler(ref cm, value, true); }
+            add { UpdateHandler(ref onLostFocusChannel, value, true); }
+            remove { UpdateHandler(ref onLostFocusChannel, value, false); }
         }
 
         public event IiPlotXEvents_OnLostFocusXAxisEventHandler OnLostFocusXAxis
         {
-            add { UpdateHandler(ref cn, value, false); }
-            remove { UpdateHandler(ref cn, value, true); }
+            add { UpdateHandler(ref onLostFocusXAxis, value, true); }
+            remove { UpdateHandler(ref onLostFocusXAxis, value, false); }
         }
 
         public event IiPlotXEvents_OnLostFocusYAxisEventHandler OnLostFocusYAxis
         {
-            add { UpdateHandler(ref co, value, false); }
-            remove { UpdateHandler(ref co, value, true); }
+            add { UpdateHandler(ref onLostFocusYAxis, value, true); }
+            remove { UpdateHandler(ref onLostFocusYAxis, value, false); }
         }
 
         public event IiPlotXEvents_OnLostFocusDataCursorEventHandler OnLostFocusDataCursor
         {
-            add { UpdateHandler(ref cp, value, false); }
-            remove { UpdateHandler(ref cp, value, true); }
+            add { UpdateHandler(ref onLostFocusDataCursor, value, true); }
+            remove { UpdateHandler(ref onLostFocusDataCursor, value, false); }
         }
 
         public event IiPlotXEvents_OnLostFocusDataViewEventHandler OnLostFocusDataView
         {
-            add { UpdateHandler(ref cq, value, false); }
-            remove { UpdateHandler(ref cq, value, true); }
+            add { UpdateHandler(ref onLostFocusDataView, value, true); }
+            remove { UpdateHandler(ref onLostFocusDataView, value, false); }
         }
 
         public event IiPlotXEvents_OnLostFocusLegendEventHandler OnLostFocusLegend
         {
-            add { UpdateHandler(ref cr, value, false); }
-            remove { UpdateHandler(ref cr, value, true); }
+            add { UpdateHandler(ref onLostFocusLegend, value, true); }
+            remove { UpdateHandler(ref onLostFocusLegend, value, false); }
         }
 
         public event IiPlotXEvents_OnLimitLine1PositionChangeEventHandler OnLimitLine1PositionChange
         {
-            add { UpdateHandler(ref cs, value, false); }
-            remove { UpdateHandler(ref cs, value, true); }
+            add { UpdateHandler(ref onLimitLine1PositionChange, value, true); }
+            remove { UpdateHandler(ref onLimitLine1PositionChange, value, false); }
         }
 
         public event IiPlotXEvents_OnLimitLine2PositionChangeEventHandler OnLimitLine2PositionChange
         {
-            add { UpdateHandler(ref ct, value, false); }
-            remove { UpdateHandler(ref ct, value, true); }
+            add { UpdateHandler(ref onLimitLine2PositionChange, value, true); }
+            remove { UpdateHandler(ref onLimitLine2PositionChange, value, false); }
         }
 
         public event System.EventHandler OnBeforeLoadProperties
         {
-            add { UpdateHandler(ref cu, value, false); }
-            remove { UpdateHandler(ref cu, value, true); }
+            add { UpdateHandler(ref onBeforeLoadProperties, value, true); }
+            remove { UpdateHandler(ref onBeforeLoadProperties, value, false); }
         }
 
         public event System.EventHandler OnAfterLoadProperties
         {
-            add { UpdateHandler(ref cv, value, false); }
-            remove { UpdateHandler(ref cv, value, true); }
+            add { UpdateHandler(ref onAfterLoadProperties, value, true); }
+            remove { UpdateHandler(ref onAfterLoadProperties, value, false); }
         }
 
         public event IiPlotXEvents_OnBeforeZoomBoxEventHandler OnBeforeZoomBox
         {
-            add { UpdateHandler(ref cw, value, false); }
-            remove { UpdateHandler(ref cw, value, true); }
+            add { UpdateHandler(ref onBeforeZoomBox, value, true); }
+            remove { UpdateHandler(ref onBeforeZoomBox, value, false); }
         }
 
         public event IiPlotXEvents_OnAnnotationCoordinatesChangeEventHandler OnAnnotationCoordinatesChange
         {
-            add { UpdateHandler(ref cx, value, false); }
-            remove { UpdateHandler(ref cx, value, true); }
+            add { UpdateHandler(ref onAnnotationCoordinatesChange, value, true); }
+            remove { UpdateHandler(ref onAnnotationCoordinatesChange, value, false); }
         }
 
         public event IiPlotXEvents_OnKeyPressEventHandler OnKeyPress
         {
-            add { UpdateHandler(ref cy, value, false); }
-            remove { UpdateHandler(ref cy, value, true); }
+            add { UpdateHandler(ref onKeyPress, value, true); }
+            remove { UpdateHandler(ref onKeyPress, value, false); }
         }
 
         public event IiPlotXEvents_OnKeyDownEventHandler OnKeyDown
         {
-            add { UpdateHandler(ref cz, value, false); }
-            remove { UpdateHandler(ref cz, value, true); }
+            add { UpdateHandler(ref onKeyDown, value, true); }
+            remove { UpdateHandler(ref onKeyDown, value, false); }
         }
 
         public event IiPlotXEvents_OnKeyUpEventHandler OnKeyUp
         {
-            add { UpdateHandler(ref da, value, false); }
-            remove { UpdateHandler(ref da, value, true); }
+            add { UpdateHandler(ref onKeyUp, value, true); }
+            remove { UpdateHandler(ref onKeyUp, value, false); }
         }
 
         public event IiPlotXEvents_OnAnnotationCoordinatesChangeFinishedEventHandler OnAnnotationCoordinatesChangeFinished
         {
-            add { UpdateHandler(ref db, value, false); }
-            remove { UpdateHandler(ref db, value, true); }
+            add { UpdateHandler(ref onAnnotationCoordinatesChangeFinished, value, true); }
+            remove { UpdateHandler(ref onAnnotationCoordinatesChangeFinished, value, false); }
         }
 
         public event IiPlotXEvents_OnGotFocusAnnotationEventHandler OnGotFocusAnnotation
         {
-            add { UpdateHandler(ref dc, value, false); }
-            remove { UpdateHandler(ref dc, value, true); }
+            add { UpdateHandler(ref onGotFocusAnnotation, value, true); }
+            remove { UpdateHandler(ref onGotFocusAnnotation, value, false); }
         }
 
         public event IiPlotXEvents_OnLostFocusAnnotationEventHandler OnLostFocusAnnotation
         {
-            add { UpdateHandler(ref dd, value, false); }
-            remove { UpdateHandler(ref dd, value, true); }
+            add { UpdateHandler(ref onLostFocusAnnotation, value, true); }
+            remove { UpdateHandler(ref onLostFocusAnnotation, value, false); }
         }
 
         public event IiPlotXEvents_OnPopupMenuChannelEventHandler OnPopupMenuChannel
         {
-            add { UpdateHandler(ref de, value, false); }
-            remove { UpdateHandler(ref de, value, true); }
+            add { UpdateHandler(ref onPopupMenuChannel, value, true); }
+            remove { UpdateHandler(ref onPopupMenuChannel, value, false); }
         }
 
         public event IiPlotXEvents_OnPopupMenuXAxisEventHandler OnPopupMenuXAxis
         {
-            add { UpdateHandler(ref df, value, false); }
-            remove { UpdateHandler(ref df, value, true); }
+            add { UpdateHandler(ref onPopupMenuXAxis, value, true); }
+            remove { UpdateHandler(ref onPopupMenuXAxis, value, false); }
         }
 
         public event IiPlotXEvents_OnPopupMenuYAxisEventHandler OnPopupMenuYAxis
         {
-            add { UpdateHandler(ref dg, value, false); }
-            remove { UpdateHandler(ref dg, value, true); }
+            add { UpdateHandler(ref onPopupMenuYAxis, value, true); }
+            remove { UpdateHandler(ref onPopupMenuYAxis, value, false); }
         }
 
         /// <summary>

@@ -46,28 +46,28 @@ namespace AxiPlotLibrary
         /// </summary>
         public event System.EventHandler OnAfterSaveProperties
         {
-            add { UpdateHandler(ref eg, value, true); }
-            remove { UpdateHandler(ref eg, value, false); }
+            add { UpdateHandler(ref onAfterSaveProperties, value, true); }
+            remove { UpdateHandler(ref onAfterSaveProperties, value, false); }
         }
         public event EventHandler OnAfterLoadData
         {
-            add { UpdateHandler(ref eh, value, true); }
-            remove { UpdateHandler(ref eh, value, false); }
+            add { UpdateHandler(ref onAfterLoadData, value, true); }
+            remove { UpdateHandler(ref onAfterLoadData, value, false); }
         }
         public event EventHandler OnAfterSaveData
         {
-            add { UpdateHandler(ref ei, value, true); }
-            remove { UpdateHandler(ref ei, value, false); }
+            add { UpdateHandler(ref onAfterSaveData, value, true); }
+            remove { UpdateHandler(ref onAfterSaveData, value, false); }
         }
         public event EventHandler OnAfterOpenEditor
         {
-            add { UpdateHandler(ref ej, value, true); }
-            remove { UpdateHandler(ref ej, value, false); }
+            add { UpdateHandler(ref onAfterOpenEditor, value, true); }
+            remove { UpdateHandler(ref onAfterOpenEditor, value, false); }
         }
         public event EventHandler OnAfterCloseEditor
         {
-            add { UpdateHandler(ref ek, value, true); }
-            remove { UpdateHandler(ref ek, value, false); }
+            add { UpdateHandler(ref onAfterCloseEditor, value, true); }
+            remove { UpdateHandler(ref onAfterCloseEditor, value, false); }
         }
         /// <summary>
         /// The events from here on use delegate types declared for the component's event interface.
@@ -76,68 +76,238 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiPlotXEvents_OnBeforeDataCursorUpdateEventHandler OnBeforeDataCursorUpdate
         {
-            add { UpdateHandler(ref el, value, true); }
-            remove { UpdateHandler(ref el, value, false); }
+            add { UpdateHandler(ref onBeforeDataCursorUpdate, value, true); }
+            remove { UpdateHandler(ref onBeforeDataCursorUpdate, value, false); }
         }
         public event IiPlotXEvents_OnXAxisCustomizeHintEventHandler OnXAxisCustomizeHint
         {
-            add { UpdateHandler(ref em, value, true); }
-            remove { UpdateHandler(ref em, value, false); }
+            add { UpdateHandler(ref onXAxisCustomizeHint, value, true); }
+            remove { UpdateHandler(ref onXAxisCustomizeHint, value, false); }
         }
         public event IiPlotXEvents_OnYAxisCustomizeHintEventHandler OnYAxisCustomizeHint
         {
-            add { UpdateHandler(ref en, value, true); }
-            remove { UpdateHandler(ref en, value, false); }
+            add { UpdateHandler(ref onYAxisCustomizeHint, value, true); }
+            remove { UpdateHandler(ref onYAxisCustomizeHint, value, false); }
         }
         public event IiPlotXEvents_OnToolBarCustomizeHintEventHandler OnToolBarCustomizeHint
         {
-            add { UpdateHandler(ref eo, value, true); }
-            remove { UpdateHandler(ref eo, value, false); }
+            add { UpdateHandler(ref onToolBarCustomizeHint, value, true); }
+            remove { UpdateHandler(ref onToolBarCustomizeHint, value, false); }
         }
         public event IiPlotXEvents_OnToolBarButtonClickEventHandler OnToolBarButtonClick
         {
-            add { UpdateHandler(ref ep, value, true); }
-            remove { UpdateHandler(ref ep, value, false); }
+            add { UpdateHandler(ref onToolBarButtonClick, value, true); }
+            remove { UpdateHandler(ref onToolBarButtonClick, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownXAxisEventHandler OnMouseDownXAxis
         {
-            add { UpdateHandler(ref eq, value, true); }
-            remove { UpdateHandler(ref eq, value, false); }
+            add { UpdateHandler(ref onMouseDownXAxis, value, true); }
+            remove { UpdateHandler(ref onMouseDownXAxis, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownYAxisEventHandler OnMouseDownYAxis
         {
-            add { UpdateHandler(ref er, value, true); }
-            remove { UpdateHandler(ref er, value, false); }
+            add { UpdateHandler(ref onMouseDownYAxis, value, true); }
+            remove { UpdateHandler(ref onMouseDownYAxis, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownDataViewEventHandler OnMouseDownDataView
         {
-            add { UpdateHandler(ref es, value, true); }
-            remove { UpdateHandler(ref es, value, false); }
+            add { UpdateHandler(ref onMouseDownDataView, value, true); }
+            remove { UpdateHandler(ref onMouseDownDataView, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownLegendEventHandler OnMouseDownLegend
         {
-            add { UpdateHandler(ref et, value, true); }
-            remove { UpdateHandler(ref et, value, false); }
+            add { UpdateHandler(ref onMouseDownLegend, value, true); }
+            remove { UpdateHandler(ref onMouseDownLegend, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownChannelEventHandler OnMouseDownChannel
         {
-            add { UpdateHandler(ref eu, value, true); }
-            remove { UpdateHandler(ref eu, value, false); }
+            add { UpdateHandler(ref onMouseDownChannel, value, true); }
+            remove { UpdateHandler(ref onMouseDownChannel, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownLimitEventHandler OnMouseDownLimit
         {
-            add { UpdateHandler(ref ev, value, true); }
-            remove { UpdateHandler(ref ev, value, false); }
+            add { UpdateHandler(ref onMouseDownLimit, value, true); }
+            remove { UpdateHandler(ref onMouseDownLimit, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownDataCursorEventHandler OnMouseDownDataCursor
         {
-            add { UpdateHandler(ref ew, value, true); }
-            remove { UpdateHandler(ref ew, value, false); }
+            add { UpdateHandler(ref onMouseDownDataCursor, value, true); }
+            remove { UpdateHandler(ref onMouseDownDataCursor, value, false); }
         }
         public event IiPlotXEvents_OnMouseDownAnnotationEventHandler OnMouseDownAnnotation
         {
-            add { UpdateHandler(ref ex, value, true); }
-            remove { UpdateHandler(ref ex, value, false); }
+            add { UpdateHandler(ref onMouseDownAnnotation, value, true); }
+            remove { UpdateHandler(ref onMouseDownAnnotation, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpXAxisEventHandler OnMouseUpXAxis
+        {
+            add { UpdateHandler(ref onMouseUpXAxis, value, true); }
+            remove { UpdateHandler(ref onMouseUpXAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpYAxisEventHandler OnMouseUpYAxis
+        {
+            add { UpdateHandler(ref onMouseUpYAxis, value, true); }
+            remove { UpdateHandler(ref onMouseUpYAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpDataViewEventHandler OnMouseUpDataView
+        {
+            add { UpdateHandler(ref onMouseUpDataView, value, true); }
+            remove { UpdateHandler(ref onMouseUpDataView, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpLegendEventHandler OnMouseUpLegend
+        {
+            add { UpdateHandler(ref onMouseUpLegend, value, true); }
+            remove { UpdateHandler(ref onMouseUpLegend, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpChannelEventHandler OnMouseUpChannel
+        {
+            add { UpdateHandler(ref onMouseUpChannel, value, true); }
+            remove { UpdateHandler(ref onMouseUpChannel, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpLimitEventHandler OnMouseUpLimit
+        {
+            add { UpdateHandler(ref onMouseUpLimit, value, true); }
+            remove { UpdateHandler(ref onMouseUpLimit, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpDataCursorEventHandler OnMouseUpDataCursor
+        {
+            add { UpdateHandler(ref onMouseUpDataCursor, value, true); }
+            remove { UpdateHandler(ref onMouseUpDataCursor, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseUpAnnotationEventHandler OnMouseUpAnnotation
+        {
+            add { UpdateHandler(ref onMouseUpAnnotation, value, true); }
+            remove { UpdateHandler(ref onMouseUpAnnotation, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveXAxisEventHandler OnMouseMoveXAxis
+        {
+            add { UpdateHandler(ref onMouseMoveXAxis, value, true); }
+            remove { UpdateHandler(ref onMouseMoveXAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveYAxisEventHandler OnMouseMoveYAxis
+        {
+            add { UpdateHandler(ref onMouseMoveYAxis, value, true); }
+            remove { UpdateHandler(ref onMouseMoveYAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveDataViewEventHandler OnMouseMoveDataView
+        {
+            add { UpdateHandler(ref onMouseMoveDataView, value, true); }
+            remove { UpdateHandler(ref onMouseMoveDataView, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveLegendEventHandler OnMouseMoveLegend
+        {
+            add { UpdateHandler(ref onMouseMoveLegend, value, true); }
+            remove { UpdateHandler(ref onMouseMoveLegend, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveChannelEventHandler OnMouseMoveChannel
+        {
+            add { UpdateHandler(ref onMouseMoveChannel, value, true); }
+            remove { UpdateHandler(ref onMouseMoveChannel, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveLimitEventHandler OnMouseMoveLimit
+        {
+            add { UpdateHandler(ref onMouseMoveLimit, value, true); }
+            remove { UpdateHandler(ref onMouseMoveLimit, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveDataCursorEventHandler OnMouseMoveDataCursor
+        {
+            add { UpdateHandler(ref onMouseMoveDataCursor, value, true); }
+            remove { UpdateHandler(ref onMouseMoveDataCursor, value, false); }
+        }
+        public event IiPlotXEvents_OnMouseMoveAnnotationEventHandler OnMouseMoveAnnotation
+        {
+            add { UpdateHandler(ref onMouseMoveAnnotation, value, true); }
+            remove { UpdateHandler(ref onMouseMoveAnnotation, value, false); }
+        }
+        public event System.EventHandler OnAfterPaint
+        {
+            add { UpdateHandler(ref onAfterPaint, value, true); }
+            remove { UpdateHandler(ref onAfterPaint, value, false); }
+        }
+        public event IiPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler OnXAxisMinSpanChangeFinished
+        {
+            add { UpdateHandler(ref onXAxisMinSpanChangeFinished, value, true); }
+            remove { UpdateHandler(ref onXAxisMinSpanChangeFinished, value, false); }
+        }
+        public event IiPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler OnYAxisMinSpanChangeFinished
+        {
+            add { UpdateHandler(ref onYAxisMinSpanChangeFinished, value, true); }
+            remove { UpdateHandler(ref onYAxisMinSpanChangeFinished, value, false); }
+        }
+        public event IiPlotXEvents_OnBeforeToolBarButtonClickEventHandler OnBeforeToolBarButtonClick
+        {
+            add { UpdateHandler(ref onBeforeToolBarButtonClick, value, true); }
+            remove { UpdateHandler(ref onBeforeToolBarButtonClick, value, false); }
+        }
+        public event IiPlotXEvents_OnAddChannelEventHandler OnAddChannel
+        {
+            add { UpdateHandler(ref onAddChannel, value, true); }
+            remove { UpdateHandler(ref onAddChannel, value, false); }
+        }
+        public event IiPlotXEvents_OnAddXAxisEventHandler OnAddXAxis
+        {
+            add { UpdateHandler(ref onAddXAxis, value, true); }
+            remove { UpdateHandler(ref onAddXAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnAddYAxisEventHandler OnAddYAxis
+        {
+            add { UpdateHandler(ref onAddYAxis, value, true); }
+            remove { UpdateHandler(ref onAddYAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnAddDataCursorEventHandler OnAddDataCursor
+        {
+            add { UpdateHandler(ref onAddDataCursor, value, true); }
+            remove { UpdateHandler(ref onAddDataCursor, value, false); }
+        }
+        public event IiPlotXEvents_OnAddDataViewEventHandler OnAddDataView
+        {
+            add { UpdateHandler(ref onAddDataView, value, true); }
+            remove { UpdateHandler(ref onAddDataView, value, false); }
+        }
+        public event IiPlotXEvents_OnAddLegendEventHandler OnAddLegend
+        {
+            add { UpdateHandler(ref onAddLegend, value, true); }
+            remove { UpdateHandler(ref onAddLegend, value, false); }
+        }
+        public event IiPlotXEvents_OnAddLimitEventHandler OnAddLimit
+        {
+            add { UpdateHandler(ref onAddLimit, value, true); }
+            remove { UpdateHandler(ref onAddLimit, value, false); }
+        }
+        public event IiPlotXEvents_OnAddTableEventHandler OnAddTable
+        {
+            add { UpdateHandler(ref onAddTable, value, true); }
+            remove { UpdateHandler(ref onAddTable, value, false); }
+        }
+        public event IiPlotXEvents_OnAddAnnotationEventHandler OnAddAnnotation
+        {
+            add { UpdateHandler(ref onAddAnnotation, value, true); }
+            remove { UpdateHandler(ref onAddAnnotation, value, false); }
+        }
+        public event IiPlotXEvents_OnRemoveChannelEventHandler OnRemoveChannel
+        {
+            add { UpdateHandler(ref onRemoveChannel, value, true); }
+            remove { UpdateHandler(ref onRemoveChannel, value, false); }
+        }
+        public event IiPlotXEvents_OnRemoveXAxisEventHandler OnRemoveXAxis
+        {
+            add { UpdateHandler(ref onRemoveXAxis, value, true); }
+            remove { UpdateHandler(ref onRemoveXAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnRemoveYAxisEventHandler OnRemoveYAxis
+        {
+            add { UpdateHandler(ref onRemoveYAxis, value, true); }
+            remove { UpdateHandler(ref onRemoveYAxis, value, false); }
+        }
+        public event IiPlotXEvents_OnRemoveDataCursorEventHandler OnRemoveDataCursor
+        {
+            add { UpdateHandler(ref onRemoveDataCursor, value, true); }
+            remove { UpdateHandler(ref onRemoveDataCursor, value, false); }
+        }
+        public event IiPlotXEvents_OnRemoveDataViewEventHandler OnRemoveDataView
+        {
+            add { UpdateHandler(ref onRemoveDataView, value, true); }
+            remove { UpdateHandler(ref onRemoveDataView, value, false); }
         }
 
         /// <summary>

@@ -6,9 +6,6 @@ namespace AxiPlotLibrary {
     /// <summary>
     /// AxiPlotX
     /// </summary>
-    [System.Windows.Forms.AxHost.ClsidAttribute("{1791c036-8981-492a-bd28-f2331bc9b7c7}")]
-    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
-    [System.ComponentModel.DefaultEventAttribute("OnClick")]
     public partial class AxiPlotX : System.Windows.Forms.AxHost {
         
         /// <summary>
@@ -55,33 +52,33 @@ namespace AxiPlotLibrary {
         /// subscription. A handler added twice runs twice per raise.
         /// </summary>
         public event IiPlotXEvents_OnGetMouseCursorDataCursorEventHandler OnGetMouseCursorDataCursor {
-            add { CombineEventHandler(ref bj, value); }
-            remove { RemoveEventHandler(ref bj, value); }
+            add { CombineEventHandler(ref onGetMouseCursorDataCursor, value); }
+            remove { RemoveEventHandler(ref onGetMouseCursorDataCursor, value); }
         }
         
         public event IiPlotXEvents_OnGetMouseCursorDataViewEventHandler OnGetMouseCursorDataView {
-            add { CombineEventHandler(ref bk, value); }
-            remove { RemoveEventHandler(ref bk, value); }
+            add { CombineEventHandler(ref onGetMouseCursorDataView, value); }
+            remove { RemoveEventHandler(ref onGetMouseCursorDataView, value); }
         }
         
         public event IiPlotXEvents_OnGetMouseCursorLegendEventHandler OnGetMouseCursorLegend {
-            add { CombineEventHandler(ref bl, value); }
-            remove { RemoveEventHandler(ref bl, value); }
+            add { CombineEventHandler(ref onGetMouseCursorLegend, value); }
+            remove { RemoveEventHandler(ref onGetMouseCursorLegend, value); }
         }
         
         public event IiPlotXEvents_OnGetMouseCursorLimitEventHandler OnGetMouseCursorLimit {
-            add { CombineEventHandler(ref bm, value); }
-            remove { RemoveEventHandler(ref bm, value); }
+            add { CombineEventHandler(ref onGetMouseCursorLimit, value); }
+            remove { RemoveEventHandler(ref onGetMouseCursorLimit, value); }
         }
         
         public event IiPlotXEvents_OnGetMouseCursorTableEventHandler OnGetMouseCursorTable {
-            add { CombineEventHandler(ref bn, value); }
-            remove { RemoveEventHandler(ref bn, value); }
+            add { CombineEventHandler(ref onGetMouseCursorTable, value); }
+            remove { RemoveEventHandler(ref onGetMouseCursorTable, value); }
         }
         
         public event IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler OnGetMouseCursorAnnotation {
-            add { CombineEventHandler(ref bo, value); }
-            remove { RemoveEventHandler(ref bo, value); }
+            add { CombineEventHandler(ref onGetMouseCursorAnnotation, value); }
+            remove { RemoveEventHandler(ref onGetMouseCursorAnnotation, value); }
         }
         
         /// <summary>
@@ -90,48 +87,48 @@ namespace AxiPlotLibrary {
         /// data.
         /// </summary>
         public event System.EventHandler OnClick {
-            add { CombineEventHandler(ref bp, value); }
-            remove { RemoveEventHandler(ref bp, value); }
+            add { CombineEventHandler(ref onClick, value); }
+            remove { RemoveEventHandler(ref onClick, value); }
         }
         
         public event System.EventHandler OnDblClick {
-            add { CombineEventHandler(ref bq, value); }
-            remove { RemoveEventHandler(ref bq, value); }
+            add { CombineEventHandler(ref onDblClick, value); }
+            remove { RemoveEventHandler(ref onDblClick, value); }
         }
         
         public event IiPlotXEvents_OnMouseDownEventHandler OnMouseDown {
-            add { CombineEventHandler(ref br, value); }
-            remove { RemoveEventHandler(ref br, value); }
+            add { CombineEventHandler(ref onMouseDown, value); }
+            remove { RemoveEventHandler(ref onMouseDown, value); }
         }
         
         public event IiPlotXEvents_OnMouseMoveEventHandler OnMouseMove {
-            add { CombineEventHandler(ref bs, value); }
-            remove { RemoveEventHandler(ref bs, value); }
+            add { CombineEventHandler(ref onMouseMove, value); }
+            remove { RemoveEventHandler(ref onMouseMove, value); }
         }
         
         public event IiPlotXEvents_OnMouseUpEventHandler OnMouseUp {
-            add { CombineEventHandler(ref bt, value); }
-            remove { RemoveEventHandler(ref bt, value); }
+            add { CombineEventHandler(ref onMouseUp, value); }
+            remove { RemoveEventHandler(ref onMouseUp, value); }
         }
         
         public event IiPlotXEvents_OnDataCursorChangeEventHandler OnDataCursorChange {
-            add { CombineEventHandler(ref bu, value); }
-            remove { RemoveEventHandler(ref bu, value); }
+            add { CombineEventHandler(ref onDataCursorChange, value); }
+            remove { RemoveEventHandler(ref onDataCursorChange, value); }
         }
         
         public event IiPlotXEvents_OnXAxisSpanChangeEventHandler OnXAxisSpanChange {
-            add { CombineEventHandler(ref bv, value); }
-            remove { RemoveEventHandler(ref bv, value); }
+            add { CombineEventHandler(ref onXAxisSpanChange, value); }
+            remove { RemoveEventHandler(ref onXAxisSpanChange, value); }
         }
         
         public event IiPlotXEvents_OnXAxisMinChangeEventHandler OnXAxisMinChange {
-            add { CombineEventHandler(ref bw, value); }
-            remove { RemoveEventHandler(ref bw, value); }
+            add { CombineEventHandler(ref onXAxisMinChange, value); }
+            remove { RemoveEventHandler(ref onXAxisMinChange, value); }
         }
         
         public event IiPlotXEvents_OnYAxisSpanChangeEventHandler OnYAxisSpanChange {
-            add { CombineEventHandler(ref bx, value); }
-            remove { RemoveEventHandler(ref bx, value); }
+            add { CombineEventHandler(ref onYAxisSpanChange, value); }
+            remove { RemoveEventHandler(ref onYAxisSpanChange, value); }
         }
         
         /// <summary>
@@ -139,53 +136,53 @@ namespace AxiPlotLibrary {
         /// subscribers would be merged with another event's.
         /// </summary>
         public event IiPlotXEvents_OnYAxisMinChangeEventHandler OnYAxisMinChange {
-            add { CombineEventHandler(ref bz, value); }
-            remove { RemoveEventHandler(ref bz, value); }
+            add { CombineEventHandler(ref onYAxisMinChange, value); }
+            remove { RemoveEventHandler(ref onYAxisMinChange, value); }
         }
         
         public event IiPlotXEvents_OnXAxisCustomizeLabelEventHandler OnXAxisCustomizeLabel {
-            add { CombineEventHandler(ref ca, value); }
-            remove { RemoveEventHandler(ref ca, value); }
+            add { CombineEventHandler(ref onXAxisCustomizeLabel, value); }
+            remove { RemoveEventHandler(ref onXAxisCustomizeLabel, value); }
         }
         
         public event IiPlotXEvents_OnYAxisCustomizeLabelEventHandler OnYAxisCustomizeLabel {
-            add { CombineEventHandler(ref cb, value); }
-            remove { RemoveEventHandler(ref cb, value); }
+            add { CombineEventHandler(ref onYAxisCustomizeLabel, value); }
+            remove { RemoveEventHandler(ref onYAxisCustomizeLabel, value); }
         }
         
         public event System.EventHandler OnBeforePrint {
-            add { CombineEventHandler(ref cc, value); }
-            remove { RemoveEventHandler(ref cc, value); }
+            add { CombineEventHandler(ref onBeforePrint, value); }
+            remove { RemoveEventHandler(ref onBeforePrint, value); }
         }
         
         public event System.EventHandler OnAfterPrint {
-            add { CombineEventHandler(ref cd, value); }
-            remove { RemoveEventHandler(ref cd, value); }
+            add { CombineEventHandler(ref onAfterPrint, value); }
+            remove { RemoveEventHandler(ref onAfterPrint, value); }
         }
         
         public event IiPlotXEvents_OnClickDataPointEventHandler OnClickDataPoint {
-            add { CombineEventHandler(ref ce, value); }
-            remove { RemoveEventHandler(ref ce, value); }
+            add { CombineEventHandler(ref onClickDataPoint, value); }
+            remove { RemoveEventHandler(ref onClickDataPoint, value); }
         }
         
         public event IiPlotXEvents_OnClickAnnotationEventHandler OnClickAnnotation {
-            add { CombineEventHandler(ref cf, value); }
-            remove { RemoveEventHandler(ref cf, value); }
+            add { CombineEventHandler(ref onClickAnnotation, value); }
+            remove { RemoveEventHandler(ref onClickAnnotation, value); }
         }
         
         public event IiPlotXEvents_OnGotFocusChannelEventHandler OnGotFocusChannel {
-            add { CombineEventHandler(ref cg, value); }
-            remove { RemoveEventHandler(ref cg, value); }
+            add { CombineEventHandler(ref onGotFocusChannel, value); }
+            remove { RemoveEventHandler(ref onGotFocusChannel, value); }
         }
         
         public event IiPlotXEvents_OnGotFocusXAxisEventHandler OnGotFocusXAxis {
-            add { CombineEventHandler(ref ch, value); }
-            remove { RemoveEventHandler(ref ch, value); }
+            add { CombineEventHandler(ref onGotFocusXAxis, value); }
+            remove { RemoveEventHandler(ref onGotFocusXAxis, value); }
         }
         
         public event IiPlotXEvents_OnGotFocusYAxisEventHandler OnGotFocusYAxis {
-            add { CombineEventHandler(ref ci, value); }
-            remove { RemoveEventHandler(ref ci, value); }
+            add { CombineEventHandler(ref onGotFocusYAxis, value); }
+            remove { RemoveEventHandler(ref onGotFocusYAxis, value); }
         }
     }
 }

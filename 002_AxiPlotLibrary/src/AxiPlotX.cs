@@ -48,8 +48,8 @@ namespace AxiPlotLibrary
         /// Backing delegates for the control's events, one field per event. A field stays null
         /// until a handler is added, so code that raises an event must check for null before
         /// invoking it. Most fields use the IiPlotXEvents_…EventHandler types, which carry that
-        /// event's arguments. Events with no arguments of their own, such as onChange, onPaint and
-        /// onClick, use System.EventHandler.
+        /// event's arguments. Events with no arguments of their own, such as onAfterPaint and onClick,
+        /// use System.EventHandler.
         /// </summary>
         private IiPlotXEvents_OnMouseUpXAxisEventHandler onMouseUpXAxis;
         private IiPlotXEvents_OnMouseUpYAxisEventHandler onMouseUpYAxis;
@@ -67,7 +67,7 @@ namespace AxiPlotLibrary
         private IiPlotXEvents_OnMouseMoveLimitEventHandler onMouseMoveLimit;
         private IiPlotXEvents_OnMouseMoveDataCursorEventHandler onMouseMoveDataCursor;
         private IiPlotXEvents_OnMouseMoveAnnotationEventHandler onMouseMoveAnnotation;
-        private System.EventHandler onChange;
+        private System.EventHandler onAfterPaint;
         private IiPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler onXAxisMinSpanChangeFinished;
         private IiPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler onYAxisMinSpanChangeFinished;
         private IiPlotXEvents_OnBeforeToolBarButtonClickEventHandler onBeforeToolBarButtonClick;
@@ -114,7 +114,7 @@ namespace AxiPlotLibrary
         private IiPlotXEvents_OnGetMouseCursorLimitEventHandler onGetMouseCursorLimit;
         private IiPlotXEvents_OnGetMouseCursorTableEventHandler onGetMouseCursorTable;
         private IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler onGetMouseCursorAnnotation;
-        private System.EventHandler onPaint;
+        private System.EventHandler onDblClick;
         /// <summary>
         /// The class's DefaultEvent attribute names OnClick, so double-clicking the control in the
         /// designer creates a handler for the event stored here.
@@ -130,8 +130,8 @@ namespace AxiPlotLibrary
         private IiPlotXEvents_OnYAxisMinChangeEventHandler onYAxisMinChange;
         private IiPlotXEvents_OnXAxisCustomizeLabelEventHandler onXAxisCustomizeLabel;
         private IiPlotXEvents_OnYAxisCustomizeLabelEventHandler onYAxisCustomizeLabel;
-        private System.EventHandler onMinimizedByUser;
-        private System.EventHandler onMaximizedByUser;
+        private System.EventHandler onBeforePrint;
+        private System.EventHandler onAfterPrint;
         private IiPlotXEvents_OnClickDataPointEventHandler onClickDataPoint;
         private IiPlotXEvents_OnClickAnnotationEventHandler onClickAnnotation;
         private IiPlotXEvents_OnGotFocusChannelEventHandler onGotFocusChannel;
@@ -148,8 +148,8 @@ namespace AxiPlotLibrary
         private IiPlotXEvents_OnLostFocusLegendEventHandler onLostFocusLegend;
         private IiPlotXEvents_OnLimitLine1PositionChangeEventHandler onLimitLine1PositionChange;
         private IiPlotXEvents_OnLimitLine2PositionChangeEventHandler onLimitLine2PositionChange;
-        private System.EventHandler onChangeReopenAndRedraw;
-        private System.EventHandler onChangeRedraw;
+        private System.EventHandler onBeforeLoadProperties;
+        private System.EventHandler onAfterLoadProperties;
         private IiPlotXEvents_OnBeforeZoomBoxEventHandler onBeforeZoomBox;
         private IiPlotXEvents_OnAnnotationCoordinatesChangeEventHandler onAnnotationCoordinatesChange;
         private IiPlotXEvents_OnKeyPressEventHandler onKeyPress;
@@ -185,11 +185,11 @@ namespace AxiPlotLibrary
         private IiPlotXEvents_OnDblClickAnnotationEventHandler onDblClickAnnotation;
         private IiPlotXEvents_OnXAxisMinSpanChangeEventHandler onXAxisMinSpanChange;
         private IiPlotXEvents_OnYAxisMinSpanChangeEventHandler onYAxisMinSpanChange;
-        private System.EventHandler onPersistentBitmapLoaded;
-        private System.EventHandler onPageSetup;
-        private System.EventHandler onPrintPaint;
-        private System.EventHandler onSizeChange;
-        private System.EventHandler onMaximizedAndRestoredToNormal;
+        private System.EventHandler onAfterSaveProperties;
+        private System.EventHandler onAfterLoadData;
+        private System.EventHandler onAfterSaveData;
+        private System.EventHandler onAfterOpenEditor;
+        private System.EventHandler onAfterCloseEditor;
         private IiPlotXEvents_OnBeforeDataCursorUpdateEventHandler onBeforeDataCursorUpdate;
         private IiPlotXEvents_OnXAxisCustomizeHintEventHandler onXAxisCustomizeHint;
         private IiPlotXEvents_OnYAxisCustomizeHintEventHandler onYAxisCustomizeHint;
@@ -356,5 +356,158 @@ namespace AxiPlotLibrary
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(55)]
         public virtual bool TitleVisible { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("TitleVisible", ActiveXInvokeKind.PropertyGet); }; return this.ocx.TitleVisible; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("TitleVisible", ActiveXInvokeKind.PropertySet); }; this.ocx.TitleVisible = value; } }
+
+        /// <summary>
+        /// Raise methods that AxiPlotXEventMulticaster calls for the control's events: each invokes its
+        /// event's field when handlers are attached and does nothing otherwise.
+        /// </summary>
+        internal void RaiseOnOnClick(object sender, System.EventArgs e) { if (this.onClick != null) { this.onClick(sender, e); } }
+        internal void RaiseOnOnDblClick(object sender, System.EventArgs e) { if (this.onDblClick != null) { this.onDblClick(sender, e); } }
+        internal void RaiseOnOnMouseDown(object sender, IiPlotXEvents_OnMouseDownEvent e) { if (this.onMouseDown != null) { this.onMouseDown(sender, e); } }
+        internal void RaiseOnOnMouseMove(object sender, IiPlotXEvents_OnMouseMoveEvent e) { if (this.onMouseMove != null) { this.onMouseMove(sender, e); } }
+        internal void RaiseOnOnMouseUp(object sender, IiPlotXEvents_OnMouseUpEvent e) { if (this.onMouseUp != null) { this.onMouseUp(sender, e); } }
+        internal void RaiseOnOnDataCursorChange(object sender, IiPlotXEvents_OnDataCursorChangeEvent e) { if (this.onDataCursorChange != null) { this.onDataCursorChange(sender, e); } }
+        internal void RaiseOnOnXAxisSpanChange(object sender, IiPlotXEvents_OnXAxisSpanChangeEvent e) { if (this.onXAxisSpanChange != null) { this.onXAxisSpanChange(sender, e); } }
+        internal void RaiseOnOnXAxisMinChange(object sender, IiPlotXEvents_OnXAxisMinChangeEvent e) { if (this.onXAxisMinChange != null) { this.onXAxisMinChange(sender, e); } }
+        internal void RaiseOnOnYAxisSpanChange(object sender, IiPlotXEvents_OnYAxisSpanChangeEvent e) { if (this.onYAxisSpanChange != null) { this.onYAxisSpanChange(sender, e); } }
+        internal void RaiseOnOnYAxisMinChange(object sender, IiPlotXEvents_OnYAxisMinChangeEvent e) { if (this.onYAxisMinChange != null) { this.onYAxisMinChange(sender, e); } }
+        internal void RaiseOnOnXAxisCustomizeLabel(object sender, IiPlotXEvents_OnXAxisCustomizeLabelEvent e) { if (this.onXAxisCustomizeLabel != null) { this.onXAxisCustomizeLabel(sender, e); } }
+        internal void RaiseOnOnYAxisCustomizeLabel(object sender, IiPlotXEvents_OnYAxisCustomizeLabelEvent e) { if (this.onYAxisCustomizeLabel != null) { this.onYAxisCustomizeLabel(sender, e); } }
+        internal void RaiseOnOnBeforePrint(object sender, System.EventArgs e) { if (this.onBeforePrint != null) { this.onBeforePrint(sender, e); } }
+        internal void RaiseOnOnAfterPrint(object sender, System.EventArgs e) { if (this.onAfterPrint != null) { this.onAfterPrint(sender, e); } }
+        internal void RaiseOnOnClickDataPoint(object sender, IiPlotXEvents_OnClickDataPointEvent e) { if (this.onClickDataPoint != null) { this.onClickDataPoint(sender, e); } }
+        internal void RaiseOnOnClickAnnotation(object sender, IiPlotXEvents_OnClickAnnotationEvent e) { if (this.onClickAnnotation != null) { this.onClickAnnotation(sender, e); } }
+        internal void RaiseOnOnGotFocusChannel(object sender, IiPlotXEvents_OnGotFocusChannelEvent e) { if (this.onGotFocusChannel != null) { this.onGotFocusChannel(sender, e); } }
+        internal void RaiseOnOnGotFocusXAxis(object sender, IiPlotXEvents_OnGotFocusXAxisEvent e) { if (this.onGotFocusXAxis != null) { this.onGotFocusXAxis(sender, e); } }
+        internal void RaiseOnOnGotFocusYAxis(object sender, IiPlotXEvents_OnGotFocusYAxisEvent e) { if (this.onGotFocusYAxis != null) { this.onGotFocusYAxis(sender, e); } }
+        internal void RaiseOnOnGotFocusDataCursor(object sender, IiPlotXEvents_OnGotFocusDataCursorEvent e) { if (this.onGotFocusDataCursor != null) { this.onGotFocusDataCursor(sender, e); } }
+        internal void RaiseOnOnGotFocusDataView(object sender, IiPlotXEvents_OnGotFocusDataViewEvent e) { if (this.onGotFocusDataView != null) { this.onGotFocusDataView(sender, e); } }
+        internal void RaiseOnOnGotFocusLegend(object sender, IiPlotXEvents_OnGotFocusLegendEvent e) { if (this.onGotFocusLegend != null) { this.onGotFocusLegend(sender, e); } }
+        internal void RaiseOnOnLostFocusChannel(object sender, IiPlotXEvents_OnLostFocusChannelEvent e) { if (this.onLostFocusChannel != null) { this.onLostFocusChannel(sender, e); } }
+        internal void RaiseOnOnLostFocusXAxis(object sender, IiPlotXEvents_OnLostFocusXAxisEvent e) { if (this.onLostFocusXAxis != null) { this.onLostFocusXAxis(sender, e); } }
+        internal void RaiseOnOnLostFocusYAxis(object sender, IiPlotXEvents_OnLostFocusYAxisEvent e) { if (this.onLostFocusYAxis != null) { this.onLostFocusYAxis(sender, e); } }
+        internal void RaiseOnOnLostFocusDataCursor(object sender, IiPlotXEvents_OnLostFocusDataCursorEvent e) { if (this.onLostFocusDataCursor != null) { this.onLostFocusDataCursor(sender, e); } }
+        internal void RaiseOnOnLostFocusDataView(object sender, IiPlotXEvents_OnLostFocusDataViewEvent e) { if (this.onLostFocusDataView != null) { this.onLostFocusDataView(sender, e); } }
+        internal void RaiseOnOnLostFocusLegend(object sender, IiPlotXEvents_OnLostFocusLegendEvent e) { if (this.onLostFocusLegend != null) { this.onLostFocusLegend(sender, e); } }
+        internal void RaiseOnOnLimitLine1PositionChange(object sender, IiPlotXEvents_OnLimitLine1PositionChangeEvent e) { if (this.onLimitLine1PositionChange != null) { this.onLimitLine1PositionChange(sender, e); } }
+        internal void RaiseOnOnLimitLine2PositionChange(object sender, IiPlotXEvents_OnLimitLine2PositionChangeEvent e) { if (this.onLimitLine2PositionChange != null) { this.onLimitLine2PositionChange(sender, e); } }
+        internal void RaiseOnOnBeforeLoadProperties(object sender, System.EventArgs e) { if (this.onBeforeLoadProperties != null) { this.onBeforeLoadProperties(sender, e); } }
+        internal void RaiseOnOnAfterLoadProperties(object sender, System.EventArgs e) { if (this.onAfterLoadProperties != null) { this.onAfterLoadProperties(sender, e); } }
+        internal void RaiseOnOnBeforeZoomBox(object sender, IiPlotXEvents_OnBeforeZoomBoxEvent e) { if (this.onBeforeZoomBox != null) { this.onBeforeZoomBox(sender, e); } }
+        internal void RaiseOnOnAnnotationCoordinatesChange(object sender, IiPlotXEvents_OnAnnotationCoordinatesChangeEvent e) { if (this.onAnnotationCoordinatesChange != null) { this.onAnnotationCoordinatesChange(sender, e); } }
+        internal void RaiseOnOnKeyPress(object sender, IiPlotXEvents_OnKeyPressEvent e) { if (this.onKeyPress != null) { this.onKeyPress(sender, e); } }
+        internal void RaiseOnOnKeyDown(object sender, IiPlotXEvents_OnKeyDownEvent e) { if (this.onKeyDown != null) { this.onKeyDown(sender, e); } }
+        internal void RaiseOnOnKeyUp(object sender, IiPlotXEvents_OnKeyUpEvent e) { if (this.onKeyUp != null) { this.onKeyUp(sender, e); } }
+        internal void RaiseOnOnAnnotationCoordinatesChangeFinished(object sender, IiPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent e) { if (this.onAnnotationCoordinatesChangeFinished != null) { this.onAnnotationCoordinatesChangeFinished(sender, e); } }
+        internal void RaiseOnOnGotFocusAnnotation(object sender, IiPlotXEvents_OnGotFocusAnnotationEvent e) { if (this.onGotFocusAnnotation != null) { this.onGotFocusAnnotation(sender, e); } }
+        internal void RaiseOnOnLostFocusAnnotation(object sender, IiPlotXEvents_OnLostFocusAnnotationEvent e) { if (this.onLostFocusAnnotation != null) { this.onLostFocusAnnotation(sender, e); } }
+        internal void RaiseOnOnPopupMenuChannel(object sender, IiPlotXEvents_OnPopupMenuChannelEvent e) { if (this.onPopupMenuChannel != null) { this.onPopupMenuChannel(sender, e); } }
+        internal void RaiseOnOnPopupMenuXAxis(object sender, IiPlotXEvents_OnPopupMenuXAxisEvent e) { if (this.onPopupMenuXAxis != null) { this.onPopupMenuXAxis(sender, e); } }
+        internal void RaiseOnOnPopupMenuYAxis(object sender, IiPlotXEvents_OnPopupMenuYAxisEvent e) { if (this.onPopupMenuYAxis != null) { this.onPopupMenuYAxis(sender, e); } }
+        internal void RaiseOnOnPopupMenuDataCursor(object sender, IiPlotXEvents_OnPopupMenuDataCursorEvent e) { if (this.onPopupMenuDataCursor != null) { this.onPopupMenuDataCursor(sender, e); } }
+        internal void RaiseOnOnPopupMenuDataView(object sender, IiPlotXEvents_OnPopupMenuDataViewEvent e) { if (this.onPopupMenuDataView != null) { this.onPopupMenuDataView(sender, e); } }
+        internal void RaiseOnOnPopupMenuLegend(object sender, IiPlotXEvents_OnPopupMenuLegendEvent e) { if (this.onPopupMenuLegend != null) { this.onPopupMenuLegend(sender, e); } }
+        internal void RaiseOnOnPopupMenuAnnotation(object sender, IiPlotXEvents_OnPopupMenuAnnotationEvent e) { if (this.onPopupMenuAnnotation != null) { this.onPopupMenuAnnotation(sender, e); } }
+        internal void RaiseOnOnPopupMenuLimit(object sender, IiPlotXEvents_OnPopupMenuLimitEvent e) { if (this.onPopupMenuLimit != null) { this.onPopupMenuLimit(sender, e); } }
+        internal void RaiseOnOnDataCursorCustomizeHint(object sender, IiPlotXEvents_OnDataCursorCustomizeHintEvent e) { if (this.onDataCursorCustomizeHint != null) { this.onDataCursorCustomizeHint(sender, e); } }
+        internal void RaiseOnOnXAxisMinSpanChange(object sender, IiPlotXEvents_OnXAxisMinSpanChangeEvent e) { if (this.onXAxisMinSpanChange != null) { this.onXAxisMinSpanChange(sender, e); } }
+        internal void RaiseOnOnClickXAxis(object sender, IiPlotXEvents_OnClickXAxisEvent e) { if (this.onClickXAxis != null) { this.onClickXAxis(sender, e); } }
+        internal void RaiseOnOnClickYAxis(object sender, IiPlotXEvents_OnClickYAxisEvent e) { if (this.onClickYAxis != null) { this.onClickYAxis(sender, e); } }
+        internal void RaiseOnOnClickDataView(object sender, IiPlotXEvents_OnClickDataViewEvent e) { if (this.onClickDataView != null) { this.onClickDataView(sender, e); } }
+        internal void RaiseOnOnClickLegend(object sender, IiPlotXEvents_OnClickLegendEvent e) { if (this.onClickLegend != null) { this.onClickLegend(sender, e); } }
+        internal void RaiseOnOnClickChannel(object sender, IiPlotXEvents_OnClickChannelEvent e) { if (this.onClickChannel != null) { this.onClickChannel(sender, e); } }
+        internal void RaiseOnOnClickLimit(object sender, IiPlotXEvents_OnClickLimitEvent e) { if (this.onClickLimit != null) { this.onClickLimit(sender, e); } }
+        internal void RaiseOnOnClickDataCursor(object sender, IiPlotXEvents_OnClickDataCursorEvent e) { if (this.onClickDataCursor != null) { this.onClickDataCursor(sender, e); } }
+        internal void RaiseOnOnDblClickXAxis(object sender, IiPlotXEvents_OnDblClickXAxisEvent e) { if (this.onDblClickXAxis != null) { this.onDblClickXAxis(sender, e); } }
+        internal void RaiseOnOnDblClickYAxis(object sender, IiPlotXEvents_OnDblClickYAxisEvent e) { if (this.onDblClickYAxis != null) { this.onDblClickYAxis(sender, e); } }
+        internal void RaiseOnOnDblClickDataView(object sender, IiPlotXEvents_OnDblClickDataViewEvent e) { if (this.onDblClickDataView != null) { this.onDblClickDataView(sender, e); } }
+        internal void RaiseOnOnDblClickLegend(object sender, IiPlotXEvents_OnDblClickLegendEvent e) { if (this.onDblClickLegend != null) { this.onDblClickLegend(sender, e); } }
+        internal void RaiseOnOnDblClickChannel(object sender, IiPlotXEvents_OnDblClickChannelEvent e) { if (this.onDblClickChannel != null) { this.onDblClickChannel(sender, e); } }
+        internal void RaiseOnOnDblClickLimit(object sender, IiPlotXEvents_OnDblClickLimitEvent e) { if (this.onDblClickLimit != null) { this.onDblClickLimit(sender, e); } }
+        internal void RaiseOnOnDblClickDataCursor(object sender, IiPlotXEvents_OnDblClickDataCursorEvent e) { if (this.onDblClickDataCursor != null) { this.onDblClickDataCursor(sender, e); } }
+        internal void RaiseOnOnDblClickDataPoint(object sender, IiPlotXEvents_OnDblClickDataPointEvent e) { if (this.onDblClickDataPoint != null) { this.onDblClickDataPoint(sender, e); } }
+        internal void RaiseOnOnDblClickAnnotation(object sender, IiPlotXEvents_OnDblClickAnnotationEvent e) { if (this.onDblClickAnnotation != null) { this.onDblClickAnnotation(sender, e); } }
+        internal void RaiseOnOnYAxisMinSpanChange(object sender, IiPlotXEvents_OnYAxisMinSpanChangeEvent e) { if (this.onYAxisMinSpanChange != null) { this.onYAxisMinSpanChange(sender, e); } }
+        internal void RaiseOnOnAfterSaveProperties(object sender, System.EventArgs e) { if (this.onAfterSaveProperties != null) { this.onAfterSaveProperties(sender, e); } }
+        internal void RaiseOnOnAfterLoadData(object sender, System.EventArgs e) { if (this.onAfterLoadData != null) { this.onAfterLoadData(sender, e); } }
+        internal void RaiseOnOnAfterSaveData(object sender, System.EventArgs e) { if (this.onAfterSaveData != null) { this.onAfterSaveData(sender, e); } }
+        internal void RaiseOnOnAfterOpenEditor(object sender, System.EventArgs e) { if (this.onAfterOpenEditor != null) { this.onAfterOpenEditor(sender, e); } }
+        internal void RaiseOnOnAfterCloseEditor(object sender, System.EventArgs e) { if (this.onAfterCloseEditor != null) { this.onAfterCloseEditor(sender, e); } }
+        internal void RaiseOnOnXAxisCustomizeHint(object sender, IiPlotXEvents_OnXAxisCustomizeHintEvent e) { if (this.onXAxisCustomizeHint != null) { this.onXAxisCustomizeHint(sender, e); } }
+        internal void RaiseOnOnBeforeDataCursorUpdate(object sender, IiPlotXEvents_OnBeforeDataCursorUpdateEvent e) { if (this.onBeforeDataCursorUpdate != null) { this.onBeforeDataCursorUpdate(sender, e); } }
+        internal void RaiseOnOnYAxisCustomizeHint(object sender, IiPlotXEvents_OnYAxisCustomizeHintEvent e) { if (this.onYAxisCustomizeHint != null) { this.onYAxisCustomizeHint(sender, e); } }
+        internal void RaiseOnOnToolBarCustomizeHint(object sender, IiPlotXEvents_OnToolBarCustomizeHintEvent e) { if (this.onToolBarCustomizeHint != null) { this.onToolBarCustomizeHint(sender, e); } }
+        internal void RaiseOnOnToolBarButtonClick(object sender, IiPlotXEvents_OnToolBarButtonClickEvent e) { if (this.onToolBarButtonClick != null) { this.onToolBarButtonClick(sender, e); } }
+        internal void RaiseOnOnMouseDownXAxis(object sender, IiPlotXEvents_OnMouseDownXAxisEvent e) { if (this.onMouseDownXAxis != null) { this.onMouseDownXAxis(sender, e); } }
+        internal void RaiseOnOnMouseDownYAxis(object sender, IiPlotXEvents_OnMouseDownYAxisEvent e) { if (this.onMouseDownYAxis != null) { this.onMouseDownYAxis(sender, e); } }
+        internal void RaiseOnOnMouseDownDataView(object sender, IiPlotXEvents_OnMouseDownDataViewEvent e) { if (this.onMouseDownDataView != null) { this.onMouseDownDataView(sender, e); } }
+        internal void RaiseOnOnMouseDownLegend(object sender, IiPlotXEvents_OnMouseDownLegendEvent e) { if (this.onMouseDownLegend != null) { this.onMouseDownLegend(sender, e); } }
+        internal void RaiseOnOnMouseDownChannel(object sender, IiPlotXEvents_OnMouseDownChannelEvent e) { if (this.onMouseDownChannel != null) { this.onMouseDownChannel(sender, e); } }
+        internal void RaiseOnOnMouseDownLimit(object sender, IiPlotXEvents_OnMouseDownLimitEvent e) { if (this.onMouseDownLimit != null) { this.onMouseDownLimit(sender, e); } }
+        internal void RaiseOnOnMouseDownDataCursor(object sender, IiPlotXEvents_OnMouseDownDataCursorEvent e) { if (this.onMouseDownDataCursor != null) { this.onMouseDownDataCursor(sender, e); } }
+        internal void RaiseOnOnMouseDownAnnotation(object sender, IiPlotXEvents_OnMouseDownAnnotationEvent e) { if (this.onMouseDownAnnotation != null) { this.onMouseDownAnnotation(sender, e); } }
+        internal void RaiseOnOnMouseUpXAxis(object sender, IiPlotXEvents_OnMouseUpXAxisEvent e) { if (this.onMouseUpXAxis != null) { this.onMouseUpXAxis(sender, e); } }
+        internal void RaiseOnOnMouseUpYAxis(object sender, IiPlotXEvents_OnMouseUpYAxisEvent e) { if (this.onMouseUpYAxis != null) { this.onMouseUpYAxis(sender, e); } }
+        internal void RaiseOnOnMouseUpDataView(object sender, IiPlotXEvents_OnMouseUpDataViewEvent e) { if (this.onMouseUpDataView != null) { this.onMouseUpDataView(sender, e); } }
+        internal void RaiseOnOnMouseUpLegend(object sender, IiPlotXEvents_OnMouseUpLegendEvent e) { if (this.onMouseUpLegend != null) { this.onMouseUpLegend(sender, e); } }
+        internal void RaiseOnOnMouseUpChannel(object sender, IiPlotXEvents_OnMouseUpChannelEvent e) { if (this.onMouseUpChannel != null) { this.onMouseUpChannel(sender, e); } }
+        internal void RaiseOnOnMouseUpLimit(object sender, IiPlotXEvents_OnMouseUpLimitEvent e) { if (this.onMouseUpLimit != null) { this.onMouseUpLimit(sender, e); } }
+        internal void RaiseOnOnMouseUpDataCursor(object sender, IiPlotXEvents_OnMouseUpDataCursorEvent e) { if (this.onMouseUpDataCursor != null) { this.onMouseUpDataCursor(sender, e); } }
+        internal void RaiseOnOnMouseUpAnnotation(object sender, IiPlotXEvents_OnMouseUpAnnotationEvent e) { if (this.onMouseUpAnnotation != null) { this.onMouseUpAnnotation(sender, e); } }
+        internal void RaiseOnOnMouseMoveXAxis(object sender, IiPlotXEvents_OnMouseMoveXAxisEvent e) { if (this.onMouseMoveXAxis != null) { this.onMouseMoveXAxis(sender, e); } }
+        internal void RaiseOnOnMouseMoveYAxis(object sender, IiPlotXEvents_OnMouseMoveYAxisEvent e) { if (this.onMouseMoveYAxis != null) { this.onMouseMoveYAxis(sender, e); } }
+        internal void RaiseOnOnMouseMoveDataView(object sender, IiPlotXEvents_OnMouseMoveDataViewEvent e) { if (this.onMouseMoveDataView != null) { this.onMouseMoveDataView(sender, e); } }
+        internal void RaiseOnOnMouseMoveLegend(object sender, IiPlotXEvents_OnMouseMoveLegendEvent e) { if (this.onMouseMoveLegend != null) { this.onMouseMoveLegend(sender, e); } }
+        internal void RaiseOnOnMouseMoveChannel(object sender, IiPlotXEvents_OnMouseMoveChannelEvent e) { if (this.onMouseMoveChannel != null) { this.onMouseMoveChannel(sender, e); } }
+        internal void RaiseOnOnMouseMoveLimit(object sender, IiPlotXEvents_OnMouseMoveLimitEvent e) { if (this.onMouseMoveLimit != null) { this.onMouseMoveLimit(sender, e); } }
+        internal void RaiseOnOnMouseMoveDataCursor(object sender, IiPlotXEvents_OnMouseMoveDataCursorEvent e) { if (this.onMouseMoveDataCursor != null) { this.onMouseMoveDataCursor(sender, e); } }
+        internal void RaiseOnOnMouseMoveAnnotation(object sender, IiPlotXEvents_OnMouseMoveAnnotationEvent e) { if (this.onMouseMoveAnnotation != null) { this.onMouseMoveAnnotation(sender, e); } }
+        internal void RaiseOnOnAfterPaint(object sender, System.EventArgs e) { if (this.onAfterPaint != null) { this.onAfterPaint(sender, e); } }
+        internal void RaiseOnOnXAxisMinSpanChangeFinished(object sender, IiPlotXEvents_OnXAxisMinSpanChangeFinishedEvent e) { if (this.onXAxisMinSpanChangeFinished != null) { this.onXAxisMinSpanChangeFinished(sender, e); } }
+        internal void RaiseOnOnYAxisMinSpanChangeFinished(object sender, IiPlotXEvents_OnYAxisMinSpanChangeFinishedEvent e) { if (this.onYAxisMinSpanChangeFinished != null) { this.onYAxisMinSpanChangeFinished(sender, e); } }
+        internal void RaiseOnOnBeforeToolBarButtonClick(object sender, IiPlotXEvents_OnBeforeToolBarButtonClickEvent e) { if (this.onBeforeToolBarButtonClick != null) { this.onBeforeToolBarButtonClick(sender, e); } }
+        internal void RaiseOnOnAddChannel(object sender, IiPlotXEvents_OnAddChannelEvent e) { if (this.onAddChannel != null) { this.onAddChannel(sender, e); } }
+        internal void RaiseOnOnAddXAxis(object sender, IiPlotXEvents_OnAddXAxisEvent e) { if (this.onAddXAxis != null) { this.onAddXAxis(sender, e); } }
+        internal void RaiseOnOnAddYAxis(object sender, IiPlotXEvents_OnAddYAxisEvent e) { if (this.onAddYAxis != null) { this.onAddYAxis(sender, e); } }
+        internal void RaiseOnOnAddDataCursor(object sender, IiPlotXEvents_OnAddDataCursorEvent e) { if (this.onAddDataCursor != null) { this.onAddDataCursor(sender, e); } }
+        internal void RaiseOnOnAddDataView(object sender, IiPlotXEvents_OnAddDataViewEvent e) { if (this.onAddDataView != null) { this.onAddDataView(sender, e); } }
+        internal void RaiseOnOnAddLegend(object sender, IiPlotXEvents_OnAddLegendEvent e) { if (this.onAddLegend != null) { this.onAddLegend(sender, e); } }
+        internal void RaiseOnOnAddLimit(object sender, IiPlotXEvents_OnAddLimitEvent e) { if (this.onAddLimit != null) { this.onAddLimit(sender, e); } }
+        internal void RaiseOnOnAddTable(object sender, IiPlotXEvents_OnAddTableEvent e) { if (this.onAddTable != null) { this.onAddTable(sender, e); } }
+        internal void RaiseOnOnAddAnnotation(object sender, IiPlotXEvents_OnAddAnnotationEvent e) { if (this.onAddAnnotation != null) { this.onAddAnnotation(sender, e); } }
+        internal void RaiseOnOnRemoveChannel(object sender, IiPlotXEvents_OnRemoveChannelEvent e) { if (this.onRemoveChannel != null) { this.onRemoveChannel(sender, e); } }
+        internal void RaiseOnOnRemoveXAxis(object sender, IiPlotXEvents_OnRemoveXAxisEvent e) { if (this.onRemoveXAxis != null) { this.onRemoveXAxis(sender, e); } }
+        internal void RaiseOnOnRemoveYAxis(object sender, IiPlotXEvents_OnRemoveYAxisEvent e) { if (this.onRemoveYAxis != null) { this.onRemoveYAxis(sender, e); } }
+        internal void RaiseOnOnRemoveDataCursor(object sender, IiPlotXEvents_OnRemoveDataCursorEvent e) { if (this.onRemoveDataCursor != null) { this.onRemoveDataCursor(sender, e); } }
+        internal void RaiseOnOnRemoveDataView(object sender, IiPlotXEvents_OnRemoveDataViewEvent e) { if (this.onRemoveDataView != null) { this.onRemoveDataView(sender, e); } }
+        internal void RaiseOnOnRemoveLegend(object sender, IiPlotXEvents_OnRemoveLegendEvent e) { if (this.onRemoveLegend != null) { this.onRemoveLegend(sender, e); } }
+        internal void RaiseOnOnRemoveLimit(object sender, IiPlotXEvents_OnRemoveLimitEvent e) { if (this.onRemoveLimit != null) { this.onRemoveLimit(sender, e); } }
+        internal void RaiseOnOnRemoveTable(object sender, IiPlotXEvents_OnRemoveTableEvent e) { if (this.onRemoveTable != null) { this.onRemoveTable(sender, e); } }
+        internal void RaiseOnOnRemoveAnnotation(object sender, IiPlotXEvents_OnRemoveAnnotationEvent e) { if (this.onRemoveAnnotation != null) { this.onRemoveAnnotation(sender, e); } }
+        internal void RaiseOnOnDataPointMoved(object sender, IiPlotXEvents_OnDataPointMovedEvent e) { if (this.onDataPointMoved != null) { this.onDataPointMoved(sender, e); } }
+        internal void RaiseOnOnMouseWheelXAxis(object sender, IiPlotXEvents_OnMouseWheelXAxisEvent e) { if (this.onMouseWheelXAxis != null) { this.onMouseWheelXAxis(sender, e); } }
+        internal void RaiseOnOnMouseWheelYAxis(object sender, IiPlotXEvents_OnMouseWheelYAxisEvent e) { if (this.onMouseWheelYAxis != null) { this.onMouseWheelYAxis(sender, e); } }
+        internal void RaiseOnOnMouseWheelDataView(object sender, IiPlotXEvents_OnMouseWheelDataViewEvent e) { if (this.onMouseWheelDataView != null) { this.onMouseWheelDataView(sender, e); } }
+        internal void RaiseOnOnMouseWheelLegend(object sender, IiPlotXEvents_OnMouseWheelLegendEvent e) { if (this.onMouseWheelLegend != null) { this.onMouseWheelLegend(sender, e); } }
+        internal void RaiseOnOnMouseWheelChannel(object sender, IiPlotXEvents_OnMouseWheelChannelEvent e) { if (this.onMouseWheelChannel != null) { this.onMouseWheelChannel(sender, e); } }
+        internal void RaiseOnOnMouseWheelLimit(object sender, IiPlotXEvents_OnMouseWheelLimitEvent e) { if (this.onMouseWheelLimit != null) { this.onMouseWheelLimit(sender, e); } }
+        internal void RaiseOnOnMouseWheelDataCursor(object sender, IiPlotXEvents_OnMouseWheelDataCursorEvent e) { if (this.onMouseWheelDataCursor != null) { this.onMouseWheelDataCursor(sender, e); } }
+        internal void RaiseOnOnMouseWheelAnnotation(object sender, IiPlotXEvents_OnMouseWheelAnnotationEvent e) { if (this.onMouseWheelAnnotation != null) { this.onMouseWheelAnnotation(sender, e); } }
+        internal void RaiseOnOnDataPointCustomizeHint(object sender, IiPlotXEvents_OnDataPointCustomizeHintEvent e) { if (this.onDataPointCustomizeHint != null) { this.onDataPointCustomizeHint(sender, e); } }
+        internal void RaiseOnOnMouseDownDataPoint(object sender, IiPlotXEvents_OnMouseDownDataPointEvent e) { if (this.onMouseDownDataPoint != null) { this.onMouseDownDataPoint(sender, e); } }
+        internal void RaiseOnOnMouseMoveDataPoint(object sender, IiPlotXEvents_OnMouseMoveDataPointEvent e) { if (this.onMouseMoveDataPoint != null) { this.onMouseMoveDataPoint(sender, e); } }
+        internal void RaiseOnOnMouseUpDataPoint(object sender, IiPlotXEvents_OnMouseUpDataPointEvent e) { if (this.onMouseUpDataPoint != null) { this.onMouseUpDataPoint(sender, e); } }
+        internal void RaiseOnOnAnnotationMoveUser(object sender, IiPlotXEvents_OnAnnotationMoveUserEvent e) { if (this.onAnnotationMoveUser != null) { this.onAnnotationMoveUser(sender, e); } }
+        internal void RaiseOnOnAnnotationResizeUser(object sender, IiPlotXEvents_OnAnnotationResizeUserEvent e) { if (this.onAnnotationResizeUser != null) { this.onAnnotationResizeUser(sender, e); } }
+        internal void RaiseOnOnBeforePrintPage(object sender, IiPlotXEvents_OnBeforePrintPageEvent e) { if (this.onBeforePrintPage != null) { this.onBeforePrintPage(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorChannel(object sender, IiPlotXEvents_OnGetMouseCursorChannelEvent e) { if (this.onGetMouseCursorChannel != null) { this.onGetMouseCursorChannel(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorXAxis(object sender, IiPlotXEvents_OnGetMouseCursorXAxisEvent e) { if (this.onGetMouseCursorXAxis != null) { this.onGetMouseCursorXAxis(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorYAxis(object sender, IiPlotXEvents_OnGetMouseCursorYAxisEvent e) { if (this.onGetMouseCursorYAxis != null) { this.onGetMouseCursorYAxis(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorDataCursor(object sender, IiPlotXEvents_OnGetMouseCursorDataCursorEvent e) { if (this.onGetMouseCursorDataCursor != null) { this.onGetMouseCursorDataCursor(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorDataView(object sender, IiPlotXEvents_OnGetMouseCursorDataViewEvent e) { if (this.onGetMouseCursorDataView != null) { this.onGetMouseCursorDataView(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorLegend(object sender, IiPlotXEvents_OnGetMouseCursorLegendEvent e) { if (this.onGetMouseCursorLegend != null) { this.onGetMouseCursorLegend(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorLimit(object sender, IiPlotXEvents_OnGetMouseCursorLimitEvent e) { if (this.onGetMouseCursorLimit != null) { this.onGetMouseCursorLimit(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorTable(object sender, IiPlotXEvents_OnGetMouseCursorTableEvent e) { if (this.onGetMouseCursorTable != null) { this.onGetMouseCursorTable(sender, e); } }
+        internal void RaiseOnOnGetMouseCursorAnnotation(object sender, IiPlotXEvents_OnGetMouseCursorAnnotationEvent e) { if (this.onGetMouseCursorAnnotation != null) { this.onGetMouseCursorAnnotation(sender, e); } }
     }
 }

@@ -8,72 +8,68 @@ namespace AxiPlotLibrary {
         /// this partial class, so raising the event depends on code that invokes that field.
         /// </summary>
         public event IiPlotXEvents_OnRemoveLegendEventHandler OnRemoveLegend {
-            add { al += value; }
-            remove { al -= value; }
+            add { onRemoveLegend += value; }
+            remove { onRemoveLegend -= value; }
         }
 
         public event IiPlotXEvents_OnRemoveLimitEventHandler OnRemoveLimit {
-            add { am += value; }
-            remove { am -= value; }
+            add { onRemoveLimit += value; }
+            remove { onRemoveLimit -= value; }
         }
 
         public event IiPlotXEvents_OnRemoveTableEventHandler OnRemoveTable {
-            add { an += value; }
-            remove { an -= value; }
+            add { onRemoveTable += value; }
+            remove { onRemoveTable -= value; }
         }
 
         public event IiPlotXEvents_OnRemoveAnnotationEventHandler OnRemoveAnnotation {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { onRemoveAnnotation += value; }
+            remove { onRemoveAnnotation -= value; }
         }
 
-        /// <summary>
-        /// The backing fields skip the name "as", which is a C# keyword, so the field letters do
-        /// not run in strict sequence.
-        /// </summary>
         public event IiPlotXEvents_OnDataPointMovedEventHandler OnDataPointMoved {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { onDataPointMoved += value; }
+            remove { onDataPointMoved -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelXAxisEventHandler OnMouseWheelXAxis {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { onMouseWheelXAxis += value; }
+            remove { onMouseWheelXAxis -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelYAxisEventHandler OnMouseWheelYAxis {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { onMouseWheelYAxis += value; }
+            remove { onMouseWheelYAxis -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelDataViewEventHandler OnMouseWheelDataView {
-            add { at += value; }
-            remove { at -= value; }
+            add { onMouseWheelDataView += value; }
+            remove { onMouseWheelDataView -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelLegendEventHandler OnMouseWheelLegend {
-            add { au += value; }
-            remove { au -= value; }
+            add { onMouseWheelLegend += value; }
+            remove { onMouseWheelLegend -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelChannelEventHandler OnMouseWheelChannel {
-            add { av += value; }
-            remove { av -= value; }
+            add { onMouseWheelChannel += value; }
+            remove { onMouseWheelChannel -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelLimitEventHandler OnMouseWheelLimit {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { onMouseWheelLimit += value; }
+            remove { onMouseWheelLimit -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelDataCursorEventHandler OnMouseWheelDataCursor {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { onMouseWheelDataCursor += value; }
+            remove { onMouseWheelDataCursor -= value; }
         }
 
         public event IiPlotXEvents_OnMouseWheelAnnotationEventHandler OnMouseWheelAnnotation {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { onMouseWheelAnnotation += value; }
+            remove { onMouseWheelAnnotation -= value; }
         }
 
         /// <summary>
@@ -81,33 +77,33 @@ namespace AxiPlotLibrary {
         /// it twice, and it then runs twice per event until it is removed twice.
         /// </summary>
         public event IiPlotXEvents_OnDataPointCustomizeHintEventHandler OnDataPointCustomizeHint {
-            add { az += value; }
-            remove { az -= value; }
+            add { onDataPointCustomizeHint += value; }
+            remove { onDataPointCustomizeHint -= value; }
         }
 
         public event IiPlotXEvents_OnMouseDownDataPointEventHandler OnMouseDownDataPoint {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { onMouseDownDataPoint += value; }
+            remove { onMouseDownDataPoint -= value; }
         }
 
         public event IiPlotXEvents_OnMouseMoveDataPointEventHandler OnMouseMoveDataPoint {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { onMouseMoveDataPoint += value; }
+            remove { onMouseMoveDataPoint -= value; }
         }
 
         public event IiPlotXEvents_OnMouseUpDataPointEventHandler OnMouseUpDataPoint {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { onMouseUpDataPoint += value; }
+            remove { onMouseUpDataPoint -= value; }
         }
 
         public event IiPlotXEvents_OnAnnotationMoveUserEventHandler OnAnnotationMoveUser {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { onAnnotationMoveUser += value; }
+            remove { onAnnotationMoveUser -= value; }
         }
 
         public event IiPlotXEvents_OnAnnotationResizeUserEventHandler OnAnnotationResizeUser {
-            add { be += value; }
-            remove { be -= value; }
+            add { onAnnotationResizeUser += value; }
+            remove { onAnnotationResizeUser -= value; }
         }
 
         /// <summary>
@@ -115,23 +111,23 @@ namespace AxiPlotLibrary {
         /// subscribing from several threads at once can lose a handler.
         /// </summary>
         public event IiPlotXEvents_OnBeforePrintPageEventHandler OnBeforePrintPage {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { onBeforePrintPage += value; }
+            remove { onBeforePrintPage -= value; }
         }
 
         public event IiPlotXEvents_OnGetMouseCursorChannelEventHandler OnGetMouseCursorChannel {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { onGetMouseCursorChannel += value; }
+            remove { onGetMouseCursorChannel -= value; }
         }
 
         public event IiPlotXEvents_OnGetMouseCursorXAxisEventHandler OnGetMouseCursorXAxis {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { onGetMouseCursorXAxis += value; }
+            remove { onGetMouseCursorXAxis -= value; }
         }
 
         public event IiPlotXEvents_OnGetMouseCursorYAxisEventHandler OnGetMouseCursorYAxis {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { onGetMouseCursorYAxis += value; }
+            remove { onGetMouseCursorYAxis -= value; }
         }
     }
 }
