@@ -67,7 +67,7 @@ namespace AxiPlotLibrary
 		
 		private IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler onMouseMoveAnnotation;
 		
-		private EventHandler plainEventHandler1;
+		private EventHandler onAfterPaint;
 		
 		private IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler onXAxisMinSpanChangeFinished;
 		
@@ -161,9 +161,9 @@ namespace AxiPlotLibrary
 		
 		private IiXYPlotXEvents_OnGetMouseCursorAnnotationEventHandler onGetMouseCursorAnnotation;
 		
-		private EventHandler plainEventHandler2;
+		private EventHandler onClick;
 		
-		private EventHandler plainEventHandler3;
+		private EventHandler onDblClick;
 		
 		private IiXYPlotXEvents_OnMouseDownEventHandler onMouseDown;
 		
@@ -185,9 +185,9 @@ namespace AxiPlotLibrary
 		
 		private IiXYPlotXEvents_OnYAxisCustomizeLabelEventHandler onYAxisCustomizeLabel;
 		
-		private EventHandler plainEventHandler4;
+		private EventHandler onBeforePrint;
 		
-		private EventHandler plainEventHandler5;
+		private EventHandler onAfterPrint;
 		
 		private IiXYPlotXEvents_OnClickDataPointEventHandler onClickDataPoint;
 		
@@ -221,9 +221,9 @@ namespace AxiPlotLibrary
 		
 		private IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler onLimitLine2PositionChange;
 		
-		private EventHandler plainEventHandler6;
+		private EventHandler onBeforeLoadProperties;
 		
-		private EventHandler plainEventHandler7;
+		private EventHandler onAfterLoadProperties;
 		
 		private IiXYPlotXEvents_OnBeforeZoomBoxEventHandler onBeforeZoomBox;
 		
@@ -295,15 +295,15 @@ namespace AxiPlotLibrary
 		
 		private IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler onYAxisMinSpanChange;
 		
-		private EventHandler plainEventHandler8;
+		private EventHandler onAfterSaveProperties;
 		
-		private EventHandler plainEventHandler9;
+		private EventHandler onAfterLoadData;
 		
-		private EventHandler plainEventHandler10;
+		private EventHandler onAfterSaveData;
 		
-		private EventHandler plainEventHandler11;
+		private EventHandler onAfterOpenEditor;
 		
-		private EventHandler plainEventHandler12;
+		private EventHandler onAfterCloseEditor;
 		
 		private IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler onBeforeDataCursorUpdate;
 		

@@ -376,166 +376,166 @@ namespace AxiPlotLibrary
         /// sender and the event arguments exactly as the multicaster passed them. Every Raise
         /// method in this region follows the same pattern.
         /// </summary>
-        internal void RaiseOnOnMouseUpXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpXAxisEvent e)
+        internal void RaiseOnOnMouseUpXAxis(object sender, IiXYPlotXEvents_OnMouseUpXAxisEvent e)
         {
             {
                 // With no subscribers the event is dropped and nothing else happens. This check is
                 // what keeps an unsubscribed event from throwing NullReferenceException.
-                if ((OnMouseUpXAxisEvent != null))
+                if ((onMouseUpXAxis != null))
                 {
                     // Handlers run synchronously inside the COM callback. An exception thrown by a
                     // handler is not caught by this host.
-                    OnMouseUpXAxisEvent(sender, e);
+                    onMouseUpXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpYAxisEvent e)
+        internal void RaiseOnOnMouseUpYAxis(object sender, IiXYPlotXEvents_OnMouseUpYAxisEvent e)
         {
             {
-                if ((OnMouseUpYAxisEvent != null))
+                if ((onMouseUpYAxis != null))
                 {
-                    OnMouseUpYAxisEvent(sender, e);
+                    onMouseUpYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpDataViewEvent e)
+        internal void RaiseOnOnMouseUpDataView(object sender, IiXYPlotXEvents_OnMouseUpDataViewEvent e)
         {
             {
-                if ((OnMouseUpDataViewEvent != null))
+                if ((onMouseUpDataView != null))
                 {
-                    OnMouseUpDataViewEvent(sender, e);
+                    onMouseUpDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpLegendEvent e)
+        internal void RaiseOnOnMouseUpLegend(object sender, IiXYPlotXEvents_OnMouseUpLegendEvent e)
         {
             {
-                if ((OnMouseUpLegendEvent != null))
+                if ((onMouseUpLegend != null))
                 {
-                    OnMouseUpLegendEvent(sender, e);
+                    onMouseUpLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpChannelEvent e)
+        internal void RaiseOnOnMouseUpChannel(object sender, IiXYPlotXEvents_OnMouseUpChannelEvent e)
         {
             {
-                if ((OnMouseUpChannelEvent != null))
+                if ((onMouseUpChannel != null))
                 {
-                    OnMouseUpChannelEvent(sender, e);
+                    onMouseUpChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpLimit(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpLimitEvent e)
+        internal void RaiseOnOnMouseUpLimit(object sender, IiXYPlotXEvents_OnMouseUpLimitEvent e)
         {
             {
-                if ((OnMouseUpLimitEvent != null))
+                if ((onMouseUpLimit != null))
                 {
-                    OnMouseUpLimitEvent(sender, e);
+                    onMouseUpLimit(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpDataCursorEvent e)
+        internal void RaiseOnOnMouseUpDataCursor(object sender, IiXYPlotXEvents_OnMouseUpDataCursorEvent e)
         {
             {
-                if ((OnMouseUpDataCursorEvent != null))
+                if ((onMouseUpDataCursor != null))
                 {
-                    OnMouseUpDataCursorEvent(sender, e);
+                    onMouseUpDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpAnnotationEvent e)
+        internal void RaiseOnOnMouseUpAnnotation(object sender, IiXYPlotXEvents_OnMouseUpAnnotationEvent e)
         {
             {
-                if ((OnMouseUpAnnotationEvent != null))
+                if ((onMouseUpAnnotation != null))
                 {
-                    OnMouseUpAnnotationEvent(sender, e);
+                    onMouseUpAnnotation(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveXAxisEvent e)
+        internal void RaiseOnOnMouseMoveXAxis(object sender, IiXYPlotXEvents_OnMouseMoveXAxisEvent e)
         {
             {
-                if ((OnMouseMoveXAxisEvent != null))
+                if ((onMouseMoveXAxis != null))
                 {
-                    OnMouseMoveXAxisEvent(sender, e);
+                    onMouseMoveXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveYAxisEvent e)
+        internal void RaiseOnOnMouseMoveYAxis(object sender, IiXYPlotXEvents_OnMouseMoveYAxisEvent e)
         {
             {
-                if ((OnMouseMoveYAxisEvent != null))
+                if ((onMouseMoveYAxis != null))
                 {
-                    OnMouseMoveYAxisEvent(sender, e);
+                    onMouseMoveYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveDataViewEvent e)
+        internal void RaiseOnOnMouseMoveDataView(object sender, IiXYPlotXEvents_OnMouseMoveDataViewEvent e)
         {
             {
-                if ((OnMouseMoveDataViewEvent != null))
+                if ((onMouseMoveDataView != null))
                 {
-                    OnMouseMoveDataViewEvent(sender, e);
+                    onMouseMoveDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveLegendEvent e)
+        internal void RaiseOnOnMouseMoveLegend(object sender, IiXYPlotXEvents_OnMouseMoveLegendEvent e)
         {
             {
-                if ((OnMouseMoveLegendEvent != null))
+                if ((onMouseMoveLegend != null))
                 {
-                    OnMouseMoveLegendEvent(sender, e);
+                    onMouseMoveLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveChannelEvent e)
+        internal void RaiseOnOnMouseMoveChannel(object sender, IiXYPlotXEvents_OnMouseMoveChannelEvent e)
         {
             {
-                if ((OnMouseMoveChannelEvent != null))
+                if ((onMouseMoveChannel != null))
                 {
-                    OnMouseMoveChannelEvent(sender, e);
+                    onMouseMoveChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveLimit(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveLimitEvent e)
+        internal void RaiseOnOnMouseMoveLimit(object sender, IiXYPlotXEvents_OnMouseMoveLimitEvent e)
         {
             {
-                if ((OnMouseMoveLimitEvent != null))
+                if ((onMouseMoveLimit != null))
                 {
-                    OnMouseMoveLimitEvent(sender, e);
+                    onMouseMoveLimit(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveDataCursorEvent e)
+        internal void RaiseOnOnMouseMoveDataCursor(object sender, IiXYPlotXEvents_OnMouseMoveDataCursorEvent e)
         {
             {
-                if ((OnMouseMoveDataCursorEvent != null))
+                if ((onMouseMoveDataCursor != null))
                 {
-                    OnMouseMoveDataCursorEvent(sender, e);
+                    onMouseMoveDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveAnnotationEvent e)
+        internal void RaiseOnOnMouseMoveAnnotation(object sender, IiXYPlotXEvents_OnMouseMoveAnnotationEvent e)
         {
             {
-                if ((OnMouseMoveAnnotationEvent != null))
+                if ((onMouseMoveAnnotation != null))
                 {
-                    OnMouseMoveAnnotationEvent(sender, e);
+                    onMouseMoveAnnotation(sender, e);
                 }
             }
         }
@@ -546,29 +546,29 @@ namespace AxiPlotLibrary
         internal void RaiseOnOnAfterPaint(object sender, System.EventArgs e)
         {
             {
-                if ((OnAfterPaintEvent != null))
+                if ((onAfterPaint != null))
                 {
-                    OnAfterPaintEvent(sender, e);
+                    onAfterPaint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnXAxisMinSpanChangeFinished(object sender, iPlotLibrary.IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEvent e)
+        internal void RaiseOnOnXAxisMinSpanChangeFinished(object sender, IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEvent e)
         {
             {
-                if ((OnXAxisMinSpanChangeFinishedEvent != null))
+                if ((onXAxisMinSpanChangeFinished != null))
                 {
-                    OnXAxisMinSpanChangeFinishedEvent(sender, e);
+                    onXAxisMinSpanChangeFinished(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnYAxisMinSpanChangeFinished(object sender, iPlotLibrary.IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEvent e)
+        internal void RaiseOnOnYAxisMinSpanChangeFinished(object sender, IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEvent e)
         {
             {
-                if ((OnYAxisMinSpanChangeFinishedEvent != null))
+                if ((onYAxisMinSpanChangeFinished != null))
                 {
-                    OnYAxisMinSpanChangeFinishedEvent(sender, e);
+                    onYAxisMinSpanChangeFinished(sender, e);
                 }
             }
         }
@@ -577,192 +577,192 @@ namespace AxiPlotLibrary
         /// The handler gets the control's own argument object, so any value a handler sets on it is
         /// visible to the control after the handler returns, if the control reads it back.
         /// </summary>
-        internal void RaiseOnOnBeforeToolBarButtonClick(object sender, iPlotLibrary.IiXYPlotXEvents_OnBeforeToolBarButtonClickEvent e)
+        internal void RaiseOnOnBeforeToolBarButtonClick(object sender, IiXYPlotXEvents_OnBeforeToolBarButtonClickEvent e)
         {
             {
-                if ((OnBeforeToolBarButtonClickEvent != null))
+                if ((onBeforeToolBarButtonClick != null))
                 {
-                    OnBeforeToolBarButtonClickEvent(sender, e);
+                    onBeforeToolBarButtonClick(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddChannelEvent e)
+        internal void RaiseOnOnAddChannel(object sender, IiXYPlotXEvents_OnAddChannelEvent e)
         {
             {
-                if ((OnAddChannelEvent != null))
+                if ((onAddChannel != null))
                 {
-                    OnAddChannelEvent(sender, e);
+                    onAddChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddXAxisEvent e)
+        internal void RaiseOnOnAddXAxis(object sender, IiXYPlotXEvents_OnAddXAxisEvent e)
         {
             {
-                if ((OnAddXAxisEvent != null))
+                if ((onAddXAxis != null))
                 {
-                    OnAddXAxisEvent(sender, e);
+                    onAddXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddYAxisEvent e)
+        internal void RaiseOnOnAddYAxis(object sender, IiXYPlotXEvents_OnAddYAxisEvent e)
         {
             {
-                if ((OnAddYAxisEvent != null))
+                if ((onAddYAxis != null))
                 {
-                    OnAddYAxisEvent(sender, e);
+                    onAddYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddDataCursorEvent e)
+        internal void RaiseOnOnAddDataCursor(object sender, IiXYPlotXEvents_OnAddDataCursorEvent e)
         {
             {
-                if ((OnAddDataCursorEvent != null))
+                if ((onAddDataCursor != null))
                 {
-                    OnAddDataCursorEvent(sender, e);
+                    onAddDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddDataViewEvent e)
+        internal void RaiseOnOnAddDataView(object sender, IiXYPlotXEvents_OnAddDataViewEvent e)
         {
             {
-                if ((OnAddDataViewEvent != null))
+                if ((onAddDataView != null))
                 {
-                    OnAddDataViewEvent(sender, e);
+                    onAddDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddLegendEvent e)
+        internal void RaiseOnOnAddLegend(object sender, IiXYPlotXEvents_OnAddLegendEvent e)
         {
             {
-                if ((OnAddLegendEvent != null))
+                if ((onAddLegend != null))
                 {
-                    OnAddLegendEvent(sender, e);
+                    onAddLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddLimit(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddLimitEvent e)
+        internal void RaiseOnOnAddLimit(object sender, IiXYPlotXEvents_OnAddLimitEvent e)
         {
             {
-                if ((OnAddLimitEvent != null))
+                if ((onAddLimit != null))
                 {
-                    OnAddLimitEvent(sender, e);
+                    onAddLimit(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddTable(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddTableEvent e)
+        internal void RaiseOnOnAddTable(object sender, IiXYPlotXEvents_OnAddTableEvent e)
         {
             {
-                if ((OnAddTableEvent != null))
+                if ((onAddTable != null))
                 {
-                    OnAddTableEvent(sender, e);
+                    onAddTable(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAddAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnAddAnnotationEvent e)
+        internal void RaiseOnOnAddAnnotation(object sender, IiXYPlotXEvents_OnAddAnnotationEvent e)
         {
             {
-                if ((OnAddAnnotationEvent != null))
+                if ((onAddAnnotation != null))
                 {
-                    OnAddAnnotationEvent(sender, e);
+                    onAddAnnotation(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveChannelEvent e)
+        internal void RaiseOnOnRemoveChannel(object sender, IiXYPlotXEvents_OnRemoveChannelEvent e)
         {
             {
-                if ((OnRemoveChannelEvent != null))
+                if ((onRemoveChannel != null))
                 {
-                    OnRemoveChannelEvent(sender, e);
+                    onRemoveChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveXAxisEvent e)
+        internal void RaiseOnOnRemoveXAxis(object sender, IiXYPlotXEvents_OnRemoveXAxisEvent e)
         {
             {
-                if ((OnRemoveXAxisEvent != null))
+                if ((onRemoveXAxis != null))
                 {
-                    OnRemoveXAxisEvent(sender, e);
+                    onRemoveXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveYAxisEvent e)
+        internal void RaiseOnOnRemoveYAxis(object sender, IiXYPlotXEvents_OnRemoveYAxisEvent e)
         {
             {
-                if ((OnRemoveYAxisEvent != null))
+                if ((onRemoveYAxis != null))
                 {
-                    OnRemoveYAxisEvent(sender, e);
+                    onRemoveYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveDataCursorEvent e)
+        internal void RaiseOnOnRemoveDataCursor(object sender, IiXYPlotXEvents_OnRemoveDataCursorEvent e)
         {
             {
-                if ((OnRemoveDataCursorEvent != null))
+                if ((onRemoveDataCursor != null))
                 {
-                    OnRemoveDataCursorEvent(sender, e);
+                    onRemoveDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveDataViewEvent e)
+        internal void RaiseOnOnRemoveDataView(object sender, IiXYPlotXEvents_OnRemoveDataViewEvent e)
         {
             {
-                if ((OnRemoveDataViewEvent != null))
+                if ((onRemoveDataView != null))
                 {
-                    OnRemoveDataViewEvent(sender, e);
+                    onRemoveDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveLegendEvent e)
+        internal void RaiseOnOnRemoveLegend(object sender, IiXYPlotXEvents_OnRemoveLegendEvent e)
         {
             {
-                if ((OnRemoveLegendEvent != null))
+                if ((onRemoveLegend != null))
                 {
-                    OnRemoveLegendEvent(sender, e);
+                    onRemoveLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveLimit(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveLimitEvent e)
+        internal void RaiseOnOnRemoveLimit(object sender, IiXYPlotXEvents_OnRemoveLimitEvent e)
         {
             {
-                if ((OnRemoveLimitEvent != null))
+                if ((onRemoveLimit != null))
                 {
-                    OnRemoveLimitEvent(sender, e);
+                    onRemoveLimit(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveTable(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveTableEvent e)
+        internal void RaiseOnOnRemoveTable(object sender, IiXYPlotXEvents_OnRemoveTableEvent e)
         {
             {
-                if ((OnRemoveTableEvent != null))
+                if ((onRemoveTable != null))
                 {
-                    OnRemoveTableEvent(sender, e);
+                    onRemoveTable(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnRemoveAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnRemoveAnnotationEvent e)
+        internal void RaiseOnOnRemoveAnnotation(object sender, IiXYPlotXEvents_OnRemoveAnnotationEvent e)
         {
             {
-                if ((OnRemoveAnnotationEvent != null))
+                if ((onRemoveAnnotation != null))
                 {
-                    OnRemoveAnnotationEvent(sender, e);
+                    onRemoveAnnotation(sender, e);
                 }
             }
         }
@@ -771,92 +771,92 @@ namespace AxiPlotLibrary
         /// Raised when the control reports that a data point has moved. A handler that calls back
         /// into the control runs while the control is still inside its event call.
         /// </summary>
-        internal void RaiseOnOnDataPointMoved(object sender, iPlotLibrary.IiXYPlotXEvents_OnDataPointMovedEvent e)
+        internal void RaiseOnOnDataPointMoved(object sender, IiXYPlotXEvents_OnDataPointMovedEvent e)
         {
             {
-                if ((OnDataPointMovedEvent != null))
+                if ((onDataPointMoved != null))
                 {
-                    OnDataPointMovedEvent(sender, e);
+                    onDataPointMoved(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelXAxisEvent e)
+        internal void RaiseOnOnMouseWheelXAxis(object sender, IiXYPlotXEvents_OnMouseWheelXAxisEvent e)
         {
             {
-                if ((OnMouseWheelXAxisEvent != null))
+                if ((onMouseWheelXAxis != null))
                 {
-                    OnMouseWheelXAxisEvent(sender, e);
+                    onMouseWheelXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelYAxisEvent e)
+        internal void RaiseOnOnMouseWheelYAxis(object sender, IiXYPlotXEvents_OnMouseWheelYAxisEvent e)
         {
             {
-                if ((OnMouseWheelYAxisEvent != null))
+                if ((onMouseWheelYAxis != null))
                 {
-                    OnMouseWheelYAxisEvent(sender, e);
+                    onMouseWheelYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataViewEvent e)
+        internal void RaiseOnOnMouseWheelDataView(object sender, IiXYPlotXEvents_OnMouseWheelDataViewEvent e)
         {
             {
-                if ((OnMouseWheelDataViewEvent != null))
+                if ((onMouseWheelDataView != null))
                 {
-                    OnMouseWheelDataViewEvent(sender, e);
+                    onMouseWheelDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLegendEvent e)
+        internal void RaiseOnOnMouseWheelLegend(object sender, IiXYPlotXEvents_OnMouseWheelLegendEvent e)
         {
             {
-                if ((OnMouseWheelLegendEvent != null))
+                if ((onMouseWheelLegend != null))
                 {
-                    OnMouseWheelLegendEvent(sender, e);
+                    onMouseWheelLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelChannelEvent e)
+        internal void RaiseOnOnMouseWheelChannel(object sender, IiXYPlotXEvents_OnMouseWheelChannelEvent e)
         {
             {
-                if ((OnMouseWheelChannelEvent != null))
+                if ((onMouseWheelChannel != null))
                 {
-                    OnMouseWheelChannelEvent(sender, e);
+                    onMouseWheelChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelLimit(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLimitEvent e)
+        internal void RaiseOnOnMouseWheelLimit(object sender, IiXYPlotXEvents_OnMouseWheelLimitEvent e)
         {
             {
-                if ((OnMouseWheelLimitEvent != null))
+                if ((onMouseWheelLimit != null))
                 {
-                    OnMouseWheelLimitEvent(sender, e);
+                    onMouseWheelLimit(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataCursorEvent e)
+        internal void RaiseOnOnMouseWheelDataCursor(object sender, IiXYPlotXEvents_OnMouseWheelDataCursorEvent e)
         {
             {
-                if ((OnMouseWheelDataCursorEvent != null))
+                if ((onMouseWheelDataCursor != null))
                 {
-                    OnMouseWheelDataCursorEvent(sender, e);
+                    onMouseWheelDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseWheelAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseWheelAnnotationEvent e)
+        internal void RaiseOnOnMouseWheelAnnotation(object sender, IiXYPlotXEvents_OnMouseWheelAnnotationEvent e)
         {
             {
-                if ((OnMouseWheelAnnotationEvent != null))
+                if ((onMouseWheelAnnotation != null))
                 {
-                    OnMouseWheelAnnotationEvent(sender, e);
+                    onMouseWheelAnnotation(sender, e);
                 }
             }
         }
@@ -866,62 +866,62 @@ namespace AxiPlotLibrary
         /// with the control. Values a handler writes into it are only useful if they are made
         /// before the handler returns.
         /// </summary>
-        internal void RaiseOnOnDataPointCustomizeHint(object sender, iPlotLibrary.IiXYPlotXEvents_OnDataPointCustomizeHintEvent e)
+        internal void RaiseOnOnDataPointCustomizeHint(object sender, IiXYPlotXEvents_OnDataPointCustomizeHintEvent e)
         {
             {
-                if ((OnDataPointCustomizeHintEvent != null))
+                if ((onDataPointCustomizeHint != null))
                 {
-                    OnDataPointCustomizeHintEvent(sender, e);
+                    onDataPointCustomizeHint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseDownDataPoint(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseDownDataPointEvent e)
+        internal void RaiseOnOnMouseDownDataPoint(object sender, IiXYPlotXEvents_OnMouseDownDataPointEvent e)
         {
             {
-                if ((OnMouseDownDataPointEvent != null))
+                if ((onMouseDownDataPoint != null))
                 {
-                    OnMouseDownDataPointEvent(sender, e);
+                    onMouseDownDataPoint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMoveDataPoint(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveDataPointEvent e)
+        internal void RaiseOnOnMouseMoveDataPoint(object sender, IiXYPlotXEvents_OnMouseMoveDataPointEvent e)
         {
             {
-                if ((OnMouseMoveDataPointEvent != null))
+                if ((onMouseMoveDataPoint != null))
                 {
-                    OnMouseMoveDataPointEvent(sender, e);
+                    onMouseMoveDataPoint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUpDataPoint(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpDataPointEvent e)
+        internal void RaiseOnOnMouseUpDataPoint(object sender, IiXYPlotXEvents_OnMouseUpDataPointEvent e)
         {
             {
-                if ((OnMouseUpDataPointEvent != null))
+                if ((onMouseUpDataPoint != null))
                 {
-                    OnMouseUpDataPointEvent(sender, e);
+                    onMouseUpDataPoint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAnnotationMoveUser(object sender, iPlotLibrary.IiXYPlotXEvents_OnAnnotationMoveUserEvent e)
+        internal void RaiseOnOnAnnotationMoveUser(object sender, IiXYPlotXEvents_OnAnnotationMoveUserEvent e)
         {
             {
-                if ((OnAnnotationMoveUserEvent != null))
+                if ((onAnnotationMoveUser != null))
                 {
-                    OnAnnotationMoveUserEvent(sender, e);
+                    onAnnotationMoveUser(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAnnotationResizeUser(object sender, iPlotLibrary.IiXYPlotXEvents_OnAnnotationResizeUserEvent e)
+        internal void RaiseOnOnAnnotationResizeUser(object sender, IiXYPlotXEvents_OnAnnotationResizeUserEvent e)
         {
             {
-                if ((OnAnnotationResizeUserEvent != null))
+                if ((onAnnotationResizeUser != null))
                 {
-                    OnAnnotationResizeUserEvent(sender, e);
+                    onAnnotationResizeUser(sender, e);
                 }
             }
         }
@@ -930,12 +930,12 @@ namespace AxiPlotLibrary
         /// Raised before a page is printed. Handlers run synchronously, so the page is not printed
         /// until they return.
         /// </summary>
-        internal void RaiseOnOnBeforePrintPage(object sender, iPlotLibrary.IiXYPlotXEvents_OnBeforePrintPageEvent e)
+        internal void RaiseOnOnBeforePrintPage(object sender, IiXYPlotXEvents_OnBeforePrintPageEvent e)
         {
             {
-                if ((OnBeforePrintPageEvent != null))
+                if ((onBeforePrintPage != null))
                 {
-                    OnBeforePrintPageEvent(sender, e);
+                    onBeforePrintPage(sender, e);
                 }
             }
         }
@@ -944,92 +944,92 @@ namespace AxiPlotLibrary
         /// Handlers that supply a cursor must set it on the argument object synchronously inside
         /// the handler.
         /// </summary>
-        internal void RaiseOnOnGetMouseCursorChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorChannelEvent e)
+        internal void RaiseOnOnGetMouseCursorChannel(object sender, IiXYPlotXEvents_OnGetMouseCursorChannelEvent e)
         {
             {
-                if ((OnGetMouseCursorChannelEvent != null))
+                if ((onGetMouseCursorChannel != null))
                 {
-                    OnGetMouseCursorChannelEvent(sender, e);
+                    onGetMouseCursorChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorXAxisEvent e)
+        internal void RaiseOnOnGetMouseCursorXAxis(object sender, IiXYPlotXEvents_OnGetMouseCursorXAxisEvent e)
         {
             {
-                if ((OnGetMouseCursorXAxisEvent != null))
+                if ((onGetMouseCursorXAxis != null))
                 {
-                    OnGetMouseCursorXAxisEvent(sender, e);
+                    onGetMouseCursorXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorYAxisEvent e)
+        internal void RaiseOnOnGetMouseCursorYAxis(object sender, IiXYPlotXEvents_OnGetMouseCursorYAxisEvent e)
         {
             {
-                if ((OnGetMouseCursorYAxisEvent != null))
+                if ((onGetMouseCursorYAxis != null))
                 {
-                    OnGetMouseCursorYAxisEvent(sender, e);
+                    onGetMouseCursorYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorDataCursorEvent e)
+        internal void RaiseOnOnGetMouseCursorDataCursor(object sender, IiXYPlotXEvents_OnGetMouseCursorDataCursorEvent e)
         {
             {
-                if ((OnGetMouseCursorDataCursorEvent != null))
+                if ((onGetMouseCursorDataCursor != null))
                 {
-                    OnGetMouseCursorDataCursorEvent(sender, e);
+                    onGetMouseCursorDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorDataViewEvent e)
+        internal void RaiseOnOnGetMouseCursorDataView(object sender, IiXYPlotXEvents_OnGetMouseCursorDataViewEvent e)
         {
             {
-                if ((OnGetMouseCursorDataViewEvent != null))
+                if ((onGetMouseCursorDataView != null))
                 {
-                    OnGetMouseCursorDataViewEvent(sender, e);
+                    onGetMouseCursorDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorLegendEvent e)
+        internal void RaiseOnOnGetMouseCursorLegend(object sender, IiXYPlotXEvents_OnGetMouseCursorLegendEvent e)
         {
             {
-                if ((OnGetMouseCursorLegendEvent != null))
+                if ((onGetMouseCursorLegend != null))
                 {
-                    OnGetMouseCursorLegendEvent(sender, e);
+                    onGetMouseCursorLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorLimit(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorLimitEvent e)
+        internal void RaiseOnOnGetMouseCursorLimit(object sender, IiXYPlotXEvents_OnGetMouseCursorLimitEvent e)
         {
             {
-                if ((OnGetMouseCursorLimitEvent != null))
+                if ((onGetMouseCursorLimit != null))
                 {
-                    OnGetMouseCursorLimitEvent(sender, e);
+                    onGetMouseCursorLimit(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorTable(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorTableEvent e)
+        internal void RaiseOnOnGetMouseCursorTable(object sender, IiXYPlotXEvents_OnGetMouseCursorTableEvent e)
         {
             {
-                if ((OnGetMouseCursorTableEvent != null))
+                if ((onGetMouseCursorTable != null))
                 {
-                    OnGetMouseCursorTableEvent(sender, e);
+                    onGetMouseCursorTable(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGetMouseCursorAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnGetMouseCursorAnnotationEvent e)
+        internal void RaiseOnOnGetMouseCursorAnnotation(object sender, IiXYPlotXEvents_OnGetMouseCursorAnnotationEvent e)
         {
             {
-                if ((OnGetMouseCursorAnnotationEvent != null))
+                if ((onGetMouseCursorAnnotation != null))
                 {
-                    OnGetMouseCursorAnnotationEvent(sender, e);
+                    onGetMouseCursorAnnotation(sender, e);
                 }
             }
         }
@@ -1041,9 +1041,9 @@ namespace AxiPlotLibrary
         internal void RaiseOnOnClick(object sender, System.EventArgs e)
         {
             {
-                if ((OnClickEvent != null))
+                if ((onClick != null))
                 {
-                    OnClickEvent(sender, e);
+                    onClick(sender, e);
                 }
             }
         }
@@ -1051,9 +1051,9 @@ namespace AxiPlotLibrary
         internal void RaiseOnOnDblClick(object sender, System.EventArgs e)
         {
             {
-                if ((OnDblClickEvent != null))
+                if ((onDblClick != null))
                 {
-                    OnDblClickEvent(sender, e);
+                    onDblClick(sender, e);
                 }
             }
         }
@@ -1062,82 +1062,82 @@ namespace AxiPlotLibrary
         /// Mouse events report positions through the control's own argument type, which may differ
         /// from what Windows Forms mouse events provide.
         /// </summary>
-        internal void RaiseOnOnMouseDown(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseDownEvent e)
+        internal void RaiseOnOnMouseDown(object sender, IiXYPlotXEvents_OnMouseDownEvent e)
         {
             {
-                if ((OnMouseDownEvent != null))
+                if ((onMouseDown != null))
                 {
-                    OnMouseDownEvent(sender, e);
+                    onMouseDown(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseMove(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseMoveEvent e)
+        internal void RaiseOnOnMouseMove(object sender, IiXYPlotXEvents_OnMouseMoveEvent e)
         {
             {
-                if ((OnMouseMoveEvent != null))
+                if ((onMouseMove != null))
                 {
-                    OnMouseMoveEvent(sender, e);
+                    onMouseMove(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnMouseUp(object sender, iPlotLibrary.IiXYPlotXEvents_OnMouseUpEvent e)
+        internal void RaiseOnOnMouseUp(object sender, IiXYPlotXEvents_OnMouseUpEvent e)
         {
             {
-                if ((OnMouseUpEvent != null))
+                if ((onMouseUp != null))
                 {
-                    OnMouseUpEvent(sender, e);
+                    onMouseUp(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnDataCursorChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnDataCursorChangeEvent e)
+        internal void RaiseOnOnDataCursorChange(object sender, IiXYPlotXEvents_OnDataCursorChangeEvent e)
         {
             {
-                if ((OnDataCursorChangeEvent != null))
+                if ((onDataCursorChange != null))
                 {
-                    OnDataCursorChangeEvent(sender, e);
+                    onDataCursorChange(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnXAxisSpanChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnXAxisSpanChangeEvent e)
+        internal void RaiseOnOnXAxisSpanChange(object sender, IiXYPlotXEvents_OnXAxisSpanChangeEvent e)
         {
             {
-                if ((OnXAxisSpanChangeEvent != null))
+                if ((onXAxisSpanChange != null))
                 {
-                    OnXAxisSpanChangeEvent(sender, e);
+                    onXAxisSpanChange(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnXAxisMinChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnXAxisMinChangeEvent e)
+        internal void RaiseOnOnXAxisMinChange(object sender, IiXYPlotXEvents_OnXAxisMinChangeEvent e)
         {
             {
-                if ((OnXAxisMinChangeEvent != null))
+                if ((onXAxisMinChange != null))
                 {
-                    OnXAxisMinChangeEvent(sender, e);
+                    onXAxisMinChange(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnYAxisSpanChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnYAxisSpanChangeEvent e)
+        internal void RaiseOnOnYAxisSpanChange(object sender, IiXYPlotXEvents_OnYAxisSpanChangeEvent e)
         {
             {
-                if ((OnYAxisSpanChangeEvent != null))
+                if ((onYAxisSpanChange != null))
                 {
-                    OnYAxisSpanChangeEvent(sender, e);
+                    onYAxisSpanChange(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnYAxisMinChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnYAxisMinChangeEvent e)
+        internal void RaiseOnOnYAxisMinChange(object sender, IiXYPlotXEvents_OnYAxisMinChangeEvent e)
         {
             {
-                if ((OnYAxisMinChangeEvent != null))
+                if ((onYAxisMinChange != null))
                 {
-                    OnYAxisMinChangeEvent(sender, e);
+                    onYAxisMinChange(sender, e);
                 }
             }
         }
@@ -1146,22 +1146,22 @@ namespace AxiPlotLibrary
         /// Label text set on the argument object by a handler can only take effect if it is set
         /// before this call returns.
         /// </summary>
-        internal void RaiseOnOnXAxisCustomizeLabel(object sender, iPlotLibrary.IiXYPlotXEvents_OnXAxisCustomizeLabelEvent e)
+        internal void RaiseOnOnXAxisCustomizeLabel(object sender, IiXYPlotXEvents_OnXAxisCustomizeLabelEvent e)
         {
             {
-                if ((OnXAxisCustomizeLabelEvent != null))
+                if ((onXAxisCustomizeLabel != null))
                 {
-                    OnXAxisCustomizeLabelEvent(sender, e);
+                    onXAxisCustomizeLabel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnYAxisCustomizeLabel(object sender, iPlotLibrary.IiXYPlotXEvents_OnYAxisCustomizeLabelEvent e)
+        internal void RaiseOnOnYAxisCustomizeLabel(object sender, IiXYPlotXEvents_OnYAxisCustomizeLabelEvent e)
         {
             {
-                if ((OnYAxisCustomizeLabelEvent != null))
+                if ((onYAxisCustomizeLabel != null))
                 {
-                    OnYAxisCustomizeLabelEvent(sender, e);
+                    onYAxisCustomizeLabel(sender, e);
                 }
             }
         }
@@ -1169,9 +1169,9 @@ namespace AxiPlotLibrary
         internal void RaiseOnOnBeforePrint(object sender, System.EventArgs e)
         {
             {
-                if ((OnBeforePrintEvent != null))
+                if ((onBeforePrint != null))
                 {
-                    OnBeforePrintEvent(sender, e);
+                    onBeforePrint(sender, e);
                 }
             }
         }
@@ -1179,169 +1179,169 @@ namespace AxiPlotLibrary
         internal void RaiseOnOnAfterPrint(object sender, System.EventArgs e)
         {
             {
-                if ((OnAfterPrintEvent != null))
+                if ((onAfterPrint != null))
                 {
-                    OnAfterPrintEvent(sender, e);
+                    onAfterPrint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnClickDataPoint(object sender, iPlotLibrary.IiXYPlotXEvents_OnClickDataPointEvent e)
+        internal void RaiseOnOnClickDataPoint(object sender, IiXYPlotXEvents_OnClickDataPointEvent e)
         {
             {
-                if ((OnClickDataPointEvent != null))
+                if ((onClickDataPoint != null))
                 {
-                    OnClickDataPointEvent(sender, e);
+                    onClickDataPoint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnClickAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnClickAnnotationEvent e)
+        internal void RaiseOnOnClickAnnotation(object sender, IiXYPlotXEvents_OnClickAnnotationEvent e)
         {
             {
-                if ((OnClickAnnotationEvent != null))
+                if ((onClickAnnotation != null))
                 {
-                    OnClickAnnotationEvent(sender, e);
+                    onClickAnnotation(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGotFocusChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnGotFocusChannelEvent e)
+        internal void RaiseOnOnGotFocusChannel(object sender, IiXYPlotXEvents_OnGotFocusChannelEvent e)
         {
             {
-                if ((OnGotFocusChannelEvent != null))
+                if ((onGotFocusChannel != null))
                 {
-                    OnGotFocusChannelEvent(sender, e);
+                    onGotFocusChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGotFocusXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnGotFocusXAxisEvent e)
+        internal void RaiseOnOnGotFocusXAxis(object sender, IiXYPlotXEvents_OnGotFocusXAxisEvent e)
         {
             {
-                if ((OnGotFocusXAxisEvent != null))
+                if ((onGotFocusXAxis != null))
                 {
-                    OnGotFocusXAxisEvent(sender, e);
+                    onGotFocusXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGotFocusYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnGotFocusYAxisEvent e)
+        internal void RaiseOnOnGotFocusYAxis(object sender, IiXYPlotXEvents_OnGotFocusYAxisEvent e)
         {
             {
-                if ((OnGotFocusYAxisEvent != null))
+                if ((onGotFocusYAxis != null))
                 {
-                    OnGotFocusYAxisEvent(sender, e);
+                    onGotFocusYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGotFocusDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnGotFocusDataCursorEvent e)
+        internal void RaiseOnOnGotFocusDataCursor(object sender, IiXYPlotXEvents_OnGotFocusDataCursorEvent e)
         {
             {
-                if ((OnGotFocusDataCursorEvent != null))
+                if ((onGotFocusDataCursor != null))
                 {
-                    OnGotFocusDataCursorEvent(sender, e);
+                    onGotFocusDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGotFocusDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnGotFocusDataViewEvent e)
+        internal void RaiseOnOnGotFocusDataView(object sender, IiXYPlotXEvents_OnGotFocusDataViewEvent e)
         {
             {
-                if ((OnGotFocusDataViewEvent != null))
+                if ((onGotFocusDataView != null))
                 {
-                    OnGotFocusDataViewEvent(sender, e);
+                    onGotFocusDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGotFocusLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnGotFocusLegendEvent e)
+        internal void RaiseOnOnGotFocusLegend(object sender, IiXYPlotXEvents_OnGotFocusLegendEvent e)
         {
             {
-                if ((OnGotFocusLegendEvent != null))
+                if ((onGotFocusLegend != null))
                 {
-                    OnGotFocusLegendEvent(sender, e);
+                    onGotFocusLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLostFocusChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnLostFocusChannelEvent e)
+        internal void RaiseOnOnLostFocusChannel(object sender, IiXYPlotXEvents_OnLostFocusChannelEvent e)
         {
             {
-                if ((OnLostFocusChannelEvent != null))
+                if ((onLostFocusChannel != null))
                 {
-                    OnLostFocusChannelEvent(sender, e);
+                    onLostFocusChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLostFocusXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnLostFocusXAxisEvent e)
+        internal void RaiseOnOnLostFocusXAxis(object sender, IiXYPlotXEvents_OnLostFocusXAxisEvent e)
         {
             {
-                if ((OnLostFocusXAxisEvent != null))
+                if ((onLostFocusXAxis != null))
                 {
-                    OnLostFocusXAxisEvent(sender, e);
+                    onLostFocusXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLostFocusYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnLostFocusYAxisEvent e)
+        internal void RaiseOnOnLostFocusYAxis(object sender, IiXYPlotXEvents_OnLostFocusYAxisEvent e)
         {
             {
-                if ((OnLostFocusYAxisEvent != null))
+                if ((onLostFocusYAxis != null))
                 {
-                    OnLostFocusYAxisEvent(sender, e);
+                    onLostFocusYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLostFocusDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnLostFocusDataCursorEvent e)
+        internal void RaiseOnOnLostFocusDataCursor(object sender, IiXYPlotXEvents_OnLostFocusDataCursorEvent e)
         {
             {
-                if ((OnLostFocusDataCursorEvent != null))
+                if ((onLostFocusDataCursor != null))
                 {
-                    OnLostFocusDataCursorEvent(sender, e);
+                    onLostFocusDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLostFocusDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnLostFocusDataViewEvent e)
+        internal void RaiseOnOnLostFocusDataView(object sender, IiXYPlotXEvents_OnLostFocusDataViewEvent e)
         {
             {
-                if ((OnLostFocusDataViewEvent != null))
+                if ((onLostFocusDataView != null))
                 {
-                    OnLostFocusDataViewEvent(sender, e);
+                    onLostFocusDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLostFocusLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnLostFocusLegendEvent e)
+        internal void RaiseOnOnLostFocusLegend(object sender, IiXYPlotXEvents_OnLostFocusLegendEvent e)
         {
             {
-                if ((OnLostFocusLegendEvent != null))
+                if ((onLostFocusLegend != null))
                 {
-                    OnLostFocusLegendEvent(sender, e);
+                    onLostFocusLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLimitLine1PositionChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnLimitLine1PositionChangeEvent e)
+        internal void RaiseOnOnLimitLine1PositionChange(object sender, IiXYPlotXEvents_OnLimitLine1PositionChangeEvent e)
         {
             {
-                if ((OnLimitLine1PositionChangeEvent != null))
+                if ((onLimitLine1PositionChange != null))
                 {
-                    OnLimitLine1PositionChangeEvent(sender, e);
+                    onLimitLine1PositionChange(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLimitLine2PositionChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnLimitLine2PositionChangeEvent e)
+        internal void RaiseOnOnLimitLine2PositionChange(object sender, IiXYPlotXEvents_OnLimitLine2PositionChangeEvent e)
         {
             {
-                if ((OnLimitLine2PositionChangeEvent != null))
+                if ((onLimitLine2PositionChange != null))
                 {
-                    OnLimitLine2PositionChangeEvent(sender, e);
+                    onLimitLine2PositionChange(sender, e);
                 }
             }
         }
@@ -1352,9 +1352,9 @@ namespace AxiPlotLibrary
         internal void RaiseOnOnBeforeLoadProperties(object sender, System.EventArgs e)
         {
             {
-                if ((OnBeforeLoadPropertiesEvent != null))
+                if ((onBeforeLoadProperties != null))
                 {
-                    OnBeforeLoadPropertiesEvent(sender, e);
+                    onBeforeLoadProperties(sender, e);
                 }
             }
         }
@@ -1362,9 +1362,9 @@ namespace AxiPlotLibrary
         internal void RaiseOnOnAfterLoadProperties(object sender, System.EventArgs e)
         {
             {
-                if ((OnAfterLoadPropertiesEvent != null))
+                if ((onAfterLoadProperties != null))
                 {
-                    OnAfterLoadPropertiesEvent(sender, e);
+                    onAfterLoadProperties(sender, e);
                 }
             }
         }
@@ -1373,22 +1373,22 @@ namespace AxiPlotLibrary
         /// The handler sees the argument object before the control acts on it, so any value the
         /// handler writes must be set inside the handler.
         /// </summary>
-        internal void RaiseOnOnBeforeZoomBox(object sender, iPlotLibrary.IiXYPlotXEvents_OnBeforeZoomBoxEvent e)
+        internal void RaiseOnOnBeforeZoomBox(object sender, IiXYPlotXEvents_OnBeforeZoomBoxEvent e)
         {
             {
-                if ((OnBeforeZoomBoxEvent != null))
+                if ((onBeforeZoomBox != null))
                 {
-                    OnBeforeZoomBoxEvent(sender, e);
+                    onBeforeZoomBox(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAnnotationCoordinatesChange(object sender, iPlotLibrary.IiXYPlotXEvents_OnAnnotationCoordinatesChangeEvent e)
+        internal void RaiseOnOnAnnotationCoordinatesChange(object sender, IiXYPlotXEvents_OnAnnotationCoordinatesChangeEvent e)
         {
             {
-                if ((OnAnnotationCoordinatesChangeEvent != null))
+                if ((onAnnotationCoordinatesChange != null))
                 {
-                    OnAnnotationCoordinatesChangeEvent(sender, e);
+                    onAnnotationCoordinatesChange(sender, e);
                 }
             }
         }
@@ -1397,182 +1397,182 @@ namespace AxiPlotLibrary
         /// Key events reach the application only through this path and the connection made in
         /// CreateSink.
         /// </summary>
-        internal void RaiseOnOnKeyPress(object sender, iPlotLibrary.IiXYPlotXEvents_OnKeyPressEvent e)
+        internal void RaiseOnOnKeyPress(object sender, IiXYPlotXEvents_OnKeyPressEvent e)
         {
             {
-                if ((OnKeyPressEvent != null))
+                if ((onKeyPress != null))
                 {
-                    OnKeyPressEvent(sender, e);
+                    onKeyPress(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnKeyDown(object sender, iPlotLibrary.IiXYPlotXEvents_OnKeyDownEvent e)
+        internal void RaiseOnOnKeyDown(object sender, IiXYPlotXEvents_OnKeyDownEvent e)
         {
             {
-                if ((OnKeyDownEvent != null))
+                if ((onKeyDown != null))
                 {
-                    OnKeyDownEvent(sender, e);
+                    onKeyDown(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnKeyUp(object sender, iPlotLibrary.IiXYPlotXEvents_OnKeyUpEvent e)
+        internal void RaiseOnOnKeyUp(object sender, IiXYPlotXEvents_OnKeyUpEvent e)
         {
             {
-                if ((OnKeyUpEvent != null))
+                if ((onKeyUp != null))
                 {
-                    OnKeyUpEvent(sender, e);
+                    onKeyUp(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnAnnotationCoordinatesChangeFinished(object sender, iPlotLibrary.IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent e)
+        internal void RaiseOnOnAnnotationCoordinatesChangeFinished(object sender, IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent e)
         {
             {
-                if ((OnAnnotationCoordinatesChangeFinishedEvent != null))
+                if ((onAnnotationCoordinatesChangeFinished != null))
                 {
-                    OnAnnotationCoordinatesChangeFinishedEvent(sender, e);
+                    onAnnotationCoordinatesChangeFinished(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnGotFocusAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnGotFocusAnnotationEvent e)
+        internal void RaiseOnOnGotFocusAnnotation(object sender, IiXYPlotXEvents_OnGotFocusAnnotationEvent e)
         {
             {
-                if ((OnGotFocusAnnotationEvent != null))
+                if ((onGotFocusAnnotation != null))
                 {
-                    OnGotFocusAnnotationEvent(sender, e);
+                    onGotFocusAnnotation(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnLostFocusAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnLostFocusAnnotationEvent e)
+        internal void RaiseOnOnLostFocusAnnotation(object sender, IiXYPlotXEvents_OnLostFocusAnnotationEvent e)
         {
             {
-                if ((OnLostFocusAnnotationEvent != null))
+                if ((onLostFocusAnnotation != null))
                 {
-                    OnLostFocusAnnotationEvent(sender, e);
+                    onLostFocusAnnotation(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuChannel(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuChannelEvent e)
+        internal void RaiseOnOnPopupMenuChannel(object sender, IiXYPlotXEvents_OnPopupMenuChannelEvent e)
         {
             {
-                if ((OnPopupMenuChannelEvent != null))
+                if ((onPopupMenuChannel != null))
                 {
-                    OnPopupMenuChannelEvent(sender, e);
+                    onPopupMenuChannel(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuXAxisEvent e)
+        internal void RaiseOnOnPopupMenuXAxis(object sender, IiXYPlotXEvents_OnPopupMenuXAxisEvent e)
         {
             {
-                if ((OnPopupMenuXAxisEvent != null))
+                if ((onPopupMenuXAxis != null))
                 {
-                    OnPopupMenuXAxisEvent(sender, e);
+                    onPopupMenuXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuYAxisEvent e)
+        internal void RaiseOnOnPopupMenuYAxis(object sender, IiXYPlotXEvents_OnPopupMenuYAxisEvent e)
         {
             {
-                if ((OnPopupMenuYAxisEvent != null))
+                if ((onPopupMenuYAxis != null))
                 {
-                    OnPopupMenuYAxisEvent(sender, e);
+                    onPopupMenuYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuDataCursor(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuDataCursorEvent e)
+        internal void RaiseOnOnPopupMenuDataCursor(object sender, IiXYPlotXEvents_OnPopupMenuDataCursorEvent e)
         {
             {
-                if ((OnPopupMenuDataCursorEvent != null))
+                if ((onPopupMenuDataCursor != null))
                 {
-                    OnPopupMenuDataCursorEvent(sender, e);
+                    onPopupMenuDataCursor(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuDataViewEvent e)
+        internal void RaiseOnOnPopupMenuDataView(object sender, IiXYPlotXEvents_OnPopupMenuDataViewEvent e)
         {
             {
-                if ((OnPopupMenuDataViewEvent != null))
+                if ((onPopupMenuDataView != null))
                 {
-                    OnPopupMenuDataViewEvent(sender, e);
+                    onPopupMenuDataView(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuLegend(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuLegendEvent e)
+        internal void RaiseOnOnPopupMenuLegend(object sender, IiXYPlotXEvents_OnPopupMenuLegendEvent e)
         {
             {
-                if ((OnPopupMenuLegendEvent != null))
+                if ((onPopupMenuLegend != null))
                 {
-                    OnPopupMenuLegendEvent(sender, e);
+                    onPopupMenuLegend(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuAnnotation(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuAnnotationEvent e)
+        internal void RaiseOnOnPopupMenuAnnotation(object sender, IiXYPlotXEvents_OnPopupMenuAnnotationEvent e)
         {
             {
-                if ((OnPopupMenuAnnotationEvent != null))
+                if ((onPopupMenuAnnotation != null))
                 {
-                    OnPopupMenuAnnotationEvent(sender, e);
+                    onPopupMenuAnnotation(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnPopupMenuLimit(object sender, iPlotLibrary.IiXYPlotXEvents_OnPopupMenuLimitEvent e)
+        internal void RaiseOnOnPopupMenuLimit(object sender, IiXYPlotXEvents_OnPopupMenuLimitEvent e)
         {
             {
-                if ((OnPopupMenuLimitEvent != null))
+                if ((onPopupMenuLimit != null))
                 {
-                    OnPopupMenuLimitEvent(sender, e);
+                    onPopupMenuLimit(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnDataCursorCustomizeHint(object sender, iPlotLibrary.IiXYPlotXEvents_OnDataCursorCustomizeHintEvent e)
+        internal void RaiseOnOnDataCursorCustomizeHint(object sender, IiXYPlotXEvents_OnDataCursorCustomizeHintEvent e)
         {
             {
-                if ((OnDataCursorCustomizeHintEvent != null))
+                if ((onDataCursorCustomizeHint != null))
                 {
-                    OnDataCursorCustomizeHintEvent(sender, e);
+                    onDataCursorCustomizeHint(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnClickXAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnClickXAxisEvent e)
+        internal void RaiseOnOnClickXAxis(object sender, IiXYPlotXEvents_OnClickXAxisEvent e)
         {
             {
-                if ((OnClickXAxisEvent != null))
+                if ((onClickXAxis != null))
                 {
-                    OnClickXAxisEvent(sender, e);
+                    onClickXAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnClickYAxis(object sender, iPlotLibrary.IiXYPlotXEvents_OnClickYAxisEvent e)
+        internal void RaiseOnOnClickYAxis(object sender, IiXYPlotXEvents_OnClickYAxisEvent e)
         {
             {
-                if ((OnClickYAxisEvent != null))
+                if ((onClickYAxis != null))
                 {
-                    OnClickYAxisEvent(sender, e);
+                    onClickYAxis(sender, e);
                 }
             }
         }
 
-        internal void RaiseOnOnClickDataView(object sender, iPlotLibrary.IiXYPlotXEvents_OnClickDataViewEvent e)
+        internal void RaiseOnOnClickDataView(object sender, IiXYPlotXEvents_OnClickDataViewEvent e)
         {
             {
-                if ((OnClickDataViewEvent != null))
+                if ((onClickDataView != null))
                 {
-                    OnClickDataViewEvent(sender, e);
+                    onClickDataView(sender, e);
                 }
             }
         }

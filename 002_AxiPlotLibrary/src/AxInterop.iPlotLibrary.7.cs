@@ -7,8 +7,8 @@ namespace AxiPlotLibrary {
         /// event object are passed on unchanged.
         /// </summary>
         internal void RaiseOnOnClickLegend(object sender, IiXYPlotXEvents_OnClickLegendEvent e) {
-            if ((this.OnOnClickLegend != null)) {
-                this.OnOnClickLegend(sender, e);
+            if ((this.onClickLegend != null)) {
+                this.onClickLegend(sender, e);
             }
         }
         
@@ -17,8 +17,8 @@ namespace AxiPlotLibrary {
         /// no-op. The argument object reaches every handler as the same instance.
         /// </summary>
         internal void RaiseOnOnClickChannel(object sender, IiXYPlotXEvents_OnClickChannelEvent e) {
-            if ((this.OnOnClickChannel != null)) {
-                this.OnOnClickChannel(sender, e);
+            if ((this.onClickChannel != null)) {
+                this.onClickChannel(sender, e);
             }
         }
         
@@ -27,8 +27,8 @@ namespace AxiPlotLibrary {
         /// would make every unsubscribed click throw.
         /// </summary>
         internal void RaiseOnOnClickLimit(object sender, IiXYPlotXEvents_OnClickLimitEvent e) {
-            if ((this.OnOnClickLimit != null)) {
-                this.OnOnClickLimit(sender, e);
+            if ((this.onClickLimit != null)) {
+                this.onClickLimit(sender, e);
             }
         }
         
@@ -37,8 +37,8 @@ namespace AxiPlotLibrary {
         /// when the user clicks the cursor.
         /// </summary>
         internal void RaiseOnOnClickDataCursor(object sender, IiXYPlotXEvents_OnClickDataCursorEvent e) {
-            if ((this.OnOnClickDataCursor != null)) {
-                this.OnOnClickDataCursor(sender, e);
+            if ((this.onClickDataCursor != null)) {
+                this.onClickDataCursor(sender, e);
             }
         }
         
@@ -47,8 +47,8 @@ namespace AxiPlotLibrary {
         /// attached to a click does not also run here.
         /// </summary>
         internal void RaiseOnOnDblClickXAxis(object sender, IiXYPlotXEvents_OnDblClickXAxisEvent e) {
-            if ((this.OnOnDblClickXAxis != null)) {
-                this.OnOnDblClickXAxis(sender, e);
+            if ((this.onDblClickXAxis != null)) {
+                this.onDblClickXAxis(sender, e);
             }
         }
         
@@ -57,8 +57,8 @@ namespace AxiPlotLibrary {
         /// method above.
         /// </summary>
         internal void RaiseOnOnDblClickYAxis(object sender, IiXYPlotXEvents_OnDblClickYAxisEvent e) {
-            if ((this.OnOnDblClickYAxis != null)) {
-                this.OnOnDblClickYAxis(sender, e);
+            if ((this.onDblClickYAxis != null)) {
+                this.onDblClickYAxis(sender, e);
             }
         }
         
@@ -67,8 +67,8 @@ namespace AxiPlotLibrary {
         /// subscribers.
         /// </summary>
         internal void RaiseOnOnDblClickDataView(object sender, IiXYPlotXEvents_OnDblClickDataViewEvent e) {
-            if ((this.OnOnDblClickDataView != null)) {
-                this.OnOnDblClickDataView(sender, e);
+            if ((this.onDblClickDataView != null)) {
+                this.onDblClickDataView(sender, e);
             }
         }
         
@@ -76,8 +76,8 @@ namespace AxiPlotLibrary {
         /// Double-click on a legend. With no handler attached, this does nothing.
         /// </summary>
         internal void RaiseOnOnDblClickLegend(object sender, IiXYPlotXEvents_OnDblClickLegendEvent e) {
-            if ((this.OnOnDblClickLegend != null)) {
-                this.OnOnDblClickLegend(sender, e);
+            if ((this.onDblClickLegend != null)) {
+                this.onDblClickLegend(sender, e);
             }
         }
         
@@ -86,8 +86,8 @@ namespace AxiPlotLibrary {
         /// sees the same instance.
         /// </summary>
         internal void RaiseOnOnDblClickChannel(object sender, IiXYPlotXEvents_OnDblClickChannelEvent e) {
-            if ((this.OnOnDblClickChannel != null)) {
-                this.OnOnDblClickChannel(sender, e);
+            if ((this.onDblClickChannel != null)) {
+                this.onDblClickChannel(sender, e);
             }
         }
         
@@ -95,8 +95,8 @@ namespace AxiPlotLibrary {
         /// Double-click on a limit, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnDblClickLimit(object sender, IiXYPlotXEvents_OnDblClickLimitEvent e) {
-            if ((this.OnOnDblClickLimit != null)) {
-                this.OnOnDblClickLimit(sender, e);
+            if ((this.onDblClickLimit != null)) {
+                this.onDblClickLimit(sender, e);
             }
         }
         
@@ -104,8 +104,8 @@ namespace AxiPlotLibrary {
         /// Double-click on a data cursor, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnDblClickDataCursor(object sender, IiXYPlotXEvents_OnDblClickDataCursorEvent e) {
-            if ((this.OnOnDblClickDataCursor != null)) {
-                this.OnOnDblClickDataCursor(sender, e);
+            if ((this.onDblClickDataCursor != null)) {
+                this.onDblClickDataCursor(sender, e);
             }
         }
         
@@ -114,8 +114,8 @@ namespace AxiPlotLibrary {
         /// other double-click events do not.
         /// </summary>
         internal void RaiseOnOnDblClickDataPoint(object sender, IiXYPlotXEvents_OnDblClickDataPointEvent e) {
-            if ((this.OnOnDblClickDataPoint != null)) {
-                this.OnOnDblClickDataPoint(sender, e);
+            if ((this.onDblClickDataPoint != null)) {
+                this.onDblClickDataPoint(sender, e);
             }
         }
         
@@ -123,8 +123,8 @@ namespace AxiPlotLibrary {
         /// Double-click on an annotation. It is forwarded only when a handler exists.
         /// </summary>
         internal void RaiseOnOnDblClickAnnotation(object sender, IiXYPlotXEvents_OnDblClickAnnotationEvent e) {
-            if ((this.OnOnDblClickAnnotation != null)) {
-                this.OnOnDblClickAnnotation(sender, e);
+            if ((this.onDblClickAnnotation != null)) {
+                this.onDblClickAnnotation(sender, e);
             }
         }
         
@@ -133,8 +133,8 @@ namespace AxiPlotLibrary {
         /// the finished variant, whose arguments carry old and new min and span as defined below.
         /// </summary>
         internal void RaiseOnOnXAxisMinSpanChange(object sender, IiXYPlotXEvents_OnXAxisMinSpanChangeEvent e) {
-            if ((this.OnOnXAxisMinSpanChange != null)) {
-                this.OnOnXAxisMinSpanChange(sender, e);
+            if ((this.onXAxisMinSpanChange != null)) {
+                this.onXAxisMinSpanChange(sender, e);
             }
         }
         
@@ -142,8 +142,8 @@ namespace AxiPlotLibrary {
         /// The Y axis counterpart of the X axis min and span change. It uses the same null guard.
         /// </summary>
         internal void RaiseOnOnYAxisMinSpanChange(object sender, IiXYPlotXEvents_OnYAxisMinSpanChangeEvent e) {
-            if ((this.OnOnYAxisMinSpanChange != null)) {
-                this.OnOnYAxisMinSpanChange(sender, e);
+            if ((this.onYAxisMinSpanChange != null)) {
+                this.onYAxisMinSpanChange(sender, e);
             }
         }
         
@@ -152,8 +152,8 @@ namespace AxiPlotLibrary {
         /// when subscribed.
         /// </summary>
         internal void RaiseOnOnAfterSaveProperties(object sender, System.EventArgs e) {
-            if ((this.OnOnAfterSaveProperties != null)) {
-                this.OnOnAfterSaveProperties(sender, e);
+            if ((this.onAfterSaveProperties != null)) {
+                this.onAfterSaveProperties(sender, e);
             }
         }
         
@@ -162,8 +162,8 @@ namespace AxiPlotLibrary {
         /// control for state.
         /// </summary>
         internal void RaiseOnOnAfterLoadData(object sender, System.EventArgs e) {
-            if ((this.OnOnAfterLoadData != null)) {
-                this.OnOnAfterLoadData(sender, e);
+            if ((this.onAfterLoadData != null)) {
+                this.onAfterLoadData(sender, e);
             }
         }
         
@@ -172,8 +172,8 @@ namespace AxiPlotLibrary {
         /// guard.
         /// </summary>
         internal void RaiseOnOnAfterSaveData(object sender, System.EventArgs e) {
-            if ((this.OnOnAfterSaveData != null)) {
-                this.OnOnAfterSaveData(sender, e);
+            if ((this.onAfterSaveData != null)) {
+                this.onAfterSaveData(sender, e);
             }
         }
         
@@ -181,8 +181,8 @@ namespace AxiPlotLibrary {
         /// Fires after the editor opens. The guard makes unsubscribed forms ignore it.
         /// </summary>
         internal void RaiseOnOnAfterOpenEditor(object sender, System.EventArgs e) {
-            if ((this.OnOnAfterOpenEditor != null)) {
-                this.OnOnAfterOpenEditor(sender, e);
+            if ((this.onAfterOpenEditor != null)) {
+                this.onAfterOpenEditor(sender, e);
             }
         }
         
@@ -190,8 +190,8 @@ namespace AxiPlotLibrary {
         /// Fires after the editor closes. This is the counterpart of the open notification above.
         /// </summary>
         internal void RaiseOnOnAfterCloseEditor(object sender, System.EventArgs e) {
-            if ((this.OnOnAfterCloseEditor != null)) {
-                this.OnOnAfterCloseEditor(sender, e);
+            if ((this.onAfterCloseEditor != null)) {
+                this.onAfterCloseEditor(sender, e);
             }
         }
         
@@ -200,8 +200,8 @@ namespace AxiPlotLibrary {
         /// update, and it is passed through without copying.
         /// </summary>
         internal void RaiseOnOnBeforeDataCursorUpdate(object sender, IiXYPlotXEvents_OnBeforeDataCursorUpdateEvent e) {
-            if ((this.OnOnBeforeDataCursorUpdate != null)) {
-                this.OnOnBeforeDataCursorUpdate(sender, e);
+            if ((this.onBeforeDataCursorUpdate != null)) {
+                this.onBeforeDataCursorUpdate(sender, e);
             }
         }
         
@@ -210,8 +210,8 @@ namespace AxiPlotLibrary {
         /// they change stays on that same instance.
         /// </summary>
         internal void RaiseOnOnXAxisCustomizeHint(object sender, IiXYPlotXEvents_OnXAxisCustomizeHintEvent e) {
-            if ((this.OnOnXAxisCustomizeHint != null)) {
-                this.OnOnXAxisCustomizeHint(sender, e);
+            if ((this.onXAxisCustomizeHint != null)) {
+                this.onXAxisCustomizeHint(sender, e);
             }
         }
         
@@ -219,8 +219,8 @@ namespace AxiPlotLibrary {
         /// Hint customization for a Y axis. It behaves the same as the X axis version.
         /// </summary>
         internal void RaiseOnOnYAxisCustomizeHint(object sender, IiXYPlotXEvents_OnYAxisCustomizeHintEvent e) {
-            if ((this.OnOnYAxisCustomizeHint != null)) {
-                this.OnOnYAxisCustomizeHint(sender, e);
+            if ((this.onYAxisCustomizeHint != null)) {
+                this.onYAxisCustomizeHint(sender, e);
             }
         }
         
@@ -228,8 +228,8 @@ namespace AxiPlotLibrary {
         /// Hint customization for the toolbar, forwarded only when a handler is attached.
         /// </summary>
         internal void RaiseOnOnToolBarCustomizeHint(object sender, IiXYPlotXEvents_OnToolBarCustomizeHintEvent e) {
-            if ((this.OnOnToolBarCustomizeHint != null)) {
-                this.OnOnToolBarCustomizeHint(sender, e);
+            if ((this.onToolBarCustomizeHint != null)) {
+                this.onToolBarCustomizeHint(sender, e);
             }
         }
         
@@ -238,8 +238,8 @@ namespace AxiPlotLibrary {
         /// defined below, which carry a cancel flag.
         /// </summary>
         internal void RaiseOnOnToolBarButtonClick(object sender, IiXYPlotXEvents_OnToolBarButtonClickEvent e) {
-            if ((this.OnOnToolBarButtonClick != null)) {
-                this.OnOnToolBarButtonClick(sender, e);
+            if ((this.onToolBarButtonClick != null)) {
+                this.onToolBarButtonClick(sender, e);
             }
         }
         
@@ -248,8 +248,8 @@ namespace AxiPlotLibrary {
         /// the other mouse-press events.
         /// </summary>
         internal void RaiseOnOnMouseDownXAxis(object sender, IiXYPlotXEvents_OnMouseDownXAxisEvent e) {
-            if ((this.OnOnMouseDownXAxis != null)) {
-                this.OnOnMouseDownXAxis(sender, e);
+            if ((this.onMouseDownXAxis != null)) {
+                this.onMouseDownXAxis(sender, e);
             }
         }
         
@@ -257,8 +257,8 @@ namespace AxiPlotLibrary {
         /// Mouse press on a Y axis, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnMouseDownYAxis(object sender, IiXYPlotXEvents_OnMouseDownYAxisEvent e) {
-            if ((this.OnOnMouseDownYAxis != null)) {
-                this.OnOnMouseDownYAxis(sender, e);
+            if ((this.onMouseDownYAxis != null)) {
+                this.onMouseDownYAxis(sender, e);
             }
         }
         
@@ -266,8 +266,8 @@ namespace AxiPlotLibrary {
         /// Mouse press inside a data view, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnMouseDownDataView(object sender, IiXYPlotXEvents_OnMouseDownDataViewEvent e) {
-            if ((this.OnOnMouseDownDataView != null)) {
-                this.OnOnMouseDownDataView(sender, e);
+            if ((this.onMouseDownDataView != null)) {
+                this.onMouseDownDataView(sender, e);
             }
         }
         
@@ -275,8 +275,8 @@ namespace AxiPlotLibrary {
         /// Mouse press on a legend, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnMouseDownLegend(object sender, IiXYPlotXEvents_OnMouseDownLegendEvent e) {
-            if ((this.OnOnMouseDownLegend != null)) {
-                this.OnOnMouseDownLegend(sender, e);
+            if ((this.onMouseDownLegend != null)) {
+                this.onMouseDownLegend(sender, e);
             }
         }
         
@@ -284,8 +284,8 @@ namespace AxiPlotLibrary {
         /// Mouse press on a channel, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnMouseDownChannel(object sender, IiXYPlotXEvents_OnMouseDownChannelEvent e) {
-            if ((this.OnOnMouseDownChannel != null)) {
-                this.OnOnMouseDownChannel(sender, e);
+            if ((this.onMouseDownChannel != null)) {
+                this.onMouseDownChannel(sender, e);
             }
         }
         
@@ -293,8 +293,8 @@ namespace AxiPlotLibrary {
         /// Mouse press on a limit, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnMouseDownLimit(object sender, IiXYPlotXEvents_OnMouseDownLimitEvent e) {
-            if ((this.OnOnMouseDownLimit != null)) {
-                this.OnOnMouseDownLimit(sender, e);
+            if ((this.onMouseDownLimit != null)) {
+                this.onMouseDownLimit(sender, e);
             }
         }
         
@@ -302,8 +302,8 @@ namespace AxiPlotLibrary {
         /// Mouse press on a data cursor, guarded against an empty handler list.
         /// </summary>
         internal void RaiseOnOnMouseDownDataCursor(object sender, IiXYPlotXEvents_OnMouseDownDataCursorEvent e) {
-            if ((this.OnOnMouseDownDataCursor != null)) {
-                this.OnOnMouseDownDataCursor(sender, e);
+            if ((this.onMouseDownDataCursor != null)) {
+                this.onMouseDownDataCursor(sender, e);
             }
         }
         
@@ -312,8 +312,8 @@ namespace AxiPlotLibrary {
         /// class.
         /// </summary>
         internal void RaiseOnOnMouseDownAnnotation(object sender, IiXYPlotXEvents_OnMouseDownAnnotationEvent e) {
-            if ((this.OnOnMouseDownAnnotation != null)) {
-                this.OnOnMouseDownAnnotation(sender, e);
+            if ((this.onMouseDownAnnotation != null)) {
+                this.onMouseDownAnnotation(sender, e);
             }
         }
     }
@@ -1718,6 +1718,759 @@ namespace AxiPlotLibrary {
         
         public IiXYPlotXEvents_OnGotFocusDataViewEvent(int index) {
             this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnGotFocusLegendEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnGotFocusLegendEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLostFocusChannelEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnLostFocusChannelEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLostFocusXAxisEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnLostFocusXAxisEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLostFocusYAxisEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnLostFocusYAxisEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLostFocusDataCursorEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnLostFocusDataCursorEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLostFocusDataViewEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnLostFocusDataViewEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLostFocusLegendEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnLostFocusLegendEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLimitLine1PositionChangeEvent {
+        
+        public int index;
+        
+        public double oldValue;
+        
+        public double newValue;
+        
+        public IiXYPlotXEvents_OnLimitLine1PositionChangeEvent(int index, double oldValue, double newValue) {
+            this.index = index;
+            this.oldValue = oldValue;
+            this.newValue = newValue;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLimitLine2PositionChangeEvent {
+        
+        public int index;
+        
+        public double oldValue;
+        
+        public double newValue;
+        
+        public IiXYPlotXEvents_OnLimitLine2PositionChangeEvent(int index, double oldValue, double newValue) {
+            this.index = index;
+            this.oldValue = oldValue;
+            this.newValue = newValue;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnBeforeZoomBoxEvent {
+        
+        public int left;
+        
+        public int top;
+        
+        public int right;
+        
+        public int bottom;
+        
+        public bool cancel;
+        
+        public IiXYPlotXEvents_OnBeforeZoomBoxEvent(int left, int top, int right, int bottom, bool cancel) {
+            this.left = left;
+            this.top = top;
+            this.right = right;
+            this.bottom = bottom;
+            this.cancel = cancel;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnAnnotationCoordinatesChangeEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnAnnotationCoordinatesChangeEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnKeyPressEvent {
+        
+        public short key;
+        
+        public IiXYPlotXEvents_OnKeyPressEvent(short key) {
+            this.key = key;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnKeyDownEvent {
+        
+        public short key;
+        
+        public short shift;
+        
+        public IiXYPlotXEvents_OnKeyDownEvent(short key, short shift) {
+            this.key = key;
+            this.shift = shift;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnKeyUpEvent {
+        
+        public short key;
+        
+        public short shift;
+        
+        public IiXYPlotXEvents_OnKeyUpEvent(short key, short shift) {
+            this.key = key;
+            this.shift = shift;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnGotFocusAnnotationEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnGotFocusAnnotationEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnLostFocusAnnotationEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnLostFocusAnnotationEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuChannelEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuChannelEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuXAxisEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuXAxisEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuYAxisEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuYAxisEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuDataCursorEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuDataCursorEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuDataViewEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuDataViewEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuLegendEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuLegendEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuAnnotationEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuAnnotationEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnPopupMenuLimitEvent {
+        
+        public int index;
+        
+        public bool cancel;
+        
+        public int screenX;
+        
+        public int screenY;
+        
+        public IiXYPlotXEvents_OnPopupMenuLimitEvent(int index, bool cancel, int screenX, int screenY) {
+            this.index = index;
+            this.cancel = cancel;
+            this.screenX = screenX;
+            this.screenY = screenY;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDataCursorCustomizeHintEvent {
+        
+        public int index;
+        
+        public string aText;
+        
+        public IiXYPlotXEvents_OnDataCursorCustomizeHintEvent(int index, string aText) {
+            this.index = index;
+            this.aText = aText;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnClickXAxisEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnClickXAxisEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnClickYAxisEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnClickYAxisEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnClickDataViewEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnClickDataViewEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnClickLegendEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnClickLegendEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnClickChannelEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnClickChannelEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnClickLimitEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnClickLimitEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnClickDataCursorEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnClickDataCursorEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickXAxisEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickXAxisEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickYAxisEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickYAxisEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickDataViewEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickDataViewEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickLegendEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickLegendEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickChannelEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickChannelEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickLimitEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickLimitEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickDataCursorEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickDataCursorEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickDataPointEvent {
+        
+        public int channelIndex;
+        
+        public int dataIndex;
+        
+        public IiXYPlotXEvents_OnDblClickDataPointEvent(int channelIndex, int dataIndex) {
+            this.channelIndex = channelIndex;
+            this.dataIndex = dataIndex;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnDblClickAnnotationEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnDblClickAnnotationEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnXAxisMinSpanChangeEvent {
+        
+        public int index;
+        
+        public double oldMin;
+        
+        public double oldSpan;
+        
+        public double newMin;
+        
+        public double newSpan;
+        
+        public IiXYPlotXEvents_OnXAxisMinSpanChangeEvent(int index, double oldMin, double oldSpan, double newMin, double newSpan) {
+            this.index = index;
+            this.oldMin = oldMin;
+            this.oldSpan = oldSpan;
+            this.newMin = newMin;
+            this.newSpan = newSpan;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnYAxisMinSpanChangeEvent {
+        
+        public int index;
+        
+        public double oldMin;
+        
+        public double oldSpan;
+        
+        public double newMin;
+        
+        public double newSpan;
+        
+        public IiXYPlotXEvents_OnYAxisMinSpanChangeEvent(int index, double oldMin, double oldSpan, double newMin, double newSpan) {
+            this.index = index;
+            this.oldMin = oldMin;
+            this.oldSpan = oldSpan;
+            this.newMin = newMin;
+            this.newSpan = newSpan;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnBeforeDataCursorUpdateEvent {
+        
+        public int index;
+        
+        public IiXYPlotXEvents_OnBeforeDataCursorUpdateEvent(int index) {
+            this.index = index;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnXAxisCustomizeHintEvent {
+        
+        public int index;
+        
+        public string aText;
+        
+        public IiXYPlotXEvents_OnXAxisCustomizeHintEvent(int index, string aText) {
+            this.index = index;
+            this.aText = aText;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnYAxisCustomizeHintEvent {
+        
+        public int index;
+        
+        public string aText;
+        
+        public IiXYPlotXEvents_OnYAxisCustomizeHintEvent(int index, string aText) {
+            this.index = index;
+            this.aText = aText;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnToolBarCustomizeHintEvent {
+        
+        public int index;
+        
+        public string aText;
+        
+        public IiXYPlotXEvents_OnToolBarCustomizeHintEvent(int index, string aText) {
+            this.index = index;
+            this.aText = aText;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnToolBarButtonClickEvent {
+        
+        public int index;
+        
+        public iPlotLibrary.TxiPlotToolBarButtonType buttonType;
+        
+        public IiXYPlotXEvents_OnToolBarButtonClickEvent(int index, iPlotLibrary.TxiPlotToolBarButtonType buttonType) {
+            this.index = index;
+            this.buttonType = buttonType;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownXAxisEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownXAxisEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownYAxisEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownYAxisEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownDataViewEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownDataViewEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownLegendEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownLegendEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownChannelEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownChannelEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownLimitEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownLimitEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownDataCursorEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownDataCursorEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
+    public class IiXYPlotXEvents_OnMouseDownAnnotationEvent {
+        
+        public int index;
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public IiXYPlotXEvents_OnMouseDownAnnotationEvent(int index, short button, short shift, int x, int y) {
+            this.index = index;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
         }
     }
 }

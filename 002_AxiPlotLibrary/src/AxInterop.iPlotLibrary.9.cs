@@ -246,4 +246,82 @@ namespace AxiPlotLibrary
     public delegate void IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler(object sender, IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEvent e);
 
     public delegate void IiXYPlotXEvents_OnYAxisSpanChangeEventHandler(object sender, IiXYPlotXEvents_OnYAxisSpanChangeEvent e);
+
+    public delegate void IiXYPlotXEvents_OnBeforeToolBarButtonClickEventHandler(object sender, IiXYPlotXEvents_OnBeforeToolBarButtonClickEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddChannelEventHandler(object sender, IiXYPlotXEvents_OnAddChannelEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddXAxisEventHandler(object sender, IiXYPlotXEvents_OnAddXAxisEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddYAxisEventHandler(object sender, IiXYPlotXEvents_OnAddYAxisEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddDataCursorEventHandler(object sender, IiXYPlotXEvents_OnAddDataCursorEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddDataViewEventHandler(object sender, IiXYPlotXEvents_OnAddDataViewEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddLegendEventHandler(object sender, IiXYPlotXEvents_OnAddLegendEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddLimitEventHandler(object sender, IiXYPlotXEvents_OnAddLimitEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddTableEventHandler(object sender, IiXYPlotXEvents_OnAddTableEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAddAnnotationEventHandler(object sender, IiXYPlotXEvents_OnAddAnnotationEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDataPointMovedEventHandler(object sender, IiXYPlotXEvents_OnDataPointMovedEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler(object sender, IiXYPlotXEvents_OnDataPointCustomizeHintEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAnnotationMoveUserEventHandler(object sender, IiXYPlotXEvents_OnAnnotationMoveUserEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAnnotationResizeUserEventHandler(object sender, IiXYPlotXEvents_OnAnnotationResizeUserEvent e);
+
+    public delegate void IiXYPlotXEvents_OnBeforePrintPageEventHandler(object sender, IiXYPlotXEvents_OnBeforePrintPageEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDataCursorChangeEventHandler(object sender, IiXYPlotXEvents_OnDataCursorChangeEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickDataPointEventHandler(object sender, IiXYPlotXEvents_OnClickDataPointEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickAnnotationEventHandler(object sender, IiXYPlotXEvents_OnClickAnnotationEvent e);
+
+    public delegate void IiXYPlotXEvents_OnBeforeZoomBoxEventHandler(object sender, IiXYPlotXEvents_OnBeforeZoomBoxEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAnnotationCoordinatesChangeEventHandler(object sender, IiXYPlotXEvents_OnAnnotationCoordinatesChangeEvent e);
+
+    public delegate void IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEventHandler(object sender, IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler(object sender, IiXYPlotXEvents_OnDataCursorCustomizeHintEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickXAxisEventHandler(object sender, IiXYPlotXEvents_OnClickXAxisEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickYAxisEventHandler(object sender, IiXYPlotXEvents_OnClickYAxisEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickDataViewEventHandler(object sender, IiXYPlotXEvents_OnClickDataViewEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickLegendEventHandler(object sender, IiXYPlotXEvents_OnClickLegendEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickChannelEventHandler(object sender, IiXYPlotXEvents_OnClickChannelEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickLimitEventHandler(object sender, IiXYPlotXEvents_OnClickLimitEvent e);
+
+    public delegate void IiXYPlotXEvents_OnClickDataCursorEventHandler(object sender, IiXYPlotXEvents_OnClickDataCursorEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickXAxisEventHandler(object sender, IiXYPlotXEvents_OnDblClickXAxisEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickYAxisEventHandler(object sender, IiXYPlotXEvents_OnDblClickYAxisEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickDataViewEventHandler(object sender, IiXYPlotXEvents_OnDblClickDataViewEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickLegendEventHandler(object sender, IiXYPlotXEvents_OnDblClickLegendEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickChannelEventHandler(object sender, IiXYPlotXEvents_OnDblClickChannelEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickLimitEventHandler(object sender, IiXYPlotXEvents_OnDblClickLimitEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickDataCursorEventHandler(object sender, IiXYPlotXEvents_OnDblClickDataCursorEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickDataPointEventHandler(object sender, IiXYPlotXEvents_OnDblClickDataPointEvent e);
+
+    public delegate void IiXYPlotXEvents_OnDblClickAnnotationEventHandler(object sender, IiXYPlotXEvents_OnDblClickAnnotationEvent e);
+
+    public delegate void IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler(object sender, IiXYPlotXEvents_OnBeforeDataCursorUpdateEvent e);
 }

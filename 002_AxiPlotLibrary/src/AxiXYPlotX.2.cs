@@ -14,9 +14,9 @@ namespace AxiPlotLibrary
             add {
                 IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler2;
                 // This reads the current list once as the starting guess. Invocation lists are
-                // immutable, so code that raises the event from a copy of ge keeps a stable list
+                // immutable, so code that raises the event from a copy of onRemoveDataCursor keeps a stable list
                 // even while this loop swaps in a new one.
-                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.ge;
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.onRemoveDataCursor;
                 do {
                     handler2 = handler;
                     // Delegate.Combine returns value itself when handler2 is null, and returns
@@ -29,7 +29,7 @@ namespace AxiPlotLibrary
                     // that moment. If another thread subscribed or unsubscribed in between, the
                     // returned value differs, the combined list is dropped and the loop retries on
                     // the newer list. No subscription is lost, and no lock is taken.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.ge, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.onRemoveDataCursor, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -37,7 +37,7 @@ namespace AxiPlotLibrary
                 IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler2;
                 // This reads a fresh snapshot and does not reuse any earlier value. Removal must
                 // start from the list as it stands now.
-                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.ge;
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.onRemoveDataCursor;
                 do {
                     handler2 = handler;
                     // Delegate.Remove takes out the last occurrence of value only. If value was
@@ -48,7 +48,7 @@ namespace AxiPlotLibrary
                     // This uses the same compare-and-retry step as the add accessor. A concurrent
                     // add can land between the read and the write, and without the check it would
                     // be overwritten.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.ge, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.onRemoveDataCursor, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -61,25 +61,25 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnRemoveDataViewEventHandler OnRemoveDataView {
             add {
                 IiXYPlotXEvents_OnRemoveDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.gf;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.onRemoveDataView;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveDataViewEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Combine(handler2, value);
-                    // If another thread changes gf between the read and this exchange, the
+                    // If another thread changes onRemoveDataView between the read and this exchange, the
                     // exchange fails and the loop runs again with the value returned here.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.gf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.onRemoveDataView, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnRemoveDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.gf;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.onRemoveDataView;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveDataViewEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Remove(handler2, value);
-                    // Removing a handler that was never added leaves gf untouched, and the loop
+                    // Removing a handler that was never added leaves onRemoveDataView untouched, and the loop
                     // exits at once.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.gf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.onRemoveDataView, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -92,22 +92,22 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnRemoveLegendEventHandler OnRemoveLegend {
             add {
                 IiXYPlotXEvents_OnRemoveLegendEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.gg;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.onRemoveLegend;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveLegendEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Combine(handler2, value);
-                    // The retry loop ends only when gg still held the list this pass started from.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.gg, handler3, handler2);
+                    // The retry loop ends only when onRemoveLegend still held the list this pass started from.
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.onRemoveLegend, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnRemoveLegendEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.gg;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.onRemoveLegend;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveLegendEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.gg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.onRemoveLegend, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -119,23 +119,23 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnRemoveLimitEventHandler OnRemoveLimit {
             add {
                 IiXYPlotXEvents_OnRemoveLimitEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.gh;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.onRemoveLimit;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveLimitEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.gh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.onRemoveLimit, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnRemoveLimitEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.gh;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.onRemoveLimit;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveLimitEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Remove(handler2, value);
-                    // Once the last handler is removed, gh becomes null, so anything that raises
+                    // Once the last handler is removed, onRemoveLimit becomes null, so anything that raises
                     // the event must treat null as having no subscribers.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.gh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.onRemoveLimit, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -148,21 +148,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnRemoveTableEventHandler OnRemoveTable {
             add {
                 IiXYPlotXEvents_OnRemoveTableEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.gi;
+                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.onRemoveTable;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveTableEventHandler handler3 = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.gi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.onRemoveTable, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnRemoveTableEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.gi;
+                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.onRemoveTable;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveTableEventHandler handler3 = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.gi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.onRemoveTable, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -174,24 +174,24 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnRemoveAnnotationEventHandler OnRemoveAnnotation {
             add {
                 IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.gj;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.onRemoveAnnotation;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.gj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.onRemoveAnnotation, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.gj;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.onRemoveAnnotation;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Remove(handler2, value);
-                    // If the exchange fails because another thread changed gj, only this pass's
+                    // If the exchange fails because another thread changed onRemoveAnnotation, only this pass's
                     // new list is thrown away. The loop then retries with the list that is
                     // current.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.gj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.onRemoveAnnotation, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -203,21 +203,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnDataPointMovedEventHandler OnDataPointMoved {
             add {
                 IiXYPlotXEvents_OnDataPointMovedEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.gk;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.onDataPointMoved;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnDataPointMovedEventHandler handler3 = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.gk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.onDataPointMoved, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnDataPointMovedEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.gk;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.onDataPointMoved;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnDataPointMovedEventHandler handler3 = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.gk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.onDataPointMoved, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -229,21 +229,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelXAxisEventHandler OnMouseWheelXAxis {
             add {
                 IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.gl;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.onMouseWheelXAxis;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.gl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.onMouseWheelXAxis, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.gl;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.onMouseWheelXAxis;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.gl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.onMouseWheelXAxis, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -255,21 +255,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelYAxisEventHandler OnMouseWheelYAxis {
             add {
                 IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.gm;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.onMouseWheelYAxis;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.gm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.onMouseWheelYAxis, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.gm;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.onMouseWheelYAxis;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.gm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.onMouseWheelYAxis, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -282,21 +282,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelDataViewEventHandler OnMouseWheelDataView {
             add {
                 IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.gn;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.onMouseWheelDataView;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.gn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.onMouseWheelDataView, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.gn;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.onMouseWheelDataView;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.gn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.onMouseWheelDataView, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -308,21 +308,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelLegendEventHandler OnMouseWheelLegend {
             add {
                 IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.go;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.onMouseWheelLegend;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.go, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.onMouseWheelLegend, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.go;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.onMouseWheelLegend;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.go, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.onMouseWheelLegend, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -335,21 +335,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelChannelEventHandler OnMouseWheelChannel {
             add {
                 IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.gp;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.onMouseWheelChannel;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.gp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.onMouseWheelChannel, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.gp;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.onMouseWheelChannel;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.gp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.onMouseWheelChannel, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -361,21 +361,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelLimitEventHandler OnMouseWheelLimit {
             add {
                 IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.gq;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.onMouseWheelLimit;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.gq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.onMouseWheelLimit, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.gq;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.onMouseWheelLimit;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.gq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.onMouseWheelLimit, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -388,21 +388,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler OnMouseWheelDataCursor {
             add {
                 IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.gr;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.onMouseWheelDataCursor;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.gr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.onMouseWheelDataCursor, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.gr;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.onMouseWheelDataCursor;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.gr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.onMouseWheelDataCursor, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -415,21 +415,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler OnMouseWheelAnnotation {
             add {
                 IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.gs;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.onMouseWheelAnnotation;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.gs, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.onMouseWheelAnnotation, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.gs;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.onMouseWheelAnnotation;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.gs, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.onMouseWheelAnnotation, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -442,21 +442,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler OnDataPointCustomizeHint {
             add {
                 IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.gt;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.onDataPointCustomizeHint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler3 = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.gt, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.onDataPointCustomizeHint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.gt;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.onDataPointCustomizeHint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler3 = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.gt, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.onDataPointCustomizeHint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -469,21 +469,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseDownDataPointEventHandler OnMouseDownDataPoint {
             add {
                 IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.gu;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.onMouseDownDataPoint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.gu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.onMouseDownDataPoint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.gu;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.onMouseDownDataPoint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.gu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.onMouseDownDataPoint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -496,21 +496,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseMoveDataPointEventHandler OnMouseMoveDataPoint {
             add {
                 IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.gv;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.onMouseMoveDataPoint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.gv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.onMouseMoveDataPoint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.gv;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.onMouseMoveDataPoint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.gv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.onMouseMoveDataPoint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -522,21 +522,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnMouseUpDataPointEventHandler OnMouseUpDataPoint {
             add {
                 IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.gw;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.onMouseUpDataPoint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.gw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.onMouseUpDataPoint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.gw;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.onMouseUpDataPoint;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.gw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.onMouseUpDataPoint, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -549,21 +549,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnAnnotationMoveUserEventHandler OnAnnotationMoveUser {
             add {
                 IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.gx;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.onAnnotationMoveUser;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.gx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.onAnnotationMoveUser, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.gx;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.onAnnotationMoveUser;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.gx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.onAnnotationMoveUser, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -576,21 +576,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnAnnotationResizeUserEventHandler OnAnnotationResizeUser {
             add {
                 IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.gy;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.onAnnotationResizeUser;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.gy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.onAnnotationResizeUser, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.gy;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.onAnnotationResizeUser;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.gy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.onAnnotationResizeUser, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -602,21 +602,21 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnBeforePrintPageEventHandler OnBeforePrintPage {
             add {
                 IiXYPlotXEvents_OnBeforePrintPageEventHandler handler2;
-                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.gz;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.onBeforePrintPage;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnBeforePrintPageEventHandler handler3 = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.gz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.onBeforePrintPage, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnBeforePrintPageEventHandler handler2;
-                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.gz;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.onBeforePrintPage;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnBeforePrintPageEventHandler handler3 = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.gz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.onBeforePrintPage, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -629,23 +629,23 @@ namespace AxiPlotLibrary
         public event IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler OnGetMouseCursorChannel {
             add {
                 IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler2;
-                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.ha;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.onGetMouseCursorChannel;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler3 = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Combine(handler2, value);
                     // With several subscribers, all of them are called in subscription order when
                     // the event is raised through the combined delegate.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.ha, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.onGetMouseCursorChannel, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
                 IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler2;
-                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.ha;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.onGetMouseCursorChannel;
                 do {
                     handler2 = handler;
                     IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler3 = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.ha, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.onGetMouseCursorChannel, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }

@@ -48,140 +48,140 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnGotFocusChannelEventHandler OnGotFocusChannel
         {
-            add { CombineHandler(ref hz, value); }
-            remove { RemoveHandler(ref hz, value); }
+            add { CombineHandler(ref onGotFocusChannel, value); }
+            remove { RemoveHandler(ref onGotFocusChannel, value); }
         }
 
         public event IiXYPlotXEvents_OnGotFocusXAxisEventHandler OnGotFocusXAxis
         {
-            add { CombineHandler(ref ia, value); }
-            remove { RemoveHandler(ref ia, value); }
+            add { CombineHandler(ref onGotFocusXAxis, value); }
+            remove { RemoveHandler(ref onGotFocusXAxis, value); }
         }
 
         public event IiXYPlotXEvents_OnGotFocusYAxisEventHandler OnGotFocusYAxis
         {
-            add { CombineHandler(ref ib, value); }
-            remove { RemoveHandler(ref ib, value); }
+            add { CombineHandler(ref onGotFocusYAxis, value); }
+            remove { RemoveHandler(ref onGotFocusYAxis, value); }
         }
 
         public event IiXYPlotXEvents_OnGotFocusDataCursorEventHandler OnGotFocusDataCursor
         {
-            add { CombineHandler(ref ic, value); }
-            remove { RemoveHandler(ref ic, value); }
+            add { CombineHandler(ref onGotFocusDataCursor, value); }
+            remove { RemoveHandler(ref onGotFocusDataCursor, value); }
         }
 
         public event IiXYPlotXEvents_OnGotFocusDataViewEventHandler OnGotFocusDataView
         {
-            add { CombineHandler(ref id, value); }
-            remove { RemoveHandler(ref id, value); }
+            add { CombineHandler(ref onGotFocusDataView, value); }
+            remove { RemoveHandler(ref onGotFocusDataView, value); }
         }
 
         public event IiXYPlotXEvents_OnGotFocusLegendEventHandler OnGotFocusLegend
         {
-            add { CombineHandler(ref ie, value); }
-            remove { RemoveHandler(ref ie, value); }
+            add { CombineHandler(ref onGotFocusLegend, value); }
+            remove { RemoveHandler(ref onGotFocusLegend, value); }
         }
 
         public event IiXYPlotXEvents_OnLostFocusChannelEventHandler OnLostFocusChannel
         {
-            add { CombineHandler(ref ig, value); }
-            remove { RemoveHandler(ref ig, value); }
+            add { CombineHandler(ref onLostFocusChannel, value); }
+            remove { RemoveHandler(ref onLostFocusChannel, value); }
         }
 
         public event IiXYPlotXEvents_OnLostFocusXAxisEventHandler OnLostFocusXAxis
         {
-            add { CombineHandler(ref ih, value); }
-            remove { RemoveHandler(ref ih, value); }
+            add { CombineHandler(ref onLostFocusXAxis, value); }
+            remove { RemoveHandler(ref onLostFocusXAxis, value); }
         }
 
         public event IiXYPlotXEvents_OnLostFocusYAxisEventHandler OnLostFocusYAxis
         {
-            add { CombineHandler(ref ii, value); }
-            remove { RemoveHandler(ref ii, value); }
+            add { CombineHandler(ref onLostFocusYAxis, value); }
+            remove { RemoveHandler(ref onLostFocusYAxis, value); }
         }
 
         public event IiXYPlotXEvents_OnLostFocusDataCursorEventHandler OnLostFocusDataCursor
         {
-            add { CombineHandler(ref ij, value); }
-            remove { RemoveHandler(ref ij, value); }
+            add { CombineHandler(ref onLostFocusDataCursor, value); }
+            remove { RemoveHandler(ref onLostFocusDataCursor, value); }
         }
 
         public event IiXYPlotXEvents_OnLostFocusDataViewEventHandler OnLostFocusDataView
         {
-            add { CombineHandler(ref ik, value); }
-            remove { RemoveHandler(ref ik, value); }
+            add { CombineHandler(ref onLostFocusDataView, value); }
+            remove { RemoveHandler(ref onLostFocusDataView, value); }
         }
 
         public event IiXYPlotXEvents_OnLostFocusLegendEventHandler OnLostFocusLegend
         {
-            add { CombineHandler(ref il, value); }
-            remove { RemoveHandler(ref il, value); }
+            add { CombineHandler(ref onLostFocusLegend, value); }
+            remove { RemoveHandler(ref onLostFocusLegend, value); }
         }
 
         public event IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler OnLimitLine1PositionChange
         {
-            add { CombineHandler(ref im, value); }
-            remove { RemoveHandler(ref im, value); }
+            add { CombineHandler(ref onLimitLine1PositionChange, value); }
+            remove { RemoveHandler(ref onLimitLine1PositionChange, value); }
         }
 
         public event IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler OnLimitLine2PositionChange
         {
-            add { CombineHandler(ref io, value); }
-            remove { RemoveHandler(ref io, value); }
+            add { CombineHandler(ref onLimitLine2PositionChange, value); }
+            remove { RemoveHandler(ref onLimitLine2PositionChange, value); }
         }
 
         public event System.EventHandler OnBeforeLoadProperties
         {
-            add { CombineHandler(ref ip, value); }
-            remove { RemoveHandler(ref ip, value); }
+            add { CombineHandler(ref onBeforeLoadProperties, value); }
+            remove { RemoveHandler(ref onBeforeLoadProperties, value); }
         }
 
         public event System.EventHandler OnAfterLoadProperties
         {
-            add { CombineHandler(ref iq, value); }
-            remove { RemoveHandler(ref iq, value); }
+            add { CombineHandler(ref onAfterLoadProperties, value); }
+            remove { RemoveHandler(ref onAfterLoadProperties, value); }
         }
 
         public event IiXYPlotXEvents_OnBeforeZoomBoxEventHandler OnBeforeZoomBox
         {
-            add { CombineHandler(ref ir, value); }
-            remove { RemoveHandler(ref ir, value); }
+            add { CombineHandler(ref onBeforeZoomBox, value); }
+            remove { RemoveHandler(ref onBeforeZoomBox, value); }
         }
 
         public event IiXYPlotXEvents_OnAnnotationCoordinatesChangeEventHandler OnAnnotationCoordinatesChange
         {
-            add { CombineHandler(ref it, value); }
-            remove { RemoveHandler(ref it, value); }
+            add { CombineHandler(ref onAnnotationCoordinatesChange, value); }
+            remove { RemoveHandler(ref onAnnotationCoordinatesChange, value); }
         }
 
         public event IiXYPlotXEvents_OnKeyPressEventHandler OnKeyPress
         {
-            add { CombineHandler(ref iu, value); }
-            remove { RemoveHandler(ref iu, value); }
+            add { CombineHandler(ref onKeyPress, value); }
+            remove { RemoveHandler(ref onKeyPress, value); }
         }
 
         public event IiXYPlotXEvents_OnKeyDownEventHandler OnKeyDown
         {
-            add { CombineHandler(ref iv, value); }
-            remove { RemoveHandler(ref iv, value); }
+            add { CombineHandler(ref onKeyDown, value); }
+            remove { RemoveHandler(ref onKeyDown, value); }
         }
 
         public event IiXYPlotXEvents_OnKeyUpEventHandler OnKeyUp
         {
-            add { CombineHandler(ref iw, value); }
-            remove { RemoveHandler(ref iw, value); }
+            add { CombineHandler(ref onKeyUp, value); }
+            remove { RemoveHandler(ref onKeyUp, value); }
         }
 
         public event IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEventHandler OnAnnotationCoordinatesChangeFinished
         {
-            add { CombineHandler(ref ix, value); }
-            remove { RemoveHandler(ref ix, value); }
+            add { CombineHandler(ref onAnnotationCoordinatesChangeFinished, value); }
+            remove { RemoveHandler(ref onAnnotationCoordinatesChangeFinished, value); }
         }
 
         public event IiXYPlotXEvents_OnGotFocusAnnotationEventHandler OnGotFocusAnnotation
         {
-            add { CombineHandler(ref iy, value); }
-            remove { RemoveHandler(ref iy, value); }
+            add { CombineHandler(ref onGotFocusAnnotation, value); }
+            remove { RemoveHandler(ref onGotFocusAnnotation, value); }
         }
 
     } 

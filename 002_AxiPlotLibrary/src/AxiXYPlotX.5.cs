@@ -17,31 +17,31 @@ namespace AxiPlotLibrary
         //
         public event IiXYPlotXEvents_OnDblClickDataCursorEventHandler OnDblClickDataCursor
         {
-            // The public event only forwards subscriptions to the backing delegate jw; nothing is
-            // stored here, so whichever code raises jw decides when and on which thread handlers
+            // The public event only forwards subscriptions to the backing delegate onDblClickDataCursor; nothing is
+            // stored here, so whichever code raises onDblClickDataCursor decides when and on which thread handlers
             // run.
-            add { jw += value; }
-            remove { jw -= value; }
+            add { onDblClickDataCursor += value; }
+            remove { onDblClickDataCursor -= value; }
         }
         public event IiXYPlotXEvents_OnDblClickDataPointEventHandler OnDblClickDataPoint
         {
-            add { jx += value; }
-            remove { jx -= value; }
+            add { onDblClickDataPoint += value; }
+            remove { onDblClickDataPoint -= value; }
         }
         public event IiXYPlotXEvents_OnDblClickAnnotationEventHandler OnDblClickAnnotation
         {
-            add { jy += value; }
-            remove { jy -= value; }
+            add { onDblClickAnnotation += value; }
+            remove { onDblClickAnnotation -= value; }
         }
         public event IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler OnXAxisMinSpanChange
         {
-            add { jz += value; }
-            remove { jz -= value; }
+            add { onXAxisMinSpanChange += value; }
+            remove { onXAxisMinSpanChange -= value; }
         }
         public event IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler OnYAxisMinSpanChange
         {
-            add { ka += value; }
-            remove { ka -= value; }
+            add { onYAxisMinSpanChange += value; }
+            remove { onYAxisMinSpanChange -= value; }
         }
         /// <summary>
         /// Plain EventHandler events carry no event-specific data, unlike the typed iXYPlotX events
@@ -49,33 +49,33 @@ namespace AxiPlotLibrary
         /// </summary>
         public event EventHandler OnAfterSaveProperties
         {
-            add { kb += value; }
-            remove { kb -= value; }
+            add { onAfterSaveProperties += value; }
+            remove { onAfterSaveProperties -= value; }
         }
         public event EventHandler OnAfterLoadData
         {
-            add { kc += value; }
-            remove { kc -= value; }
+            add { onAfterLoadData += value; }
+            remove { onAfterLoadData -= value; }
         }
         public event EventHandler OnAfterSaveData
         {
-            add { kd += value; }
-            remove { kd -= value; }
+            add { onAfterSaveData += value; }
+            remove { onAfterSaveData -= value; }
         }
         public event EventHandler OnAfterOpenEditor
         {
-            add { ke += value; }
-            remove { ke -= value; }
+            add { onAfterOpenEditor += value; }
+            remove { onAfterOpenEditor -= value; }
         }
         public event EventHandler OnAfterCloseEditor
         {
-            add { kf += value; }
-            remove { kf -= value; }
+            add { onAfterCloseEditor += value; }
+            remove { onAfterCloseEditor -= value; }
         }
         public event IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler OnBeforeDataCursorUpdate
         {
-            add { kg += value; }
-            remove { kg -= value; }
+            add { onBeforeDataCursorUpdate += value; }
+            remove { onBeforeDataCursorUpdate -= value; }
         }
 
         // iXYPlotXUIEvents Events
@@ -84,63 +84,63 @@ namespace AxiPlotLibrary
         {
             // Events from iXYPlotXUIEvents use the same pattern: each one is forwarded to its own
             // backing delegate field.
-            add { kh += value; }
-            remove { kh -= value; }
+            add { onXAxisCustomizeHint += value; }
+            remove { onXAxisCustomizeHint -= value; }
         }
         public event IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler OnYAxisCustomizeHint
         {
-            add { ki += value; }
-            remove { ki -= value; }
+            add { onYAxisCustomizeHint += value; }
+            remove { onYAxisCustomizeHint -= value; }
         }
         public event IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler OnToolBarCustomizeHint
         {
-            add { kj += value; }
-            remove { kj -= value; }
+            add { onToolBarCustomizeHint += value; }
+            remove { onToolBarCustomizeHint -= value; }
         }
         public event IiXYPlotXEvents_OnToolBarButtonClickEventHandler OnToolBarButtonClick
         {
-            add { kk += value; }
-            remove { kk -= value; }
+            add { onToolBarButtonClick += value; }
+            remove { onToolBarButtonClick -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownXAxisEventHandler OnMouseDownXAxis
         {
-            add { kl += value; }
-            remove { kl -= value; }
+            add { onMouseDownXAxis += value; }
+            remove { onMouseDownXAxis -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownYAxisEventHandler OnMouseDownYAxis
         {
-            add { km += value; }
-            remove { km -= value; }
+            add { onMouseDownYAxis += value; }
+            remove { onMouseDownYAxis -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownDataViewEventHandler OnMouseDownDataView
         {
-            add { kn += value; }
-            remove { kn -= value; }
+            add { onMouseDownDataView += value; }
+            remove { onMouseDownDataView -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownLegendEventHandler OnMouseDownLegend
         {
-            add { ko += value; }
-            remove { ko -= value; }
+            add { onMouseDownLegend += value; }
+            remove { onMouseDownLegend -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownChannelEventHandler OnMouseDownChannel
         {
-            add { kp += value; }
-            remove { kp -= value; }
+            add { onMouseDownChannel += value; }
+            remove { onMouseDownChannel -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownLimitEventHandler OnMouseDownLimit
         {
-            add { kq += value; }
-            remove { kq -= value; }
+            add { onMouseDownLimit += value; }
+            remove { onMouseDownLimit -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownDataCursorEventHandler OnMouseDownDataCursor
         {
-            add { kr += value; }
-            remove { kr -= value; }
+            add { onMouseDownDataCursor += value; }
+            remove { onMouseDownDataCursor -= value; }
         }
         public event IiXYPlotXEvents_OnMouseDownAnnotationEventHandler OnMouseDownAnnotation
         {
-            add { ks += value; }
-            remove { ks -= value; }
+            add { onMouseDownAnnotation += value; }
+            remove { onMouseDownAnnotation -= value; }
         }
 
         // End Of Events

@@ -494,7 +494,7 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.ey;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.onMouseUpXAxis;
                 IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler2;
                 // Delegates are immutable, so Delegate.Combine always yields a new instance; the
                 // reference comparison in the loop condition is therefore a reliable test of
@@ -506,7 +506,7 @@ namespace AxiPlotLibrary
                     // publish it only if the field still holds that same snapshot. If another
                     // thread changed the field meanwhile, CompareExchange returns the newer value
                     // and the loop retries with it, so no concurrent subscription is lost.
-                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.ey, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
+                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler2);
             }
@@ -514,7 +514,7 @@ namespace AxiPlotLibrary
             {
                 // The field is read once into a local so each retry works from one consistent
                 // snapshot rather than re-reading a value another thread may be changing.
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.ey;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.onMouseUpXAxis;
                 IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler2;
                 do
                 {
@@ -523,7 +523,7 @@ namespace AxiPlotLibrary
                     // matching entry, so a handler added twice must be removed twice. Removing a
                     // handler that was never added leaves the list unchanged and still ends the
                     // loop on the first pass.
-                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.ey, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
+                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler2);
             }
@@ -536,23 +536,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.ez;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.onMouseUpYAxis;
                 IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpYAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpYAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.ez, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
+                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.ez;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.onMouseUpYAxis;
                 IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpYAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpYAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.ez, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
+                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler2);
             }
@@ -565,23 +565,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.fa;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.onMouseUpDataView;
                 IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpDataViewEventHandler2 = iiXYPlotXEvents_OnMouseUpDataViewEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.fa, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
+                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.fa;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.onMouseUpDataView;
                 IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpDataViewEventHandler2 = iiXYPlotXEvents_OnMouseUpDataViewEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.fa, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
+                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler2);
             }
@@ -593,23 +593,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.fb;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.onMouseUpLegend;
                 IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpLegendEventHandler2 = iiXYPlotXEvents_OnMouseUpLegendEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.fb, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
+                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpLegendEventHandler != (object)iiXYPlotXEvents_OnMouseUpLegendEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.fb;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.onMouseUpLegend;
                 IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpLegendEventHandler2 = iiXYPlotXEvents_OnMouseUpLegendEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.fb, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
+                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpLegendEventHandler != (object)iiXYPlotXEvents_OnMouseUpLegendEventHandler2);
             }
@@ -621,23 +621,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.fc;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.onMouseUpChannel;
                 IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpChannelEventHandler2 = iiXYPlotXEvents_OnMouseUpChannelEventHandler;
-                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.fc, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
+                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpChannelEventHandler != (object)iiXYPlotXEvents_OnMouseUpChannelEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.fc;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.onMouseUpChannel;
                 IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpChannelEventHandler2 = iiXYPlotXEvents_OnMouseUpChannelEventHandler;
-                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.fc, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
+                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpChannelEventHandler != (object)iiXYPlotXEvents_OnMouseUpChannelEventHandler2);
             }
@@ -650,23 +650,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.fd;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.onMouseUpLimit;
                 IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpLimitEventHandler2 = iiXYPlotXEvents_OnMouseUpLimitEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.fd, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
+                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpLimitEventHandler != (object)iiXYPlotXEvents_OnMouseUpLimitEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.fd;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.onMouseUpLimit;
                 IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpLimitEventHandler2 = iiXYPlotXEvents_OnMouseUpLimitEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.fd, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
+                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpLimitEventHandler != (object)iiXYPlotXEvents_OnMouseUpLimitEventHandler2);
             }
@@ -679,23 +679,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.fe;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.onMouseUpDataCursor;
                 IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2 = iiXYPlotXEvents_OnMouseUpDataCursorEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.fe, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
+                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.fe;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.onMouseUpDataCursor;
                 IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2 = iiXYPlotXEvents_OnMouseUpDataCursorEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.fe, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
+                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2);
             }
@@ -708,23 +708,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.ff;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.onMouseUpAnnotation;
                 IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2 = iiXYPlotXEvents_OnMouseUpAnnotationEventHandler;
-                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.ff, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
+                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler != (object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.ff;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.onMouseUpAnnotation;
                 IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2 = iiXYPlotXEvents_OnMouseUpAnnotationEventHandler;
-                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.ff, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
+                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler != (object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2);
             }
@@ -738,23 +738,23 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.fg;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.onMouseMoveXAxis;
                 IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2 = iiXYPlotXEvents_OnMouseMoveXAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.fg, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
+                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.fg;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.onMouseMoveXAxis;
                 IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2;
                 do
                 {
                     iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2 = iiXYPlotXEvents_OnMouseMoveXAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.fg, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
+                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
                 }
                 while ((object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2);
             }
