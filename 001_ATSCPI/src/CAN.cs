@@ -120,6 +120,7 @@ namespace ATSCPI
             if ((e.SignalTime - startTime).Seconds > m_TimeOut)
             {
                 StopRcv();
+                m_bRcvTimeOut = true;
             }
         }
         public bool IsRcvTimeOut()
@@ -568,11 +569,8 @@ namespace ATSCPI
             if (Open())
                 try
                 {
-                    WriteFrame(FrameID29, data0, data4, bXtd, Rmt);
-
-                    // The frame is written before receiving starts, and StartRcv discards pending
-                    // input, so a very fast reply can be lost.
                     StartRcv(RcvSize);
+                    WriteFrame(FrameID29, data0, data4, bXtd, Rmt);
                     if (timeout > 0)
                     {
                         for (int i = 0; i < timeout; i++)

@@ -8,13 +8,13 @@ namespace ATSCPI.Tests
 {
     /// <summary>
     /// BMS against the device stand-in on COM7, a silent line on COM8, and this test playing a
-    /// device on COM9; the socat links lie in a temporary working directory.
+    /// device on COM9 and COM10; the socat links lie in a temporary working directory.
     /// </summary>
     public sealed class SerialLines : IDisposable
     {
         public readonly StandIns StandIns = new StandIns();
         public readonly string Folder = Directory.CreateTempSubdirectory("bms").FullName;
-        public readonly string Dev9;
+        public readonly string Dev9, Dev10;
         readonly string previous = Environment.CurrentDirectory;
 
         public SerialLines()
@@ -22,6 +22,7 @@ namespace ATSCPI.Tests
             StandIns.SerialDevice(StandIns.PtyPair(Folder, 7));
             StandIns.PtyPair(Folder, 8);
             Dev9 = StandIns.PtyPair(Folder, 9);
+            Dev10 = StandIns.PtyPair(Folder, 10);
             Environment.CurrentDirectory = Folder;
         }
 
@@ -95,6 +96,47 @@ namespace ATSCPI.Tests
             });
             Using("COM9", bms => Assert.Equal(-2, bms.ConfigCan(0x100, 0, 0, 0x01)));
             await device.WaitAsync(TimeSpan.FromSeconds(2));
+        }
+
+        [Fact]
+        public async Task PromptReplyIsKept()
+        {
+            const int calls = 50;
+            var device = Task.Factory.StartNew(() =>
+            {
+                using (var stream = new FileStream(lines.Dev10, FileMode.Open, FileAccess.ReadWrite))
+                    for (int call = 0; call < calls; call++)
+                    {
+                        var frame = new byte[13];
+                        for (int n = 0, read = 1; n < 13 && read > 0; n += read)
+                            read = stream.Read(frame, n, 13 - n);
+                        stream.Write(frame);
+                        stream.Flush();
+                    }
+            }, TaskCreationOptions.LongRunning);
+            Using("COM10", bms =>
+            {
+                for (int call = 0; call < calls; call++)
+                    Assert.Equal(Frame, bms.WriteCan(0x18FF50E5, 0x01020304, 0x05060708, 13, 2000));
+            });
+            await device.WaitAsync(TimeSpan.FromSeconds(2));
+        }
+
+        [Fact]
+        public void TimeOutThenCompletedReceive()
+        {
+            Using("COM8", bms =>
+            {
+                Assert.Equal("ok", bms.WriteCan(0x300, 1, 2, 13));
+                for (int i = 0; i < 100 && !bms.RcvOver(); i++)
+                    Thread.Sleep(100);
+                Assert.True(bms.RcvOver());
+                Assert.True(bms.IsRcvTimeOut());
+
+                Assert.True(bms.SetComPort("COM7", 115200));
+                Assert.Equal(Frame, bms.WriteCan(0x18FF50E5, 0x01020304, 0x05060708, 13, 1000));
+                Assert.False(bms.IsRcvTimeOut());
+            });
         }
 
         [Fact]
