@@ -88,8 +88,7 @@ namespace ATSCPI.Tests
                 using (var stream = new FileStream(lines.Dev9, FileMode.Open, FileAccess.ReadWrite))
                 {
                     var request = new byte[13];
-                    for (int n = 0; n < 13;)
-                        n += stream.Read(request, n, 13 - n);
+                    stream.ReadExactly(request);
                     stream.Write(new byte[] { 0x5A, 0x53, 0x4B, 0x4A, 0, 0, 0, 0, 0, 0, 0, 0, (byte)(request[12] ^ 0xFF) });
                     stream.Flush();
                 }
@@ -108,8 +107,7 @@ namespace ATSCPI.Tests
                     for (int call = 0; call < calls; call++)
                     {
                         var frame = new byte[13];
-                        for (int n = 0, read = 1; n < 13 && read > 0; n += read)
-                            read = stream.Read(frame, n, 13 - n);
+                        stream.ReadExactly(frame);
                         stream.Write(frame);
                         stream.Flush();
                     }
