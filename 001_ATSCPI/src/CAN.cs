@@ -62,9 +62,7 @@ namespace ATSCPI
                 id = iv >> 21;
                 cmd = (UInt16)id;
             }
-            // The 8 data bytes are read little-endian here, so data[0] holds bytes 8..11 reversed,
-            // not the high-first data0 that WriteFrame sent.
-            llData = BitConverter.ToUInt64(buf.ToArray(), 4);
+            llData = BinaryPrimitives.ReverseEndianness(BitConverter.ToUInt64(buf.ToArray(), 4));
             data[0] = (UInt32)(llData >> 32);
             data[1] = (UInt32)(llData);
         }
@@ -404,9 +402,10 @@ namespace ATSCPI
         private void WriteFrame(uint FrameID29, uint data0, uint data4, bool bXtd = true, bool Rmt = false)
         {
             byte[] writeBuffer = new byte[13];
-            // Shifting by 3 leaves room for the flag bits: 0x04 extended, 0x02 remote. Example: ID
-            // 0x100 extended gives 0x00000804.
-            UInt32 uiFrameID = FrameID29 << 3;
+            // An extended ID is shifted by 3 to leave room for the flag bits: 0x04 extended, 0x02
+            // remote; ID 0x100 extended gives 0x00000804. A standard ID goes to the top bits: 0x100
+            // gives 0x20000000.
+            UInt32 uiFrameID = bXtd ? FrameID29 << 3 : FrameID29 << 21;
             if (bXtd)
             {
                 uiFrameID |= 0x04;
@@ -819,9 +818,8 @@ namespace ATSCPI
         /// <returns></returns>
         public CommPort.eMODBUS_STATUS ModBus_Write(int cSlave, ushort reg, byte[] data)
         {
-            byte datasize = (byte)data.Length;
-            // An even byte count from 2 to 104, i.e. 1 to 52 registers. The length is cast to byte
-            // first, so 256 wraps to 0 and is rejected, while 258 wraps to 2 and passes.
+            int datasize = data.Length;
+            // An even byte count from 2 to 104, i.e. 1 to 52 registers.
             if (datasize % 2 != 0 || datasize == 0 || datasize > 104)   // 每次最多写104个字节，52个寄存器
                 return CommPort.eMODBUS_STATUS.MB_ERROR_CMD;
 

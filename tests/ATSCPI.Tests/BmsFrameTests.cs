@@ -14,6 +14,8 @@ namespace ATSCPI.Tests
             Assert.Equal(0x18FF50E5u, ext.id);
             Assert.Equal(0x18FF, ext.cmd);
             Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, ext.DataBytes);
+            Assert.Equal(0x0102030405060708ul, ext.llData);
+            Assert.Equal(new uint[] { 0x01020304, 0x05060708 }, ext.data);
 
             // id 0x123 standard: word id << 21
             var std = new BMS_CAN(new List<byte> { 0x24, 0x60, 0, 0, 9, 8, 7, 6, 5, 4, 3, 2, 0 });

@@ -56,6 +56,7 @@ namespace ATSCPI.Tests
                 Assert.Equal(0, bms.ConfigCan(0x18FF50E5, 0, 0, 0x03));
                 Assert.Equal(Frame, bms.WriteCan(0x18FF50E5, 0x01020304, 0x05060708, 13, 1000));
                 Assert.Equal("C7 FA 87 2C 01 02 03 04 05 06 07 08 00 --1\r\n", bms.GetString());
+                Assert.Equal("00000123 DE AD BE EF 00 00 00 01 [0123] --0\r\n", bms.WriteCan(0x123, 0xDEADBEEF, 1, 13, 1000, false));
             });
         }
 
@@ -161,6 +162,7 @@ namespace ATSCPI.Tests
                 // a count of none is answered with the exception reply, 5 bytes as the code expects
                 Assert.Equal(CommPort.eMODBUS_STATUS.MB_BAD, bms.ModBus_Read(1, 10, 0, ref values, 50));
                 Assert.Equal(CommPort.eMODBUS_STATUS.MB_ERROR_CMD, bms.ModBus_Write(1, 10, new byte[] { 1, 2, 3 }));
+                Assert.Equal(CommPort.eMODBUS_STATUS.MB_ERROR_CMD, bms.ModBus_Write(1, 10, new byte[258]));
             });
         }
 
