@@ -28,6 +28,7 @@ namespace ATSCPI
 
         public string recvData = "";    //接收字符串，包括结束符
         string m_sRcvData = "";    //接收字符串
+        readonly object rcvLock = new object();    //guards recvData between the receive thread and SendData
 
         public int m_SlotID = -1;
         public LanPort() { }
@@ -96,25 +97,35 @@ namespace ATSCPI
         // 接收消息线程函数
         void ReceiveMsg()
         {
+            // The thread keeps its own socket, so Close setting newclient to null cannot fault it.
+            Socket client = newclient;
             try
             {
-                // Receive blocks; the loop ends when Close disposes the socket, which surfaces as
+                // Receive blocks; the loop ends when the instrument closes the connection, which
+                // reads zero bytes, or when a reset or Close disposing the socket surfaces as
                 // SocketException or ObjectDisposedException.
-                while (isRunning && newclient != null && newclient.Connected)
+                while (isRunning && client != null && client.Connected)
                 {
                     byte[] buffer = new byte[4096];
-                    int len = newclient.Receive(buffer);
+                    int len = client.Receive(buffer);
                     if (len > 0)
                     {
                         // Text is appended, not replaced, so a reply split across several TCP
                         // segments is joined here. A multibyte UTF-8 character split across reads
                         // decodes wrongly.
-                        recvData += Encoding.UTF8.GetString(buffer, 0, len);
+                        lock (rcvLock)
+                            recvData += Encoding.UTF8.GetString(buffer, 0, len);
                     }
+                    else
+                        break;
                 }
             }
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
+            // A connection lost while still current is no longer ready; one replaced by Close or
+            // Connect has had ConnectReady set there.
+            if (client == newclient)
+                ConnectReady = false;
         }
 
         public void Close()
@@ -152,7 +163,8 @@ namespace ATSCPI
             // Clearing before sending makes the next newline-terminated text belong to this
             // command. A late reply to an earlier command arriving after this point is still mixed
             // in.
-            m_sRcvData = recvData = "";
+            lock (rcvLock)
+                m_sRcvData = recvData = "";
             if (ConnectReady && newclient != null)
             {
                 string s = strCMD + "\n";

@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using Xunit;
 
@@ -43,6 +45,28 @@ namespace ATSCPI.Tests
                 Assert.False(lan.ConnectReady);
                 Assert.Null(lan.newclient);
                 Assert.Equal("", lan.SendCommand("*IDN?"));
+            }
+        }
+
+        [Fact]
+        public void InstrumentClosingOrResettingEndsTheConnection()
+        {
+            foreach (bool reset in new[] { false, true })
+            {
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                using (var lan = new LanPort("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, 1))
+                using (var instrument = listener.AcceptSocket())
+                {
+                    Assert.True(lan.ConnectReady);
+                    if (reset)
+                        instrument.LingerState = new LingerOption(true, 0);
+                    instrument.Close();
+                    for (int i = 0; i < 200 && lan.ConnectReady; i++)
+                        Thread.Sleep(10);
+                    Assert.False(lan.ConnectReady);
+                }
+                listener.Stop();
             }
         }
 
