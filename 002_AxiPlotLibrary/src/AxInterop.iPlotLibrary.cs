@@ -132,7 +132,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// This event is backed by bz, not by by; each event must keep its own field, or its
+        /// This event is backed by onYAxisMinChange, not by onYAxisSpanChange; each event must keep its own field, or its
         /// subscribers would be merged with another event's.
         /// </summary>
         public event IiPlotXEvents_OnYAxisMinChangeEventHandler OnYAxisMinChange {

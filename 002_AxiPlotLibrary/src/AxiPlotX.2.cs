@@ -71,7 +71,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// Handlers for OnPopupMenuDataView are kept in di, a list of their own. Subscribing here
+		/// Handlers for OnPopupMenuDataView are kept in onPopupMenuDataView, a list of their own. Subscribing here
 		/// therefore never fires on another event. Add and remove follow the retry loop described
 		/// for OnPopupMenuDataCursor.
 		/// </summary>
@@ -103,7 +103,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnPopupMenuLegend keeps its handlers in dj. It follows the same compare-and-swap add and
+		/// OnPopupMenuLegend keeps its handlers in onPopupMenuLegend. It follows the same compare-and-swap add and
 		/// remove, so duplicate and missing handlers behave as described above.
 		/// </summary>
 		public event IiPlotXEvents_OnPopupMenuLegendEventHandler OnPopupMenuLegend
@@ -134,7 +134,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnPopupMenuAnnotation keeps its handlers in dk. Each accessor retries until its new list
+		/// OnPopupMenuAnnotation keeps its handlers in onPopupMenuAnnotation. Each accessor retries until its new list
 		/// is published against an unchanged snapshot.
 		/// </summary>
 		public event IiPlotXEvents_OnPopupMenuAnnotationEventHandler OnPopupMenuAnnotation
@@ -165,7 +165,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnPopupMenuLimit keeps its handlers in dl. Removing a handler that is absent leaves the
+		/// OnPopupMenuLimit keeps its handlers in onPopupMenuLimit. Removing a handler that is absent leaves the
 		/// list unchanged.
 		/// </summary>
 		public event IiPlotXEvents_OnPopupMenuLimitEventHandler OnPopupMenuLimit
@@ -196,7 +196,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDataCursorCustomizeHint keeps its handlers in dm. Because Combine appends, handlers
+		/// OnDataCursorCustomizeHint keeps its handlers in onDataCursorCustomizeHint. Because Combine appends, handlers
 		/// run in the order they were added.
 		/// </summary>
 		public event IiPlotXEvents_OnDataCursorCustomizeHintEventHandler OnDataCursorCustomizeHint
@@ -227,7 +227,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnClickXAxis keeps its handlers in dn, separate from OnDblClickXAxis. Click and
+		/// OnClickXAxis keeps its handlers in onClickXAxis, separate from OnDblClickXAxis. Click and
 		/// double-click subscribers never share a list.
 		/// </summary>
 		public event IiPlotXEvents_OnClickXAxisEventHandler OnClickXAxis
@@ -258,7 +258,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnClickYAxis keeps its handlers in dp. Add and remove use the same lock-free retry loop
+		/// OnClickYAxis keeps its handlers in onClickYAxis. Add and remove use the same lock-free retry loop
 		/// as the events above.
 		/// </summary>
 		public event IiPlotXEvents_OnClickYAxisEventHandler OnClickYAxis
@@ -289,7 +289,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnClickDataView keeps its handlers in dq. A concurrent add and remove on this event both
+		/// OnClickDataView keeps its handlers in onClickDataView. A concurrent add and remove on this event both
 		/// take effect, whichever finishes first.
 		/// </summary>
 		public event IiPlotXEvents_OnClickDataViewEventHandler OnClickDataView
@@ -320,7 +320,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnClickLegend keeps its handlers in dr. Subscribing twice means two calls per invocation
+		/// OnClickLegend keeps its handlers in onClickLegend. Subscribing twice means two calls per invocation
 		/// until one remove undoes one add.
 		/// </summary>
 		public event IiPlotXEvents_OnClickLegendEventHandler OnClickLegend
@@ -351,7 +351,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnClickChannel keeps its handlers in ds. Removing the last handler sets ds back to null.
+		/// OnClickChannel keeps its handlers in onClickChannel. Removing the last handler sets onClickChannel back to null.
 		/// </summary>
 		public event IiPlotXEvents_OnClickChannelEventHandler OnClickChannel
 		{
@@ -381,7 +381,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnClickLimit keeps its handlers in dt. It follows the same compare-and-swap add and
+		/// OnClickLimit keeps its handlers in onClickLimit. It follows the same compare-and-swap add and
 		/// remove as the other events.
 		/// </summary>
 		public event IiPlotXEvents_OnClickLimitEventHandler OnClickLimit
@@ -412,7 +412,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnClickDataCursor keeps its handlers in du, separate from the pop-up menu and
+		/// OnClickDataCursor keeps its handlers in onClickDataCursor, separate from the pop-up menu and
 		/// double-click lists for data cursors.
 		/// </summary>
 		public event IiPlotXEvents_OnClickDataCursorEventHandler OnClickDataCursor
@@ -443,7 +443,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickXAxis keeps its handlers in dv. Each accessor rebuilds the whole list and
+		/// OnDblClickXAxis keeps its handlers in onDblClickXAxis. Each accessor rebuilds the whole list and
 		/// publishes it only against an unchanged snapshot.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickXAxisEventHandler OnDblClickXAxis
@@ -474,7 +474,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickYAxis keeps its handlers in dw. A null value passed to add or remove leaves
+		/// OnDblClickYAxis keeps its handlers in onDblClickYAxis. A null value passed to add or remove leaves
 		/// the list as it was.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickYAxisEventHandler OnDblClickYAxis
@@ -505,7 +505,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickDataView keeps its handlers in dx, separate from OnClickDataView. Subscribing
+		/// OnDblClickDataView keeps its handlers in onDblClickDataView, separate from OnClickDataView. Subscribing
 		/// to one does not subscribe to the other.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickDataViewEventHandler OnDblClickDataView
@@ -536,7 +536,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickLegend keeps its handlers in dy. It uses the same retry loop; a failed
+		/// OnDblClickLegend keeps its handlers in onDblClickLegend. It uses the same retry loop; a failed
 		/// exchange simply repeats with the newer list.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickLegendEventHandler OnDblClickLegend
@@ -567,7 +567,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickChannel keeps its handlers in dz. Handlers run in subscription order because
+		/// OnDblClickChannel keeps its handlers in onDblClickChannel. Handlers run in subscription order because
 		/// Combine appends.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickChannelEventHandler OnDblClickChannel
@@ -598,7 +598,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickLimit keeps its handlers in ea. Remove takes out only the last matching entry
+		/// OnDblClickLimit keeps its handlers in onDblClickLimit. Remove takes out only the last matching entry
 		/// when a handler was added more than once.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickLimitEventHandler OnDblClickLimit
@@ -629,7 +629,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickDataCursor keeps its handlers in eb. It follows the same lock-free add and
+		/// OnDblClickDataCursor keeps its handlers in onDblClickDataCursor. It follows the same lock-free add and
 		/// remove as OnClickDataCursor but uses a separate list.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickDataCursorEventHandler OnDblClickDataCursor
@@ -660,7 +660,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickDataPoint keeps its handlers in ec. An empty list is null, and the first add
+		/// OnDblClickDataPoint keeps its handlers in onDblClickDataPoint. An empty list is null, and the first add
 		/// stores the handler itself.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickDataPointEventHandler OnDblClickDataPoint
@@ -691,7 +691,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnDblClickAnnotation keeps its handlers in ed, separate from OnPopupMenuAnnotation.
+		/// OnDblClickAnnotation keeps its handlers in onDblClickAnnotation, separate from OnPopupMenuAnnotation.
 		/// </summary>
 		public event IiPlotXEvents_OnDblClickAnnotationEventHandler OnDblClickAnnotation
 		{
@@ -721,7 +721,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnXAxisMinSpanChange keeps its handlers in ee. It uses the same compare-and-swap retry
+		/// OnXAxisMinSpanChange keeps its handlers in onXAxisMinSpanChange. It uses the same compare-and-swap retry
 		/// loop, so subscribing from any thread cannot lose another subscription.
 		/// </summary>
 		public event IiPlotXEvents_OnXAxisMinSpanChangeEventHandler OnXAxisMinSpanChange
@@ -752,7 +752,7 @@ namespace AxiPlotLibrary
 			}
 		}
 		/// <summary>
-		/// OnYAxisMinSpanChange keeps its handlers in ef, separate from the X-axis list. Each
+		/// OnYAxisMinSpanChange keeps its handlers in onYAxisMinSpanChange, separate from the X-axis list. Each
 		/// axis's span-change subscribers are managed independently.
 		/// </summary>
 		public event IiPlotXEvents_OnYAxisMinSpanChangeEventHandler OnYAxisMinSpanChange

@@ -6,7 +6,7 @@ namespace AxiPlotLibrary
     public partial class AxiXYPlotX : System.Windows.Forms.AxHost {
         
         /// <summary>
-        /// Subscribers to this event are kept as one multicast delegate in ge. The add and remove
+        /// Subscribers to this event are kept as one multicast delegate in onRemoveDataCursor. The add and remove
         /// accessors below replace that delegate as a whole, which is what keeps them correct when
         /// called from more than one thread at once.
         /// </summary>
@@ -55,7 +55,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnRemoveDataView follows the same lock-free pattern with field gf. Handler order follows
+        /// OnRemoveDataView follows the same lock-free pattern with field onRemoveDataView. Handler order follows
         /// subscription order, and a duplicate subscription needs a matching duplicate removal.
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveDataViewEventHandler OnRemoveDataView {
@@ -86,7 +86,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnRemoveLegend keeps its subscribers in gg. Add and remove are atomic with respect to
+        /// OnRemoveLegend keeps its subscribers in onRemoveLegend. Add and remove are atomic with respect to
         /// each other across threads.
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveLegendEventHandler OnRemoveLegend {
@@ -114,7 +114,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnRemoveLimit keeps its subscribers in gh, using the same compare-and-retry scheme.
+        /// OnRemoveLimit keeps its subscribers in onRemoveLimit, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveLimitEventHandler OnRemoveLimit {
             add {
@@ -142,7 +142,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnRemoveTable keeps its subscribers in gi. Each add or remove builds a new list and
+        /// OnRemoveTable keeps its subscribers in onRemoveTable. Each add or remove builds a new list and
         /// publishes it atomically.
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveTableEventHandler OnRemoveTable {
@@ -169,7 +169,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnRemoveAnnotation keeps its subscribers in gj, using the same compare-and-retry scheme.
+        /// OnRemoveAnnotation keeps its subscribers in onRemoveAnnotation, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveAnnotationEventHandler OnRemoveAnnotation {
             add {
@@ -198,7 +198,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnDataPointMoved keeps its subscribers in gk. Duplicate adds result in duplicate calls.
+        /// OnDataPointMoved keeps its subscribers in onDataPointMoved. Duplicate adds result in duplicate calls.
         /// </summary>
         public event IiXYPlotXEvents_OnDataPointMovedEventHandler OnDataPointMoved {
             add {
@@ -224,7 +224,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelXAxis keeps its subscribers in gl, using the same compare-and-retry scheme.
+        /// OnMouseWheelXAxis keeps its subscribers in onMouseWheelXAxis, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelXAxisEventHandler OnMouseWheelXAxis {
             add {
@@ -250,7 +250,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelYAxis keeps its subscribers in gm, using the same compare-and-retry scheme.
+        /// OnMouseWheelYAxis keeps its subscribers in onMouseWheelYAxis, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelYAxisEventHandler OnMouseWheelYAxis {
             add {
@@ -276,7 +276,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelDataView keeps its subscribers in gn, using the same compare-and-retry
+        /// OnMouseWheelDataView keeps its subscribers in onMouseWheelDataView, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelDataViewEventHandler OnMouseWheelDataView {
@@ -303,7 +303,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelLegend keeps its subscribers in go, using the same compare-and-retry scheme.
+        /// OnMouseWheelLegend keeps its subscribers in onMouseWheelLegend, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelLegendEventHandler OnMouseWheelLegend {
             add {
@@ -329,7 +329,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelChannel keeps its subscribers in gp, using the same compare-and-retry
+        /// OnMouseWheelChannel keeps its subscribers in onMouseWheelChannel, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelChannelEventHandler OnMouseWheelChannel {
@@ -356,7 +356,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelLimit keeps its subscribers in gq, using the same compare-and-retry scheme.
+        /// OnMouseWheelLimit keeps its subscribers in onMouseWheelLimit, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelLimitEventHandler OnMouseWheelLimit {
             add {
@@ -382,7 +382,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelDataCursor keeps its subscribers in gr, using the same compare-and-retry
+        /// OnMouseWheelDataCursor keeps its subscribers in onMouseWheelDataCursor, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler OnMouseWheelDataCursor {
@@ -409,7 +409,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseWheelAnnotation keeps its subscribers in gs, using the same compare-and-retry
+        /// OnMouseWheelAnnotation keeps its subscribers in onMouseWheelAnnotation, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler OnMouseWheelAnnotation {
@@ -436,7 +436,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnDataPointCustomizeHint keeps its subscribers in gt, using the same compare-and-retry
+        /// OnDataPointCustomizeHint keeps its subscribers in onDataPointCustomizeHint, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler OnDataPointCustomizeHint {
@@ -463,7 +463,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseDownDataPoint keeps its subscribers in gu, using the same compare-and-retry
+        /// OnMouseDownDataPoint keeps its subscribers in onMouseDownDataPoint, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseDownDataPointEventHandler OnMouseDownDataPoint {
@@ -490,7 +490,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseMoveDataPoint keeps its subscribers in gv, using the same compare-and-retry
+        /// OnMouseMoveDataPoint keeps its subscribers in onMouseMoveDataPoint, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseMoveDataPointEventHandler OnMouseMoveDataPoint {
@@ -517,7 +517,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnMouseUpDataPoint keeps its subscribers in gw, using the same compare-and-retry scheme.
+        /// OnMouseUpDataPoint keeps its subscribers in onMouseUpDataPoint, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnMouseUpDataPointEventHandler OnMouseUpDataPoint {
             add {
@@ -543,7 +543,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnAnnotationMoveUser keeps its subscribers in gx, using the same compare-and-retry
+        /// OnAnnotationMoveUser keeps its subscribers in onAnnotationMoveUser, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnAnnotationMoveUserEventHandler OnAnnotationMoveUser {
@@ -570,7 +570,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnAnnotationResizeUser keeps its subscribers in gy, using the same compare-and-retry
+        /// OnAnnotationResizeUser keeps its subscribers in onAnnotationResizeUser, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnAnnotationResizeUserEventHandler OnAnnotationResizeUser {
@@ -597,7 +597,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnBeforePrintPage keeps its subscribers in gz, using the same compare-and-retry scheme.
+        /// OnBeforePrintPage keeps its subscribers in onBeforePrintPage, using the same compare-and-retry scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnBeforePrintPageEventHandler OnBeforePrintPage {
             add {
@@ -623,7 +623,7 @@ namespace AxiPlotLibrary
         }
         
         /// <summary>
-        /// OnGetMouseCursorChannel keeps its subscribers in ha, using the same compare-and-retry
+        /// OnGetMouseCursorChannel keeps its subscribers in onGetMouseCursorChannel, using the same compare-and-retry
         /// scheme.
         /// </summary>
         public event IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler OnGetMouseCursorChannel {

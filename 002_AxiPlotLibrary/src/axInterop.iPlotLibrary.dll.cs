@@ -54,7 +54,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap add/remove as OnLostFocusAnnotation, over ja.
+        /// Same compare-and-swap add/remove as OnLostFocusAnnotation, over onPopupMenuChannel.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuChannelEventHandler OnPopupMenuChannel {
             add {
@@ -83,7 +83,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jb.
+        /// Same compare-and-swap pattern, over onPopupMenuXAxis.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuXAxisEventHandler OnPopupMenuXAxis {
             add {
@@ -111,7 +111,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jc.
+        /// Same compare-and-swap pattern, over onPopupMenuYAxis.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuYAxisEventHandler OnPopupMenuYAxis {
             add {
@@ -138,7 +138,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jd.
+        /// Same compare-and-swap pattern, over onPopupMenuDataCursor.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler OnPopupMenuDataCursor {
             add {
@@ -166,7 +166,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over je.
+        /// Same compare-and-swap pattern, over onPopupMenuDataView.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuDataViewEventHandler OnPopupMenuDataView {
             add {
@@ -193,7 +193,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jf.
+        /// Same compare-and-swap pattern, over onPopupMenuLegend.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuLegendEventHandler OnPopupMenuLegend {
             add {
@@ -220,7 +220,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jg.
+        /// Same compare-and-swap pattern, over onPopupMenuAnnotation.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler OnPopupMenuAnnotation {
             add {
@@ -248,7 +248,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jh.
+        /// Same compare-and-swap pattern, over onPopupMenuLimit.
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuLimitEventHandler OnPopupMenuLimit {
             add {
@@ -276,7 +276,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over ji.
+        /// Same compare-and-swap pattern, over onDataCursorCustomizeHint.
         /// </summary>
         public event IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler OnDataCursorCustomizeHint {
             add {
@@ -303,7 +303,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jj.
+        /// Same compare-and-swap pattern, over onClickXAxis.
         /// </summary>
         public event IiXYPlotXEvents_OnClickXAxisEventHandler OnClickXAxis {
             add {
@@ -331,7 +331,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jk.
+        /// Same compare-and-swap pattern, over onClickYAxis.
         /// </summary>
         public event IiXYPlotXEvents_OnClickYAxisEventHandler OnClickYAxis {
             add {
@@ -358,7 +358,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jl.
+        /// Same compare-and-swap pattern, over onClickDataView.
         /// </summary>
         public event IiXYPlotXEvents_OnClickDataViewEventHandler OnClickDataView {
             add {
@@ -385,7 +385,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jm.
+        /// Same compare-and-swap pattern, over onClickLegend.
         /// </summary>
         public event IiXYPlotXEvents_OnClickLegendEventHandler OnClickLegend {
             add {
@@ -412,7 +412,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jn.
+        /// Same compare-and-swap pattern, over onClickChannel.
         /// </summary>
         public event IiXYPlotXEvents_OnClickChannelEventHandler OnClickChannel {
             add {
@@ -439,7 +439,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jo.
+        /// Same compare-and-swap pattern, over onClickLimit.
         /// </summary>
         public event IiXYPlotXEvents_OnClickLimitEventHandler OnClickLimit {
             add {
@@ -466,7 +466,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jp.
+        /// Same compare-and-swap pattern, over onClickDataCursor.
         /// </summary>
         public event IiXYPlotXEvents_OnClickDataCursorEventHandler OnClickDataCursor {
             add {
@@ -493,7 +493,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jq.
+        /// Same compare-and-swap pattern, over onDblClickXAxis.
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickXAxisEventHandler OnDblClickXAxis {
             add {
@@ -520,7 +520,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jr.
+        /// Same compare-and-swap pattern, over onDblClickYAxis.
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickYAxisEventHandler OnDblClickYAxis {
             add {
@@ -547,7 +547,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over js.
+        /// Same compare-and-swap pattern, over onDblClickDataView.
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickDataViewEventHandler OnDblClickDataView {
             add {
@@ -574,7 +574,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jt.
+        /// Same compare-and-swap pattern, over onDblClickLegend.
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickLegendEventHandler OnDblClickLegend {
             add {
@@ -601,7 +601,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over ju.
+        /// Same compare-and-swap pattern, over onDblClickChannel.
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickChannelEventHandler OnDblClickChannel {
             add {
@@ -628,7 +628,7 @@ namespace AxiPlotLibrary {
         }
         
         /// <summary>
-        /// Same compare-and-swap pattern, over jv.
+        /// Same compare-and-swap pattern, over onDblClickLimit.
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickLimitEventHandler OnDblClickLimit {
             add {
