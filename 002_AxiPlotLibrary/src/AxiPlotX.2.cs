@@ -22,8 +22,8 @@ namespace AxiPlotLibrary
 			{
 				// Snapshot of the current list. Delegates are immutable, so this reference keeps
 				// describing the same list even if another thread changes onPopupMenuDataCursor afterwards.
-				IiPlotXEvents_OnPopupMenuDataCursorEventHandler iiPlotXEvents_OnPopupMenuDataCursorEventHandler = this.onPopupMenuDataCursor;
-				IiPlotXEvents_OnPopupMenuDataCursorEventHandler iiPlotXEvents_OnPopupMenuDataCursorEventHandler2;
+				IiPlotXEvents_OnPopupMenuDataCursorEventHandler current = this.onPopupMenuDataCursor;
+				IiPlotXEvents_OnPopupMenuDataCursorEventHandler previous;
 				// Retry loop. Each pass builds a new list from the latest snapshot and tries to
 				// publish it. A pass fails only when another thread replaced onPopupMenuDataCursor between the read
 				// and the exchange. The loop then starts again from the value that thread wrote,
@@ -32,20 +32,20 @@ namespace AxiPlotLibrary
 				{
 					// Record which list this pass is built from. The exchange below writes only if
 					// onPopupMenuDataCursor still holds this same reference.
-					iiPlotXEvents_OnPopupMenuDataCursorEventHandler2 = iiPlotXEvents_OnPopupMenuDataCursorEventHandler;
+					previous = current;
 					// Delegate.Combine returns a new multicast delegate with value placed after
 					// the existing entries and leaves the snapshot untouched. With an empty (null)
 					// list the result is value itself. The cast is needed because Combine is typed
 					// as Delegate.
-					IiPlotXEvents_OnPopupMenuDataCursorEventHandler value2 = (IiPlotXEvents_OnPopupMenuDataCursorEventHandler)Delegate.Combine(iiPlotXEvents_OnPopupMenuDataCursorEventHandler2, value);
-					// Writes value2 into onPopupMenuDataCursor only if onPopupMenuDataCursor still holds the snapshot, and always
+					IiPlotXEvents_OnPopupMenuDataCursorEventHandler updated = (IiPlotXEvents_OnPopupMenuDataCursorEventHandler)Delegate.Combine(previous, value);
+					// Writes updated into onPopupMenuDataCursor only if onPopupMenuDataCursor still holds the snapshot, and always
 					// returns what onPopupMenuDataCursor held just before. That returned value drives both the loop
 					// test and the next pass. Example: thread A reads [h1] and thread B publishes
 					// [h1, h2] first. A's exchange then sees [h1, h2], writes nothing, and A
 					// retries, producing [h1, h2, h3] instead of dropping h2.
-					iiPlotXEvents_OnPopupMenuDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref this.onPopupMenuDataCursor, value2, iiPlotXEvents_OnPopupMenuDataCursorEventHandler2);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref this.onPopupMenuDataCursor, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuDataCursorEventHandler != iiPlotXEvents_OnPopupMenuDataCursorEventHandler2);
+				while (current != previous);
 			}
 			// Mirror of add. Removing a handler that was never subscribed, or removing from an
 			// empty list, changes nothing and raises no error. If value was subscribed more than
@@ -53,21 +53,21 @@ namespace AxiPlotLibrary
 			remove
 			{
 				// Same snapshot step as in add.
-				IiPlotXEvents_OnPopupMenuDataCursorEventHandler iiPlotXEvents_OnPopupMenuDataCursorEventHandler = this.onPopupMenuDataCursor;
-				IiPlotXEvents_OnPopupMenuDataCursorEventHandler iiPlotXEvents_OnPopupMenuDataCursorEventHandler2;
+				IiPlotXEvents_OnPopupMenuDataCursorEventHandler current = this.onPopupMenuDataCursor;
+				IiPlotXEvents_OnPopupMenuDataCursorEventHandler previous;
 				// Same retry rule as add. A remove that races with another add or remove
 				// recomputes from the newer list instead of discarding it.
 				do
 				{
-					iiPlotXEvents_OnPopupMenuDataCursorEventHandler2 = iiPlotXEvents_OnPopupMenuDataCursorEventHandler;
+					previous = current;
 					// Delegate.Remove builds a new list without the last matching entry. When the
 					// final handler goes, the result is null, which is the empty state the add
 					// path starts from.
-					IiPlotXEvents_OnPopupMenuDataCursorEventHandler value2 = (IiPlotXEvents_OnPopupMenuDataCursorEventHandler)Delegate.Remove(iiPlotXEvents_OnPopupMenuDataCursorEventHandler2, value);
+					IiPlotXEvents_OnPopupMenuDataCursorEventHandler updated = (IiPlotXEvents_OnPopupMenuDataCursorEventHandler)Delegate.Remove(previous, value);
 					// Publishes the shortened list only if onPopupMenuDataCursor has not changed since the snapshot.
-					iiPlotXEvents_OnPopupMenuDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref this.onPopupMenuDataCursor, value2, iiPlotXEvents_OnPopupMenuDataCursorEventHandler2);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref this.onPopupMenuDataCursor, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuDataCursorEventHandler != iiPlotXEvents_OnPopupMenuDataCursorEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -79,27 +79,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnPopupMenuDataViewEventHandler iiPlotXEvents_OnPopupMenuDataViewEventHandler = this.onPopupMenuDataView;
-				IiPlotXEvents_OnPopupMenuDataViewEventHandler iiPlotXEvents_OnPopupMenuDataViewEventHandler2;
+				IiPlotXEvents_OnPopupMenuDataViewEventHandler current = this.onPopupMenuDataView;
+				IiPlotXEvents_OnPopupMenuDataViewEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuDataViewEventHandler2 = iiPlotXEvents_OnPopupMenuDataViewEventHandler;
-					IiPlotXEvents_OnPopupMenuDataViewEventHandler value2 = (IiPlotXEvents_OnPopupMenuDataViewEventHandler)Delegate.Combine(iiPlotXEvents_OnPopupMenuDataViewEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataViewEventHandler>(ref this.onPopupMenuDataView, value2, iiPlotXEvents_OnPopupMenuDataViewEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuDataViewEventHandler updated = (IiPlotXEvents_OnPopupMenuDataViewEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataViewEventHandler>(ref this.onPopupMenuDataView, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuDataViewEventHandler != iiPlotXEvents_OnPopupMenuDataViewEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnPopupMenuDataViewEventHandler iiPlotXEvents_OnPopupMenuDataViewEventHandler = this.onPopupMenuDataView;
-				IiPlotXEvents_OnPopupMenuDataViewEventHandler iiPlotXEvents_OnPopupMenuDataViewEventHandler2;
+				IiPlotXEvents_OnPopupMenuDataViewEventHandler current = this.onPopupMenuDataView;
+				IiPlotXEvents_OnPopupMenuDataViewEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuDataViewEventHandler2 = iiPlotXEvents_OnPopupMenuDataViewEventHandler;
-					IiPlotXEvents_OnPopupMenuDataViewEventHandler value2 = (IiPlotXEvents_OnPopupMenuDataViewEventHandler)Delegate.Remove(iiPlotXEvents_OnPopupMenuDataViewEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataViewEventHandler>(ref this.onPopupMenuDataView, value2, iiPlotXEvents_OnPopupMenuDataViewEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuDataViewEventHandler updated = (IiPlotXEvents_OnPopupMenuDataViewEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuDataViewEventHandler>(ref this.onPopupMenuDataView, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuDataViewEventHandler != iiPlotXEvents_OnPopupMenuDataViewEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -110,27 +110,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnPopupMenuLegendEventHandler iiPlotXEvents_OnPopupMenuLegendEventHandler = this.onPopupMenuLegend;
-				IiPlotXEvents_OnPopupMenuLegendEventHandler iiPlotXEvents_OnPopupMenuLegendEventHandler2;
+				IiPlotXEvents_OnPopupMenuLegendEventHandler current = this.onPopupMenuLegend;
+				IiPlotXEvents_OnPopupMenuLegendEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuLegendEventHandler2 = iiPlotXEvents_OnPopupMenuLegendEventHandler;
-					IiPlotXEvents_OnPopupMenuLegendEventHandler value2 = (IiPlotXEvents_OnPopupMenuLegendEventHandler)Delegate.Combine(iiPlotXEvents_OnPopupMenuLegendEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLegendEventHandler>(ref this.onPopupMenuLegend, value2, iiPlotXEvents_OnPopupMenuLegendEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuLegendEventHandler updated = (IiPlotXEvents_OnPopupMenuLegendEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLegendEventHandler>(ref this.onPopupMenuLegend, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuLegendEventHandler != iiPlotXEvents_OnPopupMenuLegendEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnPopupMenuLegendEventHandler iiPlotXEvents_OnPopupMenuLegendEventHandler = this.onPopupMenuLegend;
-				IiPlotXEvents_OnPopupMenuLegendEventHandler iiPlotXEvents_OnPopupMenuLegendEventHandler2;
+				IiPlotXEvents_OnPopupMenuLegendEventHandler current = this.onPopupMenuLegend;
+				IiPlotXEvents_OnPopupMenuLegendEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuLegendEventHandler2 = iiPlotXEvents_OnPopupMenuLegendEventHandler;
-					IiPlotXEvents_OnPopupMenuLegendEventHandler value2 = (IiPlotXEvents_OnPopupMenuLegendEventHandler)Delegate.Remove(iiPlotXEvents_OnPopupMenuLegendEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLegendEventHandler>(ref this.onPopupMenuLegend, value2, iiPlotXEvents_OnPopupMenuLegendEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuLegendEventHandler updated = (IiPlotXEvents_OnPopupMenuLegendEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLegendEventHandler>(ref this.onPopupMenuLegend, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuLegendEventHandler != iiPlotXEvents_OnPopupMenuLegendEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -141,27 +141,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnPopupMenuAnnotationEventHandler iiPlotXEvents_OnPopupMenuAnnotationEventHandler = this.onPopupMenuAnnotation;
-				IiPlotXEvents_OnPopupMenuAnnotationEventHandler iiPlotXEvents_OnPopupMenuAnnotationEventHandler2;
+				IiPlotXEvents_OnPopupMenuAnnotationEventHandler current = this.onPopupMenuAnnotation;
+				IiPlotXEvents_OnPopupMenuAnnotationEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuAnnotationEventHandler2 = iiPlotXEvents_OnPopupMenuAnnotationEventHandler;
-					IiPlotXEvents_OnPopupMenuAnnotationEventHandler value2 = (IiPlotXEvents_OnPopupMenuAnnotationEventHandler)Delegate.Combine(iiPlotXEvents_OnPopupMenuAnnotationEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref this.onPopupMenuAnnotation, value2, iiPlotXEvents_OnPopupMenuAnnotationEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuAnnotationEventHandler updated = (IiPlotXEvents_OnPopupMenuAnnotationEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref this.onPopupMenuAnnotation, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuAnnotationEventHandler != iiPlotXEvents_OnPopupMenuAnnotationEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnPopupMenuAnnotationEventHandler iiPlotXEvents_OnPopupMenuAnnotationEventHandler = this.onPopupMenuAnnotation;
-				IiPlotXEvents_OnPopupMenuAnnotationEventHandler iiPlotXEvents_OnPopupMenuAnnotationEventHandler2;
+				IiPlotXEvents_OnPopupMenuAnnotationEventHandler current = this.onPopupMenuAnnotation;
+				IiPlotXEvents_OnPopupMenuAnnotationEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuAnnotationEventHandler2 = iiPlotXEvents_OnPopupMenuAnnotationEventHandler;
-					IiPlotXEvents_OnPopupMenuAnnotationEventHandler value2 = (IiPlotXEvents_OnPopupMenuAnnotationEventHandler)Delegate.Remove(iiPlotXEvents_OnPopupMenuAnnotationEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref this.onPopupMenuAnnotation, value2, iiPlotXEvents_OnPopupMenuAnnotationEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuAnnotationEventHandler updated = (IiPlotXEvents_OnPopupMenuAnnotationEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref this.onPopupMenuAnnotation, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuAnnotationEventHandler != iiPlotXEvents_OnPopupMenuAnnotationEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -172,27 +172,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnPopupMenuLimitEventHandler iiPlotXEvents_OnPopupMenuLimitEventHandler = this.onPopupMenuLimit;
-				IiPlotXEvents_OnPopupMenuLimitEventHandler iiPlotXEvents_OnPopupMenuLimitEventHandler2;
+				IiPlotXEvents_OnPopupMenuLimitEventHandler current = this.onPopupMenuLimit;
+				IiPlotXEvents_OnPopupMenuLimitEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuLimitEventHandler2 = iiPlotXEvents_OnPopupMenuLimitEventHandler;
-					IiPlotXEvents_OnPopupMenuLimitEventHandler value2 = (IiPlotXEvents_OnPopupMenuLimitEventHandler)Delegate.Combine(iiPlotXEvents_OnPopupMenuLimitEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLimitEventHandler>(ref this.onPopupMenuLimit, value2, iiPlotXEvents_OnPopupMenuLimitEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuLimitEventHandler updated = (IiPlotXEvents_OnPopupMenuLimitEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLimitEventHandler>(ref this.onPopupMenuLimit, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuLimitEventHandler != iiPlotXEvents_OnPopupMenuLimitEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnPopupMenuLimitEventHandler iiPlotXEvents_OnPopupMenuLimitEventHandler = this.onPopupMenuLimit;
-				IiPlotXEvents_OnPopupMenuLimitEventHandler iiPlotXEvents_OnPopupMenuLimitEventHandler2;
+				IiPlotXEvents_OnPopupMenuLimitEventHandler current = this.onPopupMenuLimit;
+				IiPlotXEvents_OnPopupMenuLimitEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnPopupMenuLimitEventHandler2 = iiPlotXEvents_OnPopupMenuLimitEventHandler;
-					IiPlotXEvents_OnPopupMenuLimitEventHandler value2 = (IiPlotXEvents_OnPopupMenuLimitEventHandler)Delegate.Remove(iiPlotXEvents_OnPopupMenuLimitEventHandler2, value);
-					iiPlotXEvents_OnPopupMenuLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLimitEventHandler>(ref this.onPopupMenuLimit, value2, iiPlotXEvents_OnPopupMenuLimitEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnPopupMenuLimitEventHandler updated = (IiPlotXEvents_OnPopupMenuLimitEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnPopupMenuLimitEventHandler>(ref this.onPopupMenuLimit, updated, previous);
 				}
-				while (iiPlotXEvents_OnPopupMenuLimitEventHandler != iiPlotXEvents_OnPopupMenuLimitEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -203,27 +203,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler iiPlotXEvents_OnDataCursorCustomizeHintEventHandler = this.onDataCursorCustomizeHint;
-				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2;
+				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler current = this.onDataCursorCustomizeHint;
+				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2 = iiPlotXEvents_OnDataCursorCustomizeHintEventHandler;
-					IiPlotXEvents_OnDataCursorCustomizeHintEventHandler value2 = (IiPlotXEvents_OnDataCursorCustomizeHintEventHandler)Delegate.Combine(iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2, value);
-					iiPlotXEvents_OnDataCursorCustomizeHintEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref this.onDataCursorCustomizeHint, value2, iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDataCursorCustomizeHintEventHandler updated = (IiPlotXEvents_OnDataCursorCustomizeHintEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref this.onDataCursorCustomizeHint, updated, previous);
 				}
-				while (iiPlotXEvents_OnDataCursorCustomizeHintEventHandler != iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler iiPlotXEvents_OnDataCursorCustomizeHintEventHandler = this.onDataCursorCustomizeHint;
-				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2;
+				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler current = this.onDataCursorCustomizeHint;
+				IiPlotXEvents_OnDataCursorCustomizeHintEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2 = iiPlotXEvents_OnDataCursorCustomizeHintEventHandler;
-					IiPlotXEvents_OnDataCursorCustomizeHintEventHandler value2 = (IiPlotXEvents_OnDataCursorCustomizeHintEventHandler)Delegate.Remove(iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2, value);
-					iiPlotXEvents_OnDataCursorCustomizeHintEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref this.onDataCursorCustomizeHint, value2, iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDataCursorCustomizeHintEventHandler updated = (IiPlotXEvents_OnDataCursorCustomizeHintEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref this.onDataCursorCustomizeHint, updated, previous);
 				}
-				while (iiPlotXEvents_OnDataCursorCustomizeHintEventHandler != iiPlotXEvents_OnDataCursorCustomizeHintEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -234,27 +234,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnClickXAxisEventHandler iiPlotXEvents_OnClickXAxisEventHandler = this.onClickXAxis;
-				IiPlotXEvents_OnClickXAxisEventHandler iiPlotXEvents_OnClickXAxisEventHandler2;
+				IiPlotXEvents_OnClickXAxisEventHandler current = this.onClickXAxis;
+				IiPlotXEvents_OnClickXAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickXAxisEventHandler2 = iiPlotXEvents_OnClickXAxisEventHandler;
-					IiPlotXEvents_OnClickXAxisEventHandler value2 = (IiPlotXEvents_OnClickXAxisEventHandler)Delegate.Combine(iiPlotXEvents_OnClickXAxisEventHandler2, value);
-					iiPlotXEvents_OnClickXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickXAxisEventHandler>(ref this.onClickXAxis, value2, iiPlotXEvents_OnClickXAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickXAxisEventHandler updated = (IiPlotXEvents_OnClickXAxisEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickXAxisEventHandler>(ref this.onClickXAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickXAxisEventHandler != iiPlotXEvents_OnClickXAxisEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnClickXAxisEventHandler iiPlotXEvents_OnClickXAxisEventHandler = this.onClickXAxis;
-				IiPlotXEvents_OnClickXAxisEventHandler iiPlotXEvents_OnClickXAxisEventHandler2;
+				IiPlotXEvents_OnClickXAxisEventHandler current = this.onClickXAxis;
+				IiPlotXEvents_OnClickXAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickXAxisEventHandler2 = iiPlotXEvents_OnClickXAxisEventHandler;
-					IiPlotXEvents_OnClickXAxisEventHandler value2 = (IiPlotXEvents_OnClickXAxisEventHandler)Delegate.Remove(iiPlotXEvents_OnClickXAxisEventHandler2, value);
-					iiPlotXEvents_OnClickXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickXAxisEventHandler>(ref this.onClickXAxis, value2, iiPlotXEvents_OnClickXAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickXAxisEventHandler updated = (IiPlotXEvents_OnClickXAxisEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickXAxisEventHandler>(ref this.onClickXAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickXAxisEventHandler != iiPlotXEvents_OnClickXAxisEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -265,27 +265,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnClickYAxisEventHandler iiPlotXEvents_OnClickYAxisEventHandler = this.onClickYAxis;
-				IiPlotXEvents_OnClickYAxisEventHandler iiPlotXEvents_OnClickYAxisEventHandler2;
+				IiPlotXEvents_OnClickYAxisEventHandler current = this.onClickYAxis;
+				IiPlotXEvents_OnClickYAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickYAxisEventHandler2 = iiPlotXEvents_OnClickYAxisEventHandler;
-					IiPlotXEvents_OnClickYAxisEventHandler value2 = (IiPlotXEvents_OnClickYAxisEventHandler)Delegate.Combine(iiPlotXEvents_OnClickYAxisEventHandler2, value);
-					iiPlotXEvents_OnClickYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickYAxisEventHandler>(ref this.onClickYAxis, value2, iiPlotXEvents_OnClickYAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickYAxisEventHandler updated = (IiPlotXEvents_OnClickYAxisEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickYAxisEventHandler>(ref this.onClickYAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickYAxisEventHandler != iiPlotXEvents_OnClickYAxisEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnClickYAxisEventHandler iiPlotXEvents_OnClickYAxisEventHandler = this.onClickYAxis;
-				IiPlotXEvents_OnClickYAxisEventHandler iiPlotXEvents_OnClickYAxisEventHandler2;
+				IiPlotXEvents_OnClickYAxisEventHandler current = this.onClickYAxis;
+				IiPlotXEvents_OnClickYAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickYAxisEventHandler2 = iiPlotXEvents_OnClickYAxisEventHandler;
-					IiPlotXEvents_OnClickYAxisEventHandler value2 = (IiPlotXEvents_OnClickYAxisEventHandler)Delegate.Remove(iiPlotXEvents_OnClickYAxisEventHandler2, value);
-					iiPlotXEvents_OnClickYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickYAxisEventHandler>(ref this.onClickYAxis, value2, iiPlotXEvents_OnClickYAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickYAxisEventHandler updated = (IiPlotXEvents_OnClickYAxisEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickYAxisEventHandler>(ref this.onClickYAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickYAxisEventHandler != iiPlotXEvents_OnClickYAxisEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -296,27 +296,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnClickDataViewEventHandler iiPlotXEvents_OnClickDataViewEventHandler = this.onClickDataView;
-				IiPlotXEvents_OnClickDataViewEventHandler iiPlotXEvents_OnClickDataViewEventHandler2;
+				IiPlotXEvents_OnClickDataViewEventHandler current = this.onClickDataView;
+				IiPlotXEvents_OnClickDataViewEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickDataViewEventHandler2 = iiPlotXEvents_OnClickDataViewEventHandler;
-					IiPlotXEvents_OnClickDataViewEventHandler value2 = (IiPlotXEvents_OnClickDataViewEventHandler)Delegate.Combine(iiPlotXEvents_OnClickDataViewEventHandler2, value);
-					iiPlotXEvents_OnClickDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataViewEventHandler>(ref this.onClickDataView, value2, iiPlotXEvents_OnClickDataViewEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickDataViewEventHandler updated = (IiPlotXEvents_OnClickDataViewEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataViewEventHandler>(ref this.onClickDataView, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickDataViewEventHandler != iiPlotXEvents_OnClickDataViewEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnClickDataViewEventHandler iiPlotXEvents_OnClickDataViewEventHandler = this.onClickDataView;
-				IiPlotXEvents_OnClickDataViewEventHandler iiPlotXEvents_OnClickDataViewEventHandler2;
+				IiPlotXEvents_OnClickDataViewEventHandler current = this.onClickDataView;
+				IiPlotXEvents_OnClickDataViewEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickDataViewEventHandler2 = iiPlotXEvents_OnClickDataViewEventHandler;
-					IiPlotXEvents_OnClickDataViewEventHandler value2 = (IiPlotXEvents_OnClickDataViewEventHandler)Delegate.Remove(iiPlotXEvents_OnClickDataViewEventHandler2, value);
-					iiPlotXEvents_OnClickDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataViewEventHandler>(ref this.onClickDataView, value2, iiPlotXEvents_OnClickDataViewEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickDataViewEventHandler updated = (IiPlotXEvents_OnClickDataViewEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataViewEventHandler>(ref this.onClickDataView, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickDataViewEventHandler != iiPlotXEvents_OnClickDataViewEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -327,27 +327,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnClickLegendEventHandler iiPlotXEvents_OnClickLegendEventHandler = this.onClickLegend;
-				IiPlotXEvents_OnClickLegendEventHandler iiPlotXEvents_OnClickLegendEventHandler2;
+				IiPlotXEvents_OnClickLegendEventHandler current = this.onClickLegend;
+				IiPlotXEvents_OnClickLegendEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickLegendEventHandler2 = iiPlotXEvents_OnClickLegendEventHandler;
-					IiPlotXEvents_OnClickLegendEventHandler value2 = (IiPlotXEvents_OnClickLegendEventHandler)Delegate.Combine(iiPlotXEvents_OnClickLegendEventHandler2, value);
-					iiPlotXEvents_OnClickLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLegendEventHandler>(ref this.onClickLegend, value2, iiPlotXEvents_OnClickLegendEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickLegendEventHandler updated = (IiPlotXEvents_OnClickLegendEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLegendEventHandler>(ref this.onClickLegend, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickLegendEventHandler != iiPlotXEvents_OnClickLegendEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnClickLegendEventHandler iiPlotXEvents_OnClickLegendEventHandler = this.onClickLegend;
-				IiPlotXEvents_OnClickLegendEventHandler iiPlotXEvents_OnClickLegendEventHandler2;
+				IiPlotXEvents_OnClickLegendEventHandler current = this.onClickLegend;
+				IiPlotXEvents_OnClickLegendEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickLegendEventHandler2 = iiPlotXEvents_OnClickLegendEventHandler;
-					IiPlotXEvents_OnClickLegendEventHandler value2 = (IiPlotXEvents_OnClickLegendEventHandler)Delegate.Remove(iiPlotXEvents_OnClickLegendEventHandler2, value);
-					iiPlotXEvents_OnClickLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLegendEventHandler>(ref this.onClickLegend, value2, iiPlotXEvents_OnClickLegendEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickLegendEventHandler updated = (IiPlotXEvents_OnClickLegendEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLegendEventHandler>(ref this.onClickLegend, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickLegendEventHandler != iiPlotXEvents_OnClickLegendEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -357,27 +357,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnClickChannelEventHandler iiPlotXEvents_OnClickChannelEventHandler = this.onClickChannel;
-				IiPlotXEvents_OnClickChannelEventHandler iiPlotXEvents_OnClickChannelEventHandler2;
+				IiPlotXEvents_OnClickChannelEventHandler current = this.onClickChannel;
+				IiPlotXEvents_OnClickChannelEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickChannelEventHandler2 = iiPlotXEvents_OnClickChannelEventHandler;
-					IiPlotXEvents_OnClickChannelEventHandler value2 = (IiPlotXEvents_OnClickChannelEventHandler)Delegate.Combine(iiPlotXEvents_OnClickChannelEventHandler2, value);
-					iiPlotXEvents_OnClickChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickChannelEventHandler>(ref this.onClickChannel, value2, iiPlotXEvents_OnClickChannelEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickChannelEventHandler updated = (IiPlotXEvents_OnClickChannelEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickChannelEventHandler>(ref this.onClickChannel, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickChannelEventHandler != iiPlotXEvents_OnClickChannelEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnClickChannelEventHandler iiPlotXEvents_OnClickChannelEventHandler = this.onClickChannel;
-				IiPlotXEvents_OnClickChannelEventHandler iiPlotXEvents_OnClickChannelEventHandler2;
+				IiPlotXEvents_OnClickChannelEventHandler current = this.onClickChannel;
+				IiPlotXEvents_OnClickChannelEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickChannelEventHandler2 = iiPlotXEvents_OnClickChannelEventHandler;
-					IiPlotXEvents_OnClickChannelEventHandler value2 = (IiPlotXEvents_OnClickChannelEventHandler)Delegate.Remove(iiPlotXEvents_OnClickChannelEventHandler2, value);
-					iiPlotXEvents_OnClickChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickChannelEventHandler>(ref this.onClickChannel, value2, iiPlotXEvents_OnClickChannelEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickChannelEventHandler updated = (IiPlotXEvents_OnClickChannelEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickChannelEventHandler>(ref this.onClickChannel, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickChannelEventHandler != iiPlotXEvents_OnClickChannelEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -388,27 +388,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnClickLimitEventHandler iiPlotXEvents_OnClickLimitEventHandler = this.onClickLimit;
-				IiPlotXEvents_OnClickLimitEventHandler iiPlotXEvents_OnClickLimitEventHandler2;
+				IiPlotXEvents_OnClickLimitEventHandler current = this.onClickLimit;
+				IiPlotXEvents_OnClickLimitEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickLimitEventHandler2 = iiPlotXEvents_OnClickLimitEventHandler;
-					IiPlotXEvents_OnClickLimitEventHandler value2 = (IiPlotXEvents_OnClickLimitEventHandler)Delegate.Combine(iiPlotXEvents_OnClickLimitEventHandler2, value);
-					iiPlotXEvents_OnClickLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLimitEventHandler>(ref this.onClickLimit, value2, iiPlotXEvents_OnClickLimitEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickLimitEventHandler updated = (IiPlotXEvents_OnClickLimitEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLimitEventHandler>(ref this.onClickLimit, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickLimitEventHandler != iiPlotXEvents_OnClickLimitEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnClickLimitEventHandler iiPlotXEvents_OnClickLimitEventHandler = this.onClickLimit;
-				IiPlotXEvents_OnClickLimitEventHandler iiPlotXEvents_OnClickLimitEventHandler2;
+				IiPlotXEvents_OnClickLimitEventHandler current = this.onClickLimit;
+				IiPlotXEvents_OnClickLimitEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickLimitEventHandler2 = iiPlotXEvents_OnClickLimitEventHandler;
-					IiPlotXEvents_OnClickLimitEventHandler value2 = (IiPlotXEvents_OnClickLimitEventHandler)Delegate.Remove(iiPlotXEvents_OnClickLimitEventHandler2, value);
-					iiPlotXEvents_OnClickLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLimitEventHandler>(ref this.onClickLimit, value2, iiPlotXEvents_OnClickLimitEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickLimitEventHandler updated = (IiPlotXEvents_OnClickLimitEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickLimitEventHandler>(ref this.onClickLimit, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickLimitEventHandler != iiPlotXEvents_OnClickLimitEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -419,27 +419,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnClickDataCursorEventHandler iiPlotXEvents_OnClickDataCursorEventHandler = this.onClickDataCursor;
-				IiPlotXEvents_OnClickDataCursorEventHandler iiPlotXEvents_OnClickDataCursorEventHandler2;
+				IiPlotXEvents_OnClickDataCursorEventHandler current = this.onClickDataCursor;
+				IiPlotXEvents_OnClickDataCursorEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickDataCursorEventHandler2 = iiPlotXEvents_OnClickDataCursorEventHandler;
-					IiPlotXEvents_OnClickDataCursorEventHandler value2 = (IiPlotXEvents_OnClickDataCursorEventHandler)Delegate.Combine(iiPlotXEvents_OnClickDataCursorEventHandler2, value);
-					iiPlotXEvents_OnClickDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataCursorEventHandler>(ref this.onClickDataCursor, value2, iiPlotXEvents_OnClickDataCursorEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickDataCursorEventHandler updated = (IiPlotXEvents_OnClickDataCursorEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataCursorEventHandler>(ref this.onClickDataCursor, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickDataCursorEventHandler != iiPlotXEvents_OnClickDataCursorEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnClickDataCursorEventHandler iiPlotXEvents_OnClickDataCursorEventHandler = this.onClickDataCursor;
-				IiPlotXEvents_OnClickDataCursorEventHandler iiPlotXEvents_OnClickDataCursorEventHandler2;
+				IiPlotXEvents_OnClickDataCursorEventHandler current = this.onClickDataCursor;
+				IiPlotXEvents_OnClickDataCursorEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnClickDataCursorEventHandler2 = iiPlotXEvents_OnClickDataCursorEventHandler;
-					IiPlotXEvents_OnClickDataCursorEventHandler value2 = (IiPlotXEvents_OnClickDataCursorEventHandler)Delegate.Remove(iiPlotXEvents_OnClickDataCursorEventHandler2, value);
-					iiPlotXEvents_OnClickDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataCursorEventHandler>(ref this.onClickDataCursor, value2, iiPlotXEvents_OnClickDataCursorEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnClickDataCursorEventHandler updated = (IiPlotXEvents_OnClickDataCursorEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnClickDataCursorEventHandler>(ref this.onClickDataCursor, updated, previous);
 				}
-				while (iiPlotXEvents_OnClickDataCursorEventHandler != iiPlotXEvents_OnClickDataCursorEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -450,27 +450,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickXAxisEventHandler iiPlotXEvents_OnDblClickXAxisEventHandler = this.onDblClickXAxis;
-				IiPlotXEvents_OnDblClickXAxisEventHandler iiPlotXEvents_OnDblClickXAxisEventHandler2;
+				IiPlotXEvents_OnDblClickXAxisEventHandler current = this.onDblClickXAxis;
+				IiPlotXEvents_OnDblClickXAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickXAxisEventHandler2 = iiPlotXEvents_OnDblClickXAxisEventHandler;
-					IiPlotXEvents_OnDblClickXAxisEventHandler value2 = (IiPlotXEvents_OnDblClickXAxisEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickXAxisEventHandler2, value);
-					iiPlotXEvents_OnDblClickXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickXAxisEventHandler>(ref this.onDblClickXAxis, value2, iiPlotXEvents_OnDblClickXAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickXAxisEventHandler updated = (IiPlotXEvents_OnDblClickXAxisEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickXAxisEventHandler>(ref this.onDblClickXAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickXAxisEventHandler != iiPlotXEvents_OnDblClickXAxisEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickXAxisEventHandler iiPlotXEvents_OnDblClickXAxisEventHandler = this.onDblClickXAxis;
-				IiPlotXEvents_OnDblClickXAxisEventHandler iiPlotXEvents_OnDblClickXAxisEventHandler2;
+				IiPlotXEvents_OnDblClickXAxisEventHandler current = this.onDblClickXAxis;
+				IiPlotXEvents_OnDblClickXAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickXAxisEventHandler2 = iiPlotXEvents_OnDblClickXAxisEventHandler;
-					IiPlotXEvents_OnDblClickXAxisEventHandler value2 = (IiPlotXEvents_OnDblClickXAxisEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickXAxisEventHandler2, value);
-					iiPlotXEvents_OnDblClickXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickXAxisEventHandler>(ref this.onDblClickXAxis, value2, iiPlotXEvents_OnDblClickXAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickXAxisEventHandler updated = (IiPlotXEvents_OnDblClickXAxisEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickXAxisEventHandler>(ref this.onDblClickXAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickXAxisEventHandler != iiPlotXEvents_OnDblClickXAxisEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -481,27 +481,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickYAxisEventHandler iiPlotXEvents_OnDblClickYAxisEventHandler = this.onDblClickYAxis;
-				IiPlotXEvents_OnDblClickYAxisEventHandler iiPlotXEvents_OnDblClickYAxisEventHandler2;
+				IiPlotXEvents_OnDblClickYAxisEventHandler current = this.onDblClickYAxis;
+				IiPlotXEvents_OnDblClickYAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickYAxisEventHandler2 = iiPlotXEvents_OnDblClickYAxisEventHandler;
-					IiPlotXEvents_OnDblClickYAxisEventHandler value2 = (IiPlotXEvents_OnDblClickYAxisEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickYAxisEventHandler2, value);
-					iiPlotXEvents_OnDblClickYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickYAxisEventHandler>(ref this.onDblClickYAxis, value2, iiPlotXEvents_OnDblClickYAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickYAxisEventHandler updated = (IiPlotXEvents_OnDblClickYAxisEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickYAxisEventHandler>(ref this.onDblClickYAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickYAxisEventHandler != iiPlotXEvents_OnDblClickYAxisEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickYAxisEventHandler iiPlotXEvents_OnDblClickYAxisEventHandler = this.onDblClickYAxis;
-				IiPlotXEvents_OnDblClickYAxisEventHandler iiPlotXEvents_OnDblClickYAxisEventHandler2;
+				IiPlotXEvents_OnDblClickYAxisEventHandler current = this.onDblClickYAxis;
+				IiPlotXEvents_OnDblClickYAxisEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickYAxisEventHandler2 = iiPlotXEvents_OnDblClickYAxisEventHandler;
-					IiPlotXEvents_OnDblClickYAxisEventHandler value2 = (IiPlotXEvents_OnDblClickYAxisEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickYAxisEventHandler2, value);
-					iiPlotXEvents_OnDblClickYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickYAxisEventHandler>(ref this.onDblClickYAxis, value2, iiPlotXEvents_OnDblClickYAxisEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickYAxisEventHandler updated = (IiPlotXEvents_OnDblClickYAxisEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickYAxisEventHandler>(ref this.onDblClickYAxis, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickYAxisEventHandler != iiPlotXEvents_OnDblClickYAxisEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -512,27 +512,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickDataViewEventHandler iiPlotXEvents_OnDblClickDataViewEventHandler = this.onDblClickDataView;
-				IiPlotXEvents_OnDblClickDataViewEventHandler iiPlotXEvents_OnDblClickDataViewEventHandler2;
+				IiPlotXEvents_OnDblClickDataViewEventHandler current = this.onDblClickDataView;
+				IiPlotXEvents_OnDblClickDataViewEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickDataViewEventHandler2 = iiPlotXEvents_OnDblClickDataViewEventHandler;
-					IiPlotXEvents_OnDblClickDataViewEventHandler value2 = (IiPlotXEvents_OnDblClickDataViewEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickDataViewEventHandler2, value);
-					iiPlotXEvents_OnDblClickDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataViewEventHandler>(ref this.onDblClickDataView, value2, iiPlotXEvents_OnDblClickDataViewEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickDataViewEventHandler updated = (IiPlotXEvents_OnDblClickDataViewEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataViewEventHandler>(ref this.onDblClickDataView, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickDataViewEventHandler != iiPlotXEvents_OnDblClickDataViewEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickDataViewEventHandler iiPlotXEvents_OnDblClickDataViewEventHandler = this.onDblClickDataView;
-				IiPlotXEvents_OnDblClickDataViewEventHandler iiPlotXEvents_OnDblClickDataViewEventHandler2;
+				IiPlotXEvents_OnDblClickDataViewEventHandler current = this.onDblClickDataView;
+				IiPlotXEvents_OnDblClickDataViewEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickDataViewEventHandler2 = iiPlotXEvents_OnDblClickDataViewEventHandler;
-					IiPlotXEvents_OnDblClickDataViewEventHandler value2 = (IiPlotXEvents_OnDblClickDataViewEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickDataViewEventHandler2, value);
-					iiPlotXEvents_OnDblClickDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataViewEventHandler>(ref this.onDblClickDataView, value2, iiPlotXEvents_OnDblClickDataViewEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickDataViewEventHandler updated = (IiPlotXEvents_OnDblClickDataViewEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataViewEventHandler>(ref this.onDblClickDataView, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickDataViewEventHandler != iiPlotXEvents_OnDblClickDataViewEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -543,27 +543,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickLegendEventHandler iiPlotXEvents_OnDblClickLegendEventHandler = this.onDblClickLegend;
-				IiPlotXEvents_OnDblClickLegendEventHandler iiPlotXEvents_OnDblClickLegendEventHandler2;
+				IiPlotXEvents_OnDblClickLegendEventHandler current = this.onDblClickLegend;
+				IiPlotXEvents_OnDblClickLegendEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickLegendEventHandler2 = iiPlotXEvents_OnDblClickLegendEventHandler;
-					IiPlotXEvents_OnDblClickLegendEventHandler value2 = (IiPlotXEvents_OnDblClickLegendEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickLegendEventHandler2, value);
-					iiPlotXEvents_OnDblClickLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLegendEventHandler>(ref this.onDblClickLegend, value2, iiPlotXEvents_OnDblClickLegendEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickLegendEventHandler updated = (IiPlotXEvents_OnDblClickLegendEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLegendEventHandler>(ref this.onDblClickLegend, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickLegendEventHandler != iiPlotXEvents_OnDblClickLegendEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickLegendEventHandler iiPlotXEvents_OnDblClickLegendEventHandler = this.onDblClickLegend;
-				IiPlotXEvents_OnDblClickLegendEventHandler iiPlotXEvents_OnDblClickLegendEventHandler2;
+				IiPlotXEvents_OnDblClickLegendEventHandler current = this.onDblClickLegend;
+				IiPlotXEvents_OnDblClickLegendEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickLegendEventHandler2 = iiPlotXEvents_OnDblClickLegendEventHandler;
-					IiPlotXEvents_OnDblClickLegendEventHandler value2 = (IiPlotXEvents_OnDblClickLegendEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickLegendEventHandler2, value);
-					iiPlotXEvents_OnDblClickLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLegendEventHandler>(ref this.onDblClickLegend, value2, iiPlotXEvents_OnDblClickLegendEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickLegendEventHandler updated = (IiPlotXEvents_OnDblClickLegendEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLegendEventHandler>(ref this.onDblClickLegend, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickLegendEventHandler != iiPlotXEvents_OnDblClickLegendEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -574,27 +574,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickChannelEventHandler iiPlotXEvents_OnDblClickChannelEventHandler = this.onDblClickChannel;
-				IiPlotXEvents_OnDblClickChannelEventHandler iiPlotXEvents_OnDblClickChannelEventHandler2;
+				IiPlotXEvents_OnDblClickChannelEventHandler current = this.onDblClickChannel;
+				IiPlotXEvents_OnDblClickChannelEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickChannelEventHandler2 = iiPlotXEvents_OnDblClickChannelEventHandler;
-					IiPlotXEvents_OnDblClickChannelEventHandler value2 = (IiPlotXEvents_OnDblClickChannelEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickChannelEventHandler2, value);
-					iiPlotXEvents_OnDblClickChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickChannelEventHandler>(ref this.onDblClickChannel, value2, iiPlotXEvents_OnDblClickChannelEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickChannelEventHandler updated = (IiPlotXEvents_OnDblClickChannelEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickChannelEventHandler>(ref this.onDblClickChannel, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickChannelEventHandler != iiPlotXEvents_OnDblClickChannelEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickChannelEventHandler iiPlotXEvents_OnDblClickChannelEventHandler = this.onDblClickChannel;
-				IiPlotXEvents_OnDblClickChannelEventHandler iiPlotXEvents_OnDblClickChannelEventHandler2;
+				IiPlotXEvents_OnDblClickChannelEventHandler current = this.onDblClickChannel;
+				IiPlotXEvents_OnDblClickChannelEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickChannelEventHandler2 = iiPlotXEvents_OnDblClickChannelEventHandler;
-					IiPlotXEvents_OnDblClickChannelEventHandler value2 = (IiPlotXEvents_OnDblClickChannelEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickChannelEventHandler2, value);
-					iiPlotXEvents_OnDblClickChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickChannelEventHandler>(ref this.onDblClickChannel, value2, iiPlotXEvents_OnDblClickChannelEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickChannelEventHandler updated = (IiPlotXEvents_OnDblClickChannelEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickChannelEventHandler>(ref this.onDblClickChannel, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickChannelEventHandler != iiPlotXEvents_OnDblClickChannelEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -605,27 +605,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickLimitEventHandler iiPlotXEvents_OnDblClickLimitEventHandler = this.onDblClickLimit;
-				IiPlotXEvents_OnDblClickLimitEventHandler iiPlotXEvents_OnDblClickLimitEventHandler2;
+				IiPlotXEvents_OnDblClickLimitEventHandler current = this.onDblClickLimit;
+				IiPlotXEvents_OnDblClickLimitEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickLimitEventHandler2 = iiPlotXEvents_OnDblClickLimitEventHandler;
-					IiPlotXEvents_OnDblClickLimitEventHandler value2 = (IiPlotXEvents_OnDblClickLimitEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickLimitEventHandler2, value);
-					iiPlotXEvents_OnDblClickLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLimitEventHandler>(ref this.onDblClickLimit, value2, iiPlotXEvents_OnDblClickLimitEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickLimitEventHandler updated = (IiPlotXEvents_OnDblClickLimitEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLimitEventHandler>(ref this.onDblClickLimit, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickLimitEventHandler != iiPlotXEvents_OnDblClickLimitEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickLimitEventHandler iiPlotXEvents_OnDblClickLimitEventHandler = this.onDblClickLimit;
-				IiPlotXEvents_OnDblClickLimitEventHandler iiPlotXEvents_OnDblClickLimitEventHandler2;
+				IiPlotXEvents_OnDblClickLimitEventHandler current = this.onDblClickLimit;
+				IiPlotXEvents_OnDblClickLimitEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickLimitEventHandler2 = iiPlotXEvents_OnDblClickLimitEventHandler;
-					IiPlotXEvents_OnDblClickLimitEventHandler value2 = (IiPlotXEvents_OnDblClickLimitEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickLimitEventHandler2, value);
-					iiPlotXEvents_OnDblClickLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLimitEventHandler>(ref this.onDblClickLimit, value2, iiPlotXEvents_OnDblClickLimitEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickLimitEventHandler updated = (IiPlotXEvents_OnDblClickLimitEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickLimitEventHandler>(ref this.onDblClickLimit, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickLimitEventHandler != iiPlotXEvents_OnDblClickLimitEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -636,27 +636,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickDataCursorEventHandler iiPlotXEvents_OnDblClickDataCursorEventHandler = this.onDblClickDataCursor;
-				IiPlotXEvents_OnDblClickDataCursorEventHandler iiPlotXEvents_OnDblClickDataCursorEventHandler2;
+				IiPlotXEvents_OnDblClickDataCursorEventHandler current = this.onDblClickDataCursor;
+				IiPlotXEvents_OnDblClickDataCursorEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickDataCursorEventHandler2 = iiPlotXEvents_OnDblClickDataCursorEventHandler;
-					IiPlotXEvents_OnDblClickDataCursorEventHandler value2 = (IiPlotXEvents_OnDblClickDataCursorEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickDataCursorEventHandler2, value);
-					iiPlotXEvents_OnDblClickDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataCursorEventHandler>(ref this.onDblClickDataCursor, value2, iiPlotXEvents_OnDblClickDataCursorEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickDataCursorEventHandler updated = (IiPlotXEvents_OnDblClickDataCursorEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataCursorEventHandler>(ref this.onDblClickDataCursor, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickDataCursorEventHandler != iiPlotXEvents_OnDblClickDataCursorEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickDataCursorEventHandler iiPlotXEvents_OnDblClickDataCursorEventHandler = this.onDblClickDataCursor;
-				IiPlotXEvents_OnDblClickDataCursorEventHandler iiPlotXEvents_OnDblClickDataCursorEventHandler2;
+				IiPlotXEvents_OnDblClickDataCursorEventHandler current = this.onDblClickDataCursor;
+				IiPlotXEvents_OnDblClickDataCursorEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickDataCursorEventHandler2 = iiPlotXEvents_OnDblClickDataCursorEventHandler;
-					IiPlotXEvents_OnDblClickDataCursorEventHandler value2 = (IiPlotXEvents_OnDblClickDataCursorEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickDataCursorEventHandler2, value);
-					iiPlotXEvents_OnDblClickDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataCursorEventHandler>(ref this.onDblClickDataCursor, value2, iiPlotXEvents_OnDblClickDataCursorEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickDataCursorEventHandler updated = (IiPlotXEvents_OnDblClickDataCursorEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataCursorEventHandler>(ref this.onDblClickDataCursor, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickDataCursorEventHandler != iiPlotXEvents_OnDblClickDataCursorEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -667,27 +667,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickDataPointEventHandler iiPlotXEvents_OnDblClickDataPointEventHandler = this.onDblClickDataPoint;
-				IiPlotXEvents_OnDblClickDataPointEventHandler iiPlotXEvents_OnDblClickDataPointEventHandler2;
+				IiPlotXEvents_OnDblClickDataPointEventHandler current = this.onDblClickDataPoint;
+				IiPlotXEvents_OnDblClickDataPointEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickDataPointEventHandler2 = iiPlotXEvents_OnDblClickDataPointEventHandler;
-					IiPlotXEvents_OnDblClickDataPointEventHandler value2 = (IiPlotXEvents_OnDblClickDataPointEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickDataPointEventHandler2, value);
-					iiPlotXEvents_OnDblClickDataPointEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataPointEventHandler>(ref this.onDblClickDataPoint, value2, iiPlotXEvents_OnDblClickDataPointEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickDataPointEventHandler updated = (IiPlotXEvents_OnDblClickDataPointEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataPointEventHandler>(ref this.onDblClickDataPoint, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickDataPointEventHandler != iiPlotXEvents_OnDblClickDataPointEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickDataPointEventHandler iiPlotXEvents_OnDblClickDataPointEventHandler = this.onDblClickDataPoint;
-				IiPlotXEvents_OnDblClickDataPointEventHandler iiPlotXEvents_OnDblClickDataPointEventHandler2;
+				IiPlotXEvents_OnDblClickDataPointEventHandler current = this.onDblClickDataPoint;
+				IiPlotXEvents_OnDblClickDataPointEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickDataPointEventHandler2 = iiPlotXEvents_OnDblClickDataPointEventHandler;
-					IiPlotXEvents_OnDblClickDataPointEventHandler value2 = (IiPlotXEvents_OnDblClickDataPointEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickDataPointEventHandler2, value);
-					iiPlotXEvents_OnDblClickDataPointEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataPointEventHandler>(ref this.onDblClickDataPoint, value2, iiPlotXEvents_OnDblClickDataPointEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickDataPointEventHandler updated = (IiPlotXEvents_OnDblClickDataPointEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickDataPointEventHandler>(ref this.onDblClickDataPoint, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickDataPointEventHandler != iiPlotXEvents_OnDblClickDataPointEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -697,27 +697,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnDblClickAnnotationEventHandler iiPlotXEvents_OnDblClickAnnotationEventHandler = this.onDblClickAnnotation;
-				IiPlotXEvents_OnDblClickAnnotationEventHandler iiPlotXEvents_OnDblClickAnnotationEventHandler2;
+				IiPlotXEvents_OnDblClickAnnotationEventHandler current = this.onDblClickAnnotation;
+				IiPlotXEvents_OnDblClickAnnotationEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickAnnotationEventHandler2 = iiPlotXEvents_OnDblClickAnnotationEventHandler;
-					IiPlotXEvents_OnDblClickAnnotationEventHandler value2 = (IiPlotXEvents_OnDblClickAnnotationEventHandler)Delegate.Combine(iiPlotXEvents_OnDblClickAnnotationEventHandler2, value);
-					iiPlotXEvents_OnDblClickAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickAnnotationEventHandler>(ref this.onDblClickAnnotation, value2, iiPlotXEvents_OnDblClickAnnotationEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickAnnotationEventHandler updated = (IiPlotXEvents_OnDblClickAnnotationEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickAnnotationEventHandler>(ref this.onDblClickAnnotation, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickAnnotationEventHandler != iiPlotXEvents_OnDblClickAnnotationEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnDblClickAnnotationEventHandler iiPlotXEvents_OnDblClickAnnotationEventHandler = this.onDblClickAnnotation;
-				IiPlotXEvents_OnDblClickAnnotationEventHandler iiPlotXEvents_OnDblClickAnnotationEventHandler2;
+				IiPlotXEvents_OnDblClickAnnotationEventHandler current = this.onDblClickAnnotation;
+				IiPlotXEvents_OnDblClickAnnotationEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnDblClickAnnotationEventHandler2 = iiPlotXEvents_OnDblClickAnnotationEventHandler;
-					IiPlotXEvents_OnDblClickAnnotationEventHandler value2 = (IiPlotXEvents_OnDblClickAnnotationEventHandler)Delegate.Remove(iiPlotXEvents_OnDblClickAnnotationEventHandler2, value);
-					iiPlotXEvents_OnDblClickAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickAnnotationEventHandler>(ref this.onDblClickAnnotation, value2, iiPlotXEvents_OnDblClickAnnotationEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnDblClickAnnotationEventHandler updated = (IiPlotXEvents_OnDblClickAnnotationEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnDblClickAnnotationEventHandler>(ref this.onDblClickAnnotation, updated, previous);
 				}
-				while (iiPlotXEvents_OnDblClickAnnotationEventHandler != iiPlotXEvents_OnDblClickAnnotationEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -728,27 +728,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler iiPlotXEvents_OnXAxisMinSpanChangeEventHandler = this.onXAxisMinSpanChange;
-				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2;
+				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler current = this.onXAxisMinSpanChange;
+				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2 = iiPlotXEvents_OnXAxisMinSpanChangeEventHandler;
-					IiPlotXEvents_OnXAxisMinSpanChangeEventHandler value2 = (IiPlotXEvents_OnXAxisMinSpanChangeEventHandler)Delegate.Combine(iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2, value);
-					iiPlotXEvents_OnXAxisMinSpanChangeEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnXAxisMinSpanChangeEventHandler>(ref this.onXAxisMinSpanChange, value2, iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnXAxisMinSpanChangeEventHandler updated = (IiPlotXEvents_OnXAxisMinSpanChangeEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnXAxisMinSpanChangeEventHandler>(ref this.onXAxisMinSpanChange, updated, previous);
 				}
-				while (iiPlotXEvents_OnXAxisMinSpanChangeEventHandler != iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler iiPlotXEvents_OnXAxisMinSpanChangeEventHandler = this.onXAxisMinSpanChange;
-				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2;
+				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler current = this.onXAxisMinSpanChange;
+				IiPlotXEvents_OnXAxisMinSpanChangeEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2 = iiPlotXEvents_OnXAxisMinSpanChangeEventHandler;
-					IiPlotXEvents_OnXAxisMinSpanChangeEventHandler value2 = (IiPlotXEvents_OnXAxisMinSpanChangeEventHandler)Delegate.Remove(iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2, value);
-					iiPlotXEvents_OnXAxisMinSpanChangeEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnXAxisMinSpanChangeEventHandler>(ref this.onXAxisMinSpanChange, value2, iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnXAxisMinSpanChangeEventHandler updated = (IiPlotXEvents_OnXAxisMinSpanChangeEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnXAxisMinSpanChangeEventHandler>(ref this.onXAxisMinSpanChange, updated, previous);
 				}
-				while (iiPlotXEvents_OnXAxisMinSpanChangeEventHandler != iiPlotXEvents_OnXAxisMinSpanChangeEventHandler2);
+				while (current != previous);
 			}
 		}
 		/// <summary>
@@ -759,27 +759,27 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler iiPlotXEvents_OnYAxisMinSpanChangeEventHandler = this.onYAxisMinSpanChange;
-				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2;
+				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler current = this.onYAxisMinSpanChange;
+				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2 = iiPlotXEvents_OnYAxisMinSpanChangeEventHandler;
-					IiPlotXEvents_OnYAxisMinSpanChangeEventHandler value2 = (IiPlotXEvents_OnYAxisMinSpanChangeEventHandler)Delegate.Combine(iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2, value);
-					iiPlotXEvents_OnYAxisMinSpanChangeEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnYAxisMinSpanChangeEventHandler>(ref this.onYAxisMinSpanChange, value2, iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnYAxisMinSpanChangeEventHandler updated = (IiPlotXEvents_OnYAxisMinSpanChangeEventHandler)Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnYAxisMinSpanChangeEventHandler>(ref this.onYAxisMinSpanChange, updated, previous);
 				}
-				while (iiPlotXEvents_OnYAxisMinSpanChangeEventHandler != iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler iiPlotXEvents_OnYAxisMinSpanChangeEventHandler = this.onYAxisMinSpanChange;
-				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2;
+				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler current = this.onYAxisMinSpanChange;
+				IiPlotXEvents_OnYAxisMinSpanChangeEventHandler previous;
 				do
 				{
-					iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2 = iiPlotXEvents_OnYAxisMinSpanChangeEventHandler;
-					IiPlotXEvents_OnYAxisMinSpanChangeEventHandler value2 = (IiPlotXEvents_OnYAxisMinSpanChangeEventHandler)Delegate.Remove(iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2, value);
-					iiPlotXEvents_OnYAxisMinSpanChangeEventHandler = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnYAxisMinSpanChangeEventHandler>(ref this.onYAxisMinSpanChange, value2, iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2);
+					previous = current;
+					IiPlotXEvents_OnYAxisMinSpanChangeEventHandler updated = (IiPlotXEvents_OnYAxisMinSpanChangeEventHandler)Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange<IiPlotXEvents_OnYAxisMinSpanChangeEventHandler>(ref this.onYAxisMinSpanChange, updated, previous);
 				}
-				while (iiPlotXEvents_OnYAxisMinSpanChangeEventHandler != iiPlotXEvents_OnYAxisMinSpanChangeEventHandler2);
+				while (current != previous);
 			}
 		}
 	}

@@ -12,45 +12,45 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveDataCursorEventHandler OnRemoveDataCursor {
             add {
-                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler previous;
                 // This reads the current list once as the starting guess. Invocation lists are
                 // immutable, so code that raises the event from a copy of onRemoveDataCursor keeps a stable list
                 // even while this loop swaps in a new one.
-                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.onRemoveDataCursor;
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler current = this.onRemoveDataCursor;
                 do {
-                    handler2 = handler;
-                    // Delegate.Combine returns value itself when handler2 is null, and returns
-                    // handler2 when value is null. Subscribing null therefore changes nothing.
+                    previous = current;
+                    // Delegate.Combine returns value itself when previous is null, and returns
+                    // previous when value is null. Subscribing null therefore changes nothing.
                     // Subscribing the same handler twice adds it twice, so it runs twice per raise
                     // until it is removed twice.
-                    IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataCursorEventHandler) Delegate.Combine(handler2, value);
+                    IiXYPlotXEvents_OnRemoveDataCursorEventHandler updated = (IiXYPlotXEvents_OnRemoveDataCursorEventHandler) Delegate.Combine(previous, value);
                     // CompareExchange stores the combined list only if the field still holds the
-                    // exact list read into handler2, and it returns whatever the field held at
+                    // exact list read into previous, and it returns whatever the field held at
                     // that moment. If another thread subscribed or unsubscribed in between, the
                     // returned value differs, the combined list is dropped and the loop retries on
                     // the newer list. No subscription is lost, and no lock is taken.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.onRemoveDataCursor, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.onRemoveDataCursor, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler2;
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler previous;
                 // This reads a fresh snapshot and does not reuse any earlier value. Removal must
                 // start from the list as it stands now.
-                IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler = this.onRemoveDataCursor;
+                IiXYPlotXEvents_OnRemoveDataCursorEventHandler current = this.onRemoveDataCursor;
                 do {
-                    handler2 = handler;
+                    previous = current;
                     // Delegate.Remove takes out the last occurrence of value only. If value was
                     // never subscribed, or is null, it returns the same list, so the exchange
                     // writes back an identical reference and the loop ends on the first pass.
                     // Removing the last handler yields null, which leaves the field empty again.
-                    IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataCursorEventHandler) Delegate.Remove(handler2, value);
+                    IiXYPlotXEvents_OnRemoveDataCursorEventHandler updated = (IiXYPlotXEvents_OnRemoveDataCursorEventHandler) Delegate.Remove(previous, value);
                     // This uses the same compare-and-retry step as the add accessor. A concurrent
                     // add can land between the read and the write, and without the check it would
                     // be overwritten.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.onRemoveDataCursor, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataCursorEventHandler>(ref this.onRemoveDataCursor, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -60,28 +60,28 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveDataViewEventHandler OnRemoveDataView {
             add {
-                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.onRemoveDataView;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler previous;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler current = this.onRemoveDataView;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveDataViewEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Combine(handler2, value);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveDataViewEventHandler updated = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Combine(previous, value);
                     // If another thread changes onRemoveDataView between the read and this exchange, the
                     // exchange fails and the loop runs again with the value returned here.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.onRemoveDataView, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.onRemoveDataView, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveDataViewEventHandler handler = this.onRemoveDataView;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler previous;
+                IiXYPlotXEvents_OnRemoveDataViewEventHandler current = this.onRemoveDataView;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveDataViewEventHandler handler3 = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Remove(handler2, value);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveDataViewEventHandler updated = (IiXYPlotXEvents_OnRemoveDataViewEventHandler) Delegate.Remove(previous, value);
                     // Removing a handler that was never added leaves onRemoveDataView untouched, and the loop
                     // exits at once.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.onRemoveDataView, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveDataViewEventHandler>(ref this.onRemoveDataView, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -91,25 +91,25 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveLegendEventHandler OnRemoveLegend {
             add {
-                IiXYPlotXEvents_OnRemoveLegendEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.onRemoveLegend;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler previous;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler current = this.onRemoveLegend;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveLegendEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Combine(handler2, value);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveLegendEventHandler updated = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Combine(previous, value);
                     // The retry loop ends only when onRemoveLegend still held the list this pass started from.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.onRemoveLegend, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.onRemoveLegend, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnRemoveLegendEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLegendEventHandler handler = this.onRemoveLegend;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler previous;
+                IiXYPlotXEvents_OnRemoveLegendEventHandler current = this.onRemoveLegend;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveLegendEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.onRemoveLegend, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveLegendEventHandler updated = (IiXYPlotXEvents_OnRemoveLegendEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLegendEventHandler>(ref this.onRemoveLegend, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -118,26 +118,26 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveLimitEventHandler OnRemoveLimit {
             add {
-                IiXYPlotXEvents_OnRemoveLimitEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.onRemoveLimit;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler previous;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler current = this.onRemoveLimit;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveLimitEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.onRemoveLimit, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveLimitEventHandler updated = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.onRemoveLimit, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnRemoveLimitEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveLimitEventHandler handler = this.onRemoveLimit;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler previous;
+                IiXYPlotXEvents_OnRemoveLimitEventHandler current = this.onRemoveLimit;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveLimitEventHandler handler3 = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Remove(handler2, value);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveLimitEventHandler updated = (IiXYPlotXEvents_OnRemoveLimitEventHandler) Delegate.Remove(previous, value);
                     // Once the last handler is removed, onRemoveLimit becomes null, so anything that raises
                     // the event must treat null as having no subscribers.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.onRemoveLimit, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveLimitEventHandler>(ref this.onRemoveLimit, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -147,24 +147,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveTableEventHandler OnRemoveTable {
             add {
-                IiXYPlotXEvents_OnRemoveTableEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.onRemoveTable;
+                IiXYPlotXEvents_OnRemoveTableEventHandler previous;
+                IiXYPlotXEvents_OnRemoveTableEventHandler current = this.onRemoveTable;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveTableEventHandler handler3 = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.onRemoveTable, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveTableEventHandler updated = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.onRemoveTable, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnRemoveTableEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveTableEventHandler handler = this.onRemoveTable;
+                IiXYPlotXEvents_OnRemoveTableEventHandler previous;
+                IiXYPlotXEvents_OnRemoveTableEventHandler current = this.onRemoveTable;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveTableEventHandler handler3 = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.onRemoveTable, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveTableEventHandler updated = (IiXYPlotXEvents_OnRemoveTableEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveTableEventHandler>(ref this.onRemoveTable, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -173,27 +173,27 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnRemoveAnnotationEventHandler OnRemoveAnnotation {
             add {
-                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.onRemoveAnnotation;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler previous;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler current = this.onRemoveAnnotation;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.onRemoveAnnotation, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveAnnotationEventHandler updated = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.onRemoveAnnotation, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler = this.onRemoveAnnotation;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler previous;
+                IiXYPlotXEvents_OnRemoveAnnotationEventHandler current = this.onRemoveAnnotation;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Remove(handler2, value);
+                    previous = current;
+                    IiXYPlotXEvents_OnRemoveAnnotationEventHandler updated = (IiXYPlotXEvents_OnRemoveAnnotationEventHandler) Delegate.Remove(previous, value);
                     // If the exchange fails because another thread changed onRemoveAnnotation, only this pass's
                     // new list is thrown away. The loop then retries with the list that is
                     // current.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.onRemoveAnnotation, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnRemoveAnnotationEventHandler>(ref this.onRemoveAnnotation, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -202,24 +202,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnDataPointMovedEventHandler OnDataPointMoved {
             add {
-                IiXYPlotXEvents_OnDataPointMovedEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.onDataPointMoved;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler previous;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler current = this.onDataPointMoved;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnDataPointMovedEventHandler handler3 = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.onDataPointMoved, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnDataPointMovedEventHandler updated = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.onDataPointMoved, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnDataPointMovedEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointMovedEventHandler handler = this.onDataPointMoved;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler previous;
+                IiXYPlotXEvents_OnDataPointMovedEventHandler current = this.onDataPointMoved;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnDataPointMovedEventHandler handler3 = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.onDataPointMoved, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnDataPointMovedEventHandler updated = (IiXYPlotXEvents_OnDataPointMovedEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointMovedEventHandler>(ref this.onDataPointMoved, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -228,24 +228,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelXAxisEventHandler OnMouseWheelXAxis {
             add {
-                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.onMouseWheelXAxis;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler current = this.onMouseWheelXAxis;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.onMouseWheelXAxis, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelXAxisEventHandler updated = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.onMouseWheelXAxis, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler = this.onMouseWheelXAxis;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelXAxisEventHandler current = this.onMouseWheelXAxis;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.onMouseWheelXAxis, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelXAxisEventHandler updated = (IiXYPlotXEvents_OnMouseWheelXAxisEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelXAxisEventHandler>(ref this.onMouseWheelXAxis, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -254,24 +254,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelYAxisEventHandler OnMouseWheelYAxis {
             add {
-                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.onMouseWheelYAxis;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler current = this.onMouseWheelYAxis;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.onMouseWheelYAxis, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelYAxisEventHandler updated = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.onMouseWheelYAxis, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler = this.onMouseWheelYAxis;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelYAxisEventHandler current = this.onMouseWheelYAxis;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.onMouseWheelYAxis, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelYAxisEventHandler updated = (IiXYPlotXEvents_OnMouseWheelYAxisEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelYAxisEventHandler>(ref this.onMouseWheelYAxis, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -281,24 +281,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelDataViewEventHandler OnMouseWheelDataView {
             add {
-                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.onMouseWheelDataView;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler current = this.onMouseWheelDataView;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.onMouseWheelDataView, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelDataViewEventHandler updated = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.onMouseWheelDataView, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler = this.onMouseWheelDataView;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelDataViewEventHandler current = this.onMouseWheelDataView;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.onMouseWheelDataView, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelDataViewEventHandler updated = (IiXYPlotXEvents_OnMouseWheelDataViewEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataViewEventHandler>(ref this.onMouseWheelDataView, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -307,24 +307,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelLegendEventHandler OnMouseWheelLegend {
             add {
-                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.onMouseWheelLegend;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler current = this.onMouseWheelLegend;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.onMouseWheelLegend, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelLegendEventHandler updated = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.onMouseWheelLegend, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler = this.onMouseWheelLegend;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelLegendEventHandler current = this.onMouseWheelLegend;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.onMouseWheelLegend, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelLegendEventHandler updated = (IiXYPlotXEvents_OnMouseWheelLegendEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLegendEventHandler>(ref this.onMouseWheelLegend, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -334,24 +334,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelChannelEventHandler OnMouseWheelChannel {
             add {
-                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.onMouseWheelChannel;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler current = this.onMouseWheelChannel;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.onMouseWheelChannel, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelChannelEventHandler updated = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.onMouseWheelChannel, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler = this.onMouseWheelChannel;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelChannelEventHandler current = this.onMouseWheelChannel;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.onMouseWheelChannel, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelChannelEventHandler updated = (IiXYPlotXEvents_OnMouseWheelChannelEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelChannelEventHandler>(ref this.onMouseWheelChannel, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -360,24 +360,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelLimitEventHandler OnMouseWheelLimit {
             add {
-                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.onMouseWheelLimit;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler current = this.onMouseWheelLimit;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.onMouseWheelLimit, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelLimitEventHandler updated = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.onMouseWheelLimit, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler = this.onMouseWheelLimit;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelLimitEventHandler current = this.onMouseWheelLimit;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.onMouseWheelLimit, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelLimitEventHandler updated = (IiXYPlotXEvents_OnMouseWheelLimitEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelLimitEventHandler>(ref this.onMouseWheelLimit, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -387,24 +387,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler OnMouseWheelDataCursor {
             add {
-                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.onMouseWheelDataCursor;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler current = this.onMouseWheelDataCursor;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.onMouseWheelDataCursor, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler updated = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.onMouseWheelDataCursor, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler = this.onMouseWheelDataCursor;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler current = this.onMouseWheelDataCursor;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.onMouseWheelDataCursor, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler updated = (IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler>(ref this.onMouseWheelDataCursor, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -414,24 +414,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler OnMouseWheelAnnotation {
             add {
-                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.onMouseWheelAnnotation;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler current = this.onMouseWheelAnnotation;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.onMouseWheelAnnotation, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler updated = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.onMouseWheelAnnotation, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler2;
-                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler = this.onMouseWheelAnnotation;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler previous;
+                IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler current = this.onMouseWheelAnnotation;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler3 = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.onMouseWheelAnnotation, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler updated = (IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler>(ref this.onMouseWheelAnnotation, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -441,24 +441,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler OnDataPointCustomizeHint {
             add {
-                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.onDataPointCustomizeHint;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler previous;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler current = this.onDataPointCustomizeHint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler3 = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.onDataPointCustomizeHint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler updated = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.onDataPointCustomizeHint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler2;
-                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler = this.onDataPointCustomizeHint;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler previous;
+                IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler current = this.onDataPointCustomizeHint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler3 = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.onDataPointCustomizeHint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler updated = (IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler>(ref this.onDataPointCustomizeHint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -468,24 +468,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseDownDataPointEventHandler OnMouseDownDataPoint {
             add {
-                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.onMouseDownDataPoint;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler previous;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler current = this.onMouseDownDataPoint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.onMouseDownDataPoint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseDownDataPointEventHandler updated = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.onMouseDownDataPoint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler = this.onMouseDownDataPoint;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler previous;
+                IiXYPlotXEvents_OnMouseDownDataPointEventHandler current = this.onMouseDownDataPoint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.onMouseDownDataPoint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseDownDataPointEventHandler updated = (IiXYPlotXEvents_OnMouseDownDataPointEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseDownDataPointEventHandler>(ref this.onMouseDownDataPoint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -495,24 +495,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseMoveDataPointEventHandler OnMouseMoveDataPoint {
             add {
-                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.onMouseMoveDataPoint;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler previous;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler current = this.onMouseMoveDataPoint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.onMouseMoveDataPoint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseMoveDataPointEventHandler updated = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.onMouseMoveDataPoint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler = this.onMouseMoveDataPoint;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler previous;
+                IiXYPlotXEvents_OnMouseMoveDataPointEventHandler current = this.onMouseMoveDataPoint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.onMouseMoveDataPoint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseMoveDataPointEventHandler updated = (IiXYPlotXEvents_OnMouseMoveDataPointEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveDataPointEventHandler>(ref this.onMouseMoveDataPoint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -521,24 +521,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnMouseUpDataPointEventHandler OnMouseUpDataPoint {
             add {
-                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.onMouseUpDataPoint;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler previous;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler current = this.onMouseUpDataPoint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.onMouseUpDataPoint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseUpDataPointEventHandler updated = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.onMouseUpDataPoint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler2;
-                IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler = this.onMouseUpDataPoint;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler previous;
+                IiXYPlotXEvents_OnMouseUpDataPointEventHandler current = this.onMouseUpDataPoint;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler3 = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.onMouseUpDataPoint, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnMouseUpDataPointEventHandler updated = (IiXYPlotXEvents_OnMouseUpDataPointEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataPointEventHandler>(ref this.onMouseUpDataPoint, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -548,24 +548,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnAnnotationMoveUserEventHandler OnAnnotationMoveUser {
             add {
-                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.onAnnotationMoveUser;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler previous;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler current = this.onAnnotationMoveUser;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.onAnnotationMoveUser, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnAnnotationMoveUserEventHandler updated = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.onAnnotationMoveUser, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler = this.onAnnotationMoveUser;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler previous;
+                IiXYPlotXEvents_OnAnnotationMoveUserEventHandler current = this.onAnnotationMoveUser;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.onAnnotationMoveUser, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnAnnotationMoveUserEventHandler updated = (IiXYPlotXEvents_OnAnnotationMoveUserEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationMoveUserEventHandler>(ref this.onAnnotationMoveUser, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -575,24 +575,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnAnnotationResizeUserEventHandler OnAnnotationResizeUser {
             add {
-                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.onAnnotationResizeUser;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler previous;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler current = this.onAnnotationResizeUser;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.onAnnotationResizeUser, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnAnnotationResizeUserEventHandler updated = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.onAnnotationResizeUser, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler2;
-                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler = this.onAnnotationResizeUser;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler previous;
+                IiXYPlotXEvents_OnAnnotationResizeUserEventHandler current = this.onAnnotationResizeUser;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler3 = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.onAnnotationResizeUser, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnAnnotationResizeUserEventHandler updated = (IiXYPlotXEvents_OnAnnotationResizeUserEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnAnnotationResizeUserEventHandler>(ref this.onAnnotationResizeUser, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -601,24 +601,24 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnBeforePrintPageEventHandler OnBeforePrintPage {
             add {
-                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler2;
-                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.onBeforePrintPage;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler previous;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler current = this.onBeforePrintPage;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnBeforePrintPageEventHandler handler3 = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.onBeforePrintPage, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnBeforePrintPageEventHandler updated = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.onBeforePrintPage, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler2;
-                IiXYPlotXEvents_OnBeforePrintPageEventHandler handler = this.onBeforePrintPage;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler previous;
+                IiXYPlotXEvents_OnBeforePrintPageEventHandler current = this.onBeforePrintPage;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnBeforePrintPageEventHandler handler3 = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.onBeforePrintPage, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnBeforePrintPageEventHandler updated = (IiXYPlotXEvents_OnBeforePrintPageEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnBeforePrintPageEventHandler>(ref this.onBeforePrintPage, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -628,26 +628,26 @@ namespace AxiPlotLibrary
         /// </summary>
         public event IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler OnGetMouseCursorChannel {
             add {
-                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler2;
-                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.onGetMouseCursorChannel;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler previous;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler current = this.onGetMouseCursorChannel;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler3 = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Combine(handler2, value);
+                    previous = current;
+                    IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler updated = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Combine(previous, value);
                     // With several subscribers, all of them are called in subscription order when
                     // the event is raised through the combined delegate.
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.onGetMouseCursorChannel, handler3, handler2);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.onGetMouseCursorChannel, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
             remove {
-                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler2;
-                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler = this.onGetMouseCursorChannel;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler previous;
+                IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler current = this.onGetMouseCursorChannel;
                 do {
-                    handler2 = handler;
-                    IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler3 = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.onGetMouseCursorChannel, handler3, handler2);
+                    previous = current;
+                    IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler updated = (IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler) Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler>(ref this.onGetMouseCursorChannel, updated, previous);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)current != (object)previous);
             }
         }
     }

@@ -494,38 +494,38 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.onMouseUpXAxis;
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler2;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler current = this.onMouseUpXAxis;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler previous;
                 // Delegates are immutable, so Delegate.Combine always yields a new instance; the
                 // reference comparison in the loop condition is therefore a reliable test of
                 // whether this thread's swap won.
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpXAxisEventHandler;
+                    previous = current;
                     // Lock-free subscribe: build a new combined delegate from the snapshot and
                     // publish it only if the field still holds that same snapshot. If another
                     // thread changed the field meanwhile, CompareExchange returns the newer value
                     // and the loop retries with it, so no concurrent subscription is lost.
-                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
                 // The field is read once into a local so each retry works from one consistent
                 // snapshot rather than re-reading a value another thread may be changing.
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler = this.onMouseUpXAxis;
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler iiXYPlotXEvents_OnMouseUpXAxisEventHandler2;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler current = this.onMouseUpXAxis;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpXAxisEventHandler;
+                    previous = current;
                     // Same compare-and-swap retry as in add. Delegate.Remove drops only the last
                     // matching entry, so a handler added twice must be removed twice. Removing a
                     // handler that was never added leaves the list unchanged and still ends the
                     // loop on the first pass.
-                    iiXYPlotXEvents_OnMouseUpXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpXAxisEventHandler);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpXAxisEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
         /// <summary>
@@ -536,25 +536,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.onMouseUpYAxis;
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler2;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler current = this.onMouseUpYAxis;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpYAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler = this.onMouseUpYAxis;
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler iiXYPlotXEvents_OnMouseUpYAxisEventHandler2;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler current = this.onMouseUpYAxis;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler2 = iiXYPlotXEvents_OnMouseUpYAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseUpYAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpYAxisEventHandler2, value), iiXYPlotXEvents_OnMouseUpYAxisEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler != (object)iiXYPlotXEvents_OnMouseUpYAxisEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
         /// <summary>
@@ -565,25 +565,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.onMouseUpDataView;
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler2;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler current = this.onMouseUpDataView;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler2 = iiXYPlotXEvents_OnMouseUpDataViewEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler = this.onMouseUpDataView;
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler iiXYPlotXEvents_OnMouseUpDataViewEventHandler2;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler current = this.onMouseUpDataView;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler2 = iiXYPlotXEvents_OnMouseUpDataViewEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataViewEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataViewEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataViewEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataViewEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
         /// <summary>
@@ -593,25 +593,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.onMouseUpLegend;
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler2;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler current = this.onMouseUpLegend;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpLegendEventHandler2 = iiXYPlotXEvents_OnMouseUpLegendEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpLegendEventHandler != (object)iiXYPlotXEvents_OnMouseUpLegendEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler = this.onMouseUpLegend;
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler iiXYPlotXEvents_OnMouseUpLegendEventHandler2;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler current = this.onMouseUpLegend;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpLegendEventHandler2 = iiXYPlotXEvents_OnMouseUpLegendEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLegendEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLegendEventHandler2, value), iiXYPlotXEvents_OnMouseUpLegendEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpLegendEventHandler != (object)iiXYPlotXEvents_OnMouseUpLegendEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
         /// <summary>
@@ -621,25 +621,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.onMouseUpChannel;
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler2;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler current = this.onMouseUpChannel;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpChannelEventHandler2 = iiXYPlotXEvents_OnMouseUpChannelEventHandler;
-                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpChannelEventHandler != (object)iiXYPlotXEvents_OnMouseUpChannelEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler = this.onMouseUpChannel;
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler iiXYPlotXEvents_OnMouseUpChannelEventHandler2;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler current = this.onMouseUpChannel;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpChannelEventHandler2 = iiXYPlotXEvents_OnMouseUpChannelEventHandler;
-                    iiXYPlotXEvents_OnMouseUpChannelEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpChannelEventHandler2, value), iiXYPlotXEvents_OnMouseUpChannelEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpChannelEventHandler != (object)iiXYPlotXEvents_OnMouseUpChannelEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -650,25 +650,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.onMouseUpLimit;
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler2;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler current = this.onMouseUpLimit;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpLimitEventHandler2 = iiXYPlotXEvents_OnMouseUpLimitEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpLimitEventHandler != (object)iiXYPlotXEvents_OnMouseUpLimitEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler = this.onMouseUpLimit;
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler iiXYPlotXEvents_OnMouseUpLimitEventHandler2;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler current = this.onMouseUpLimit;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpLimitEventHandler2 = iiXYPlotXEvents_OnMouseUpLimitEventHandler;
-                    iiXYPlotXEvents_OnMouseUpLimitEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpLimitEventHandler2, value), iiXYPlotXEvents_OnMouseUpLimitEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpLimitEventHandler != (object)iiXYPlotXEvents_OnMouseUpLimitEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -679,25 +679,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.onMouseUpDataCursor;
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler current = this.onMouseUpDataCursor;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2 = iiXYPlotXEvents_OnMouseUpDataCursorEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = this.onMouseUpDataCursor;
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler current = this.onMouseUpDataCursor;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2 = iiXYPlotXEvents_OnMouseUpDataCursorEventHandler;
-                    iiXYPlotXEvents_OnMouseUpDataCursorEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2, value), iiXYPlotXEvents_OnMouseUpDataCursorEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler != (object)iiXYPlotXEvents_OnMouseUpDataCursorEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -708,25 +708,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.onMouseUpAnnotation;
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler current = this.onMouseUpAnnotation;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2 = iiXYPlotXEvents_OnMouseUpAnnotationEventHandler;
-                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler != (object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = this.onMouseUpAnnotation;
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler current = this.onMouseUpAnnotation;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2 = iiXYPlotXEvents_OnMouseUpAnnotationEventHandler;
-                    iiXYPlotXEvents_OnMouseUpAnnotationEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2, value), iiXYPlotXEvents_OnMouseUpAnnotationEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler != (object)iiXYPlotXEvents_OnMouseUpAnnotationEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -738,25 +738,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.onMouseMoveXAxis;
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler current = this.onMouseMoveXAxis;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2 = iiXYPlotXEvents_OnMouseMoveXAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Combine(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Combine(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = this.onMouseMoveXAxis;
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler current = this.onMouseMoveXAxis;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler previous;
                 do
                 {
-                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2 = iiXYPlotXEvents_OnMouseMoveXAxisEventHandler;
-                    iiXYPlotXEvents_OnMouseMoveXAxisEventHandler = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Remove(iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2, value), iiXYPlotXEvents_OnMouseMoveXAxisEventHandler);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Remove(previous, value), current);
                 }
-                while ((object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler != (object)iiXYPlotXEvents_OnMouseMoveXAxisEventHandler2);
+                while ((object)current != (object)previous);
             }
         }
     }

@@ -15,41 +15,41 @@ namespace AxiPlotLibrary {
             add {
                 // This snapshot may already be stale when it is used. The compare-and-swap below
                 // detects that and retries.
-                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler e = onLostFocusAnnotation;
-                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler x;
+                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler current = onLostFocusAnnotation;
+                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler previous;
                 // The loop exit compares references through object casts on purpose. The delegate
                 // == operator compares by content, so a different but equal-looking list could
                 // pass as "unchanged" and drop a concurrent update.
                 do {
-                    x = e;
+                    previous = current;
                     // Combine(null, value) returns value itself, so the first subscriber becomes
-                    // the whole list. Combine(x, null) returns x, so subscribing null changes
+                    // the whole list. Combine(previous, null) returns previous, so subscribing null changes
                     // nothing. Adding the same handler twice keeps both copies, and it then runs
                     // twice.
-                    IiXYPlotXEvents_OnLostFocusAnnotationEventHandler y = ((IiXYPlotXEvents_OnLostFocusAnnotationEventHandler)(System.Delegate.Combine(x, value)));
-                    // CompareExchange stores y only if onLostFocusAnnotation still holds x, and it always returns
+                    IiXYPlotXEvents_OnLostFocusAnnotationEventHandler updated = ((IiXYPlotXEvents_OnLostFocusAnnotationEventHandler)(System.Delegate.Combine(previous, value)));
+                    // CompareExchange stores updated only if onLostFocusAnnotation still holds previous, and it always returns
                     // what onLostFocusAnnotation held before the call. Suppose this thread read null and built A,
                     // while another thread stored B in the meantime. Then B comes back, the swap
-                    // is skipped, and the loop retries with x = B to build B+A. Without the retry
+                    // is skipped, and the loop retries with previous = B to build B+A. Without the retry
                     // B would be silently lost.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusAnnotationEventHandler>(ref onLostFocusAnnotation, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusAnnotationEventHandler>(ref onLostFocusAnnotation, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
                 // Removal mirrors add: build a new list from a snapshot and publish it only if
                 // nobody changed the field in between.
-                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler e = onLostFocusAnnotation;
-                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler x;
+                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler current = onLostFocusAnnotation;
+                IiXYPlotXEvents_OnLostFocusAnnotationEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Remove drops only the last occurrence of value. For example, [A, B, A] minus
                     // A gives [A, B]. Removing the only handler yields null. If value is absent or
-                    // null, x comes back unchanged, so the swap succeeds at once with no change.
-                    IiXYPlotXEvents_OnLostFocusAnnotationEventHandler y = ((IiXYPlotXEvents_OnLostFocusAnnotationEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusAnnotationEventHandler>(ref onLostFocusAnnotation, y, x);
+                    // null, previous comes back unchanged, so the swap succeeds at once with no change.
+                    IiXYPlotXEvents_OnLostFocusAnnotationEventHandler updated = ((IiXYPlotXEvents_OnLostFocusAnnotationEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusAnnotationEventHandler>(ref onLostFocusAnnotation, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -58,27 +58,27 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuChannelEventHandler OnPopupMenuChannel {
             add {
-                IiXYPlotXEvents_OnPopupMenuChannelEventHandler e = onPopupMenuChannel;
-                IiXYPlotXEvents_OnPopupMenuChannelEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuChannelEventHandler current = onPopupMenuChannel;
+                IiXYPlotXEvents_OnPopupMenuChannelEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuChannelEventHandler y = ((IiXYPlotXEvents_OnPopupMenuChannelEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuChannelEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuChannelEventHandler)(System.Delegate.Combine(previous, value)));
                     // Retries until onPopupMenuChannel is unchanged between the read and the swap, so concurrent
                     // subscribers are all kept.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuChannelEventHandler>(ref onPopupMenuChannel, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuChannelEventHandler>(ref onPopupMenuChannel, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuChannelEventHandler e = onPopupMenuChannel;
-                IiXYPlotXEvents_OnPopupMenuChannelEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuChannelEventHandler current = onPopupMenuChannel;
+                IiXYPlotXEvents_OnPopupMenuChannelEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Detaching a handler that was never attached leaves onPopupMenuChannel as it was.
-                    IiXYPlotXEvents_OnPopupMenuChannelEventHandler y = ((IiXYPlotXEvents_OnPopupMenuChannelEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuChannelEventHandler>(ref onPopupMenuChannel, y, x);
+                    IiXYPlotXEvents_OnPopupMenuChannelEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuChannelEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuChannelEventHandler>(ref onPopupMenuChannel, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -87,26 +87,26 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuXAxisEventHandler OnPopupMenuXAxis {
             add {
-                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler e = onPopupMenuXAxis;
-                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler current = onPopupMenuXAxis;
+                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuXAxisEventHandler y = ((IiXYPlotXEvents_OnPopupMenuXAxisEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuXAxisEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuXAxisEventHandler)(System.Delegate.Combine(previous, value)));
                     // A lost race re-reads onPopupMenuXAxis and rebuilds the list, so no subscriber is dropped.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuXAxisEventHandler>(ref onPopupMenuXAxis, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuXAxisEventHandler>(ref onPopupMenuXAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler e = onPopupMenuXAxis;
-                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler current = onPopupMenuXAxis;
+                IiXYPlotXEvents_OnPopupMenuXAxisEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Removing the last handler sets onPopupMenuXAxis to null.
-                    IiXYPlotXEvents_OnPopupMenuXAxisEventHandler y = ((IiXYPlotXEvents_OnPopupMenuXAxisEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuXAxisEventHandler>(ref onPopupMenuXAxis, y, x);
+                    IiXYPlotXEvents_OnPopupMenuXAxisEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuXAxisEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuXAxisEventHandler>(ref onPopupMenuXAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -115,25 +115,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuYAxisEventHandler OnPopupMenuYAxis {
             add {
-                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler e = onPopupMenuYAxis;
-                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler current = onPopupMenuYAxis;
+                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // A handler added twice here is invoked twice and needs two removals.
-                    IiXYPlotXEvents_OnPopupMenuYAxisEventHandler y = ((IiXYPlotXEvents_OnPopupMenuYAxisEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuYAxisEventHandler>(ref onPopupMenuYAxis, y, x);
+                    IiXYPlotXEvents_OnPopupMenuYAxisEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuYAxisEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuYAxisEventHandler>(ref onPopupMenuYAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler e = onPopupMenuYAxis;
-                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler current = onPopupMenuYAxis;
+                IiXYPlotXEvents_OnPopupMenuYAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuYAxisEventHandler y = ((IiXYPlotXEvents_OnPopupMenuYAxisEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuYAxisEventHandler>(ref onPopupMenuYAxis, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuYAxisEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuYAxisEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuYAxisEventHandler>(ref onPopupMenuYAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -142,26 +142,26 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler OnPopupMenuDataCursor {
             add {
-                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler e = onPopupMenuDataCursor;
-                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler current = onPopupMenuDataCursor;
+                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler y = ((IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler)(System.Delegate.Combine(previous, value)));
                     // The swap succeeds only while onPopupMenuDataCursor still holds the snapshot taken for this
                     // attempt.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref onPopupMenuDataCursor, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref onPopupMenuDataCursor, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler e = onPopupMenuDataCursor;
-                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler current = onPopupMenuDataCursor;
+                IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler y = ((IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref onPopupMenuDataCursor, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler>(ref onPopupMenuDataCursor, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -170,25 +170,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuDataViewEventHandler OnPopupMenuDataView {
             add {
-                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler e = onPopupMenuDataView;
-                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler current = onPopupMenuDataView;
+                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuDataViewEventHandler y = ((IiXYPlotXEvents_OnPopupMenuDataViewEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataViewEventHandler>(ref onPopupMenuDataView, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuDataViewEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuDataViewEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataViewEventHandler>(ref onPopupMenuDataView, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler e = onPopupMenuDataView;
-                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler current = onPopupMenuDataView;
+                IiXYPlotXEvents_OnPopupMenuDataViewEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Only the last matching occurrence in onPopupMenuDataView is removed per call.
-                    IiXYPlotXEvents_OnPopupMenuDataViewEventHandler y = ((IiXYPlotXEvents_OnPopupMenuDataViewEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataViewEventHandler>(ref onPopupMenuDataView, y, x);
+                    IiXYPlotXEvents_OnPopupMenuDataViewEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuDataViewEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuDataViewEventHandler>(ref onPopupMenuDataView, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -197,25 +197,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuLegendEventHandler OnPopupMenuLegend {
             add {
-                IiXYPlotXEvents_OnPopupMenuLegendEventHandler e = onPopupMenuLegend;
-                IiXYPlotXEvents_OnPopupMenuLegendEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuLegendEventHandler current = onPopupMenuLegend;
+                IiXYPlotXEvents_OnPopupMenuLegendEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuLegendEventHandler y = ((IiXYPlotXEvents_OnPopupMenuLegendEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuLegendEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuLegendEventHandler)(System.Delegate.Combine(previous, value)));
                     // Retries on contention rather than blocking, so this never waits on a lock.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLegendEventHandler>(ref onPopupMenuLegend, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLegendEventHandler>(ref onPopupMenuLegend, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuLegendEventHandler e = onPopupMenuLegend;
-                IiXYPlotXEvents_OnPopupMenuLegendEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuLegendEventHandler current = onPopupMenuLegend;
+                IiXYPlotXEvents_OnPopupMenuLegendEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuLegendEventHandler y = ((IiXYPlotXEvents_OnPopupMenuLegendEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLegendEventHandler>(ref onPopupMenuLegend, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuLegendEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuLegendEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLegendEventHandler>(ref onPopupMenuLegend, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -224,26 +224,26 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler OnPopupMenuAnnotation {
             add {
-                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler e = onPopupMenuAnnotation;
-                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler current = onPopupMenuAnnotation;
+                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler y = ((IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref onPopupMenuAnnotation, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref onPopupMenuAnnotation, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler e = onPopupMenuAnnotation;
-                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler current = onPopupMenuAnnotation;
+                IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Removing an absent handler returns the list unchanged and exits after one
                     // pass.
-                    IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler y = ((IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref onPopupMenuAnnotation, y, x);
+                    IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler>(ref onPopupMenuAnnotation, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -252,26 +252,26 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnPopupMenuLimitEventHandler OnPopupMenuLimit {
             add {
-                IiXYPlotXEvents_OnPopupMenuLimitEventHandler e = onPopupMenuLimit;
-                IiXYPlotXEvents_OnPopupMenuLimitEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuLimitEventHandler current = onPopupMenuLimit;
+                IiXYPlotXEvents_OnPopupMenuLimitEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuLimitEventHandler y = ((IiXYPlotXEvents_OnPopupMenuLimitEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuLimitEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuLimitEventHandler)(System.Delegate.Combine(previous, value)));
                     // onPopupMenuLimit is only ever replaced whole; the existing list is never modified in
                     // place.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLimitEventHandler>(ref onPopupMenuLimit, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLimitEventHandler>(ref onPopupMenuLimit, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnPopupMenuLimitEventHandler e = onPopupMenuLimit;
-                IiXYPlotXEvents_OnPopupMenuLimitEventHandler x;
+                IiXYPlotXEvents_OnPopupMenuLimitEventHandler current = onPopupMenuLimit;
+                IiXYPlotXEvents_OnPopupMenuLimitEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnPopupMenuLimitEventHandler y = ((IiXYPlotXEvents_OnPopupMenuLimitEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLimitEventHandler>(ref onPopupMenuLimit, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnPopupMenuLimitEventHandler updated = ((IiXYPlotXEvents_OnPopupMenuLimitEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnPopupMenuLimitEventHandler>(ref onPopupMenuLimit, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -280,25 +280,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler OnDataCursorCustomizeHint {
             add {
-                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler e = onDataCursorCustomizeHint;
-                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler x;
+                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler current = onDataCursorCustomizeHint;
+                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Subscribing null leaves onDataCursorCustomizeHint unchanged.
-                    IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler y = ((IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref onDataCursorCustomizeHint, y, x);
+                    IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler updated = ((IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref onDataCursorCustomizeHint, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler e = onDataCursorCustomizeHint;
-                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler x;
+                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler current = onDataCursorCustomizeHint;
+                IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler y = ((IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref onDataCursorCustomizeHint, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler updated = ((IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler>(ref onDataCursorCustomizeHint, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -307,26 +307,26 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnClickXAxisEventHandler OnClickXAxis {
             add {
-                IiXYPlotXEvents_OnClickXAxisEventHandler e = onClickXAxis;
-                IiXYPlotXEvents_OnClickXAxisEventHandler x;
+                IiXYPlotXEvents_OnClickXAxisEventHandler current = onClickXAxis;
+                IiXYPlotXEvents_OnClickXAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickXAxisEventHandler y = ((IiXYPlotXEvents_OnClickXAxisEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnClickXAxisEventHandler updated = ((IiXYPlotXEvents_OnClickXAxisEventHandler)(System.Delegate.Combine(previous, value)));
                     // A concurrent add or remove on onClickXAxis makes this swap fail and repeat with the
                     // newer list.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickXAxisEventHandler>(ref onClickXAxis, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickXAxisEventHandler>(ref onClickXAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnClickXAxisEventHandler e = onClickXAxis;
-                IiXYPlotXEvents_OnClickXAxisEventHandler x;
+                IiXYPlotXEvents_OnClickXAxisEventHandler current = onClickXAxis;
+                IiXYPlotXEvents_OnClickXAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickXAxisEventHandler y = ((IiXYPlotXEvents_OnClickXAxisEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickXAxisEventHandler>(ref onClickXAxis, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnClickXAxisEventHandler updated = ((IiXYPlotXEvents_OnClickXAxisEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickXAxisEventHandler>(ref onClickXAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -335,25 +335,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnClickYAxisEventHandler OnClickYAxis {
             add {
-                IiXYPlotXEvents_OnClickYAxisEventHandler e = onClickYAxis;
-                IiXYPlotXEvents_OnClickYAxisEventHandler x;
+                IiXYPlotXEvents_OnClickYAxisEventHandler current = onClickYAxis;
+                IiXYPlotXEvents_OnClickYAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickYAxisEventHandler y = ((IiXYPlotXEvents_OnClickYAxisEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickYAxisEventHandler>(ref onClickYAxis, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnClickYAxisEventHandler updated = ((IiXYPlotXEvents_OnClickYAxisEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickYAxisEventHandler>(ref onClickYAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnClickYAxisEventHandler e = onClickYAxis;
-                IiXYPlotXEvents_OnClickYAxisEventHandler x;
+                IiXYPlotXEvents_OnClickYAxisEventHandler current = onClickYAxis;
+                IiXYPlotXEvents_OnClickYAxisEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // After the last handler is removed, onClickYAxis is null again.
-                    IiXYPlotXEvents_OnClickYAxisEventHandler y = ((IiXYPlotXEvents_OnClickYAxisEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickYAxisEventHandler>(ref onClickYAxis, y, x);
+                    IiXYPlotXEvents_OnClickYAxisEventHandler updated = ((IiXYPlotXEvents_OnClickYAxisEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickYAxisEventHandler>(ref onClickYAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -362,25 +362,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnClickDataViewEventHandler OnClickDataView {
             add {
-                IiXYPlotXEvents_OnClickDataViewEventHandler e = onClickDataView;
-                IiXYPlotXEvents_OnClickDataViewEventHandler x;
+                IiXYPlotXEvents_OnClickDataViewEventHandler current = onClickDataView;
+                IiXYPlotXEvents_OnClickDataViewEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickDataViewEventHandler y = ((IiXYPlotXEvents_OnClickDataViewEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnClickDataViewEventHandler updated = ((IiXYPlotXEvents_OnClickDataViewEventHandler)(System.Delegate.Combine(previous, value)));
                     // Retries until onClickDataView is unchanged between the read and the swap.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataViewEventHandler>(ref onClickDataView, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataViewEventHandler>(ref onClickDataView, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnClickDataViewEventHandler e = onClickDataView;
-                IiXYPlotXEvents_OnClickDataViewEventHandler x;
+                IiXYPlotXEvents_OnClickDataViewEventHandler current = onClickDataView;
+                IiXYPlotXEvents_OnClickDataViewEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickDataViewEventHandler y = ((IiXYPlotXEvents_OnClickDataViewEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataViewEventHandler>(ref onClickDataView, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnClickDataViewEventHandler updated = ((IiXYPlotXEvents_OnClickDataViewEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataViewEventHandler>(ref onClickDataView, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -389,25 +389,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnClickLegendEventHandler OnClickLegend {
             add {
-                IiXYPlotXEvents_OnClickLegendEventHandler e = onClickLegend;
-                IiXYPlotXEvents_OnClickLegendEventHandler x;
+                IiXYPlotXEvents_OnClickLegendEventHandler current = onClickLegend;
+                IiXYPlotXEvents_OnClickLegendEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Duplicates are allowed; each add appends one more entry to onClickLegend.
-                    IiXYPlotXEvents_OnClickLegendEventHandler y = ((IiXYPlotXEvents_OnClickLegendEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLegendEventHandler>(ref onClickLegend, y, x);
+                    IiXYPlotXEvents_OnClickLegendEventHandler updated = ((IiXYPlotXEvents_OnClickLegendEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLegendEventHandler>(ref onClickLegend, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnClickLegendEventHandler e = onClickLegend;
-                IiXYPlotXEvents_OnClickLegendEventHandler x;
+                IiXYPlotXEvents_OnClickLegendEventHandler current = onClickLegend;
+                IiXYPlotXEvents_OnClickLegendEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickLegendEventHandler y = ((IiXYPlotXEvents_OnClickLegendEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLegendEventHandler>(ref onClickLegend, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnClickLegendEventHandler updated = ((IiXYPlotXEvents_OnClickLegendEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLegendEventHandler>(ref onClickLegend, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -416,25 +416,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnClickChannelEventHandler OnClickChannel {
             add {
-                IiXYPlotXEvents_OnClickChannelEventHandler e = onClickChannel;
-                IiXYPlotXEvents_OnClickChannelEventHandler x;
+                IiXYPlotXEvents_OnClickChannelEventHandler current = onClickChannel;
+                IiXYPlotXEvents_OnClickChannelEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickChannelEventHandler y = ((IiXYPlotXEvents_OnClickChannelEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickChannelEventHandler>(ref onClickChannel, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnClickChannelEventHandler updated = ((IiXYPlotXEvents_OnClickChannelEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickChannelEventHandler>(ref onClickChannel, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnClickChannelEventHandler e = onClickChannel;
-                IiXYPlotXEvents_OnClickChannelEventHandler x;
+                IiXYPlotXEvents_OnClickChannelEventHandler current = onClickChannel;
+                IiXYPlotXEvents_OnClickChannelEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Removes the last occurrence of value from onClickChannel, or nothing if it is absent.
-                    IiXYPlotXEvents_OnClickChannelEventHandler y = ((IiXYPlotXEvents_OnClickChannelEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickChannelEventHandler>(ref onClickChannel, y, x);
+                    IiXYPlotXEvents_OnClickChannelEventHandler updated = ((IiXYPlotXEvents_OnClickChannelEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickChannelEventHandler>(ref onClickChannel, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -443,25 +443,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnClickLimitEventHandler OnClickLimit {
             add {
-                IiXYPlotXEvents_OnClickLimitEventHandler e = onClickLimit;
-                IiXYPlotXEvents_OnClickLimitEventHandler x;
+                IiXYPlotXEvents_OnClickLimitEventHandler current = onClickLimit;
+                IiXYPlotXEvents_OnClickLimitEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickLimitEventHandler y = ((IiXYPlotXEvents_OnClickLimitEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnClickLimitEventHandler updated = ((IiXYPlotXEvents_OnClickLimitEventHandler)(System.Delegate.Combine(previous, value)));
                     // A failed swap returns the current onClickLimit, which seeds the next attempt.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLimitEventHandler>(ref onClickLimit, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLimitEventHandler>(ref onClickLimit, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnClickLimitEventHandler e = onClickLimit;
-                IiXYPlotXEvents_OnClickLimitEventHandler x;
+                IiXYPlotXEvents_OnClickLimitEventHandler current = onClickLimit;
+                IiXYPlotXEvents_OnClickLimitEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickLimitEventHandler y = ((IiXYPlotXEvents_OnClickLimitEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLimitEventHandler>(ref onClickLimit, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnClickLimitEventHandler updated = ((IiXYPlotXEvents_OnClickLimitEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickLimitEventHandler>(ref onClickLimit, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -470,25 +470,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnClickDataCursorEventHandler OnClickDataCursor {
             add {
-                IiXYPlotXEvents_OnClickDataCursorEventHandler e = onClickDataCursor;
-                IiXYPlotXEvents_OnClickDataCursorEventHandler x;
+                IiXYPlotXEvents_OnClickDataCursorEventHandler current = onClickDataCursor;
+                IiXYPlotXEvents_OnClickDataCursorEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnClickDataCursorEventHandler y = ((IiXYPlotXEvents_OnClickDataCursorEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataCursorEventHandler>(ref onClickDataCursor, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnClickDataCursorEventHandler updated = ((IiXYPlotXEvents_OnClickDataCursorEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataCursorEventHandler>(ref onClickDataCursor, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnClickDataCursorEventHandler e = onClickDataCursor;
-                IiXYPlotXEvents_OnClickDataCursorEventHandler x;
+                IiXYPlotXEvents_OnClickDataCursorEventHandler current = onClickDataCursor;
+                IiXYPlotXEvents_OnClickDataCursorEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Removing the only handler leaves onClickDataCursor null.
-                    IiXYPlotXEvents_OnClickDataCursorEventHandler y = ((IiXYPlotXEvents_OnClickDataCursorEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataCursorEventHandler>(ref onClickDataCursor, y, x);
+                    IiXYPlotXEvents_OnClickDataCursorEventHandler updated = ((IiXYPlotXEvents_OnClickDataCursorEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnClickDataCursorEventHandler>(ref onClickDataCursor, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -497,25 +497,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickXAxisEventHandler OnDblClickXAxis {
             add {
-                IiXYPlotXEvents_OnDblClickXAxisEventHandler e = onDblClickXAxis;
-                IiXYPlotXEvents_OnDblClickXAxisEventHandler x;
+                IiXYPlotXEvents_OnDblClickXAxisEventHandler current = onDblClickXAxis;
+                IiXYPlotXEvents_OnDblClickXAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickXAxisEventHandler y = ((IiXYPlotXEvents_OnDblClickXAxisEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickXAxisEventHandler updated = ((IiXYPlotXEvents_OnDblClickXAxisEventHandler)(System.Delegate.Combine(previous, value)));
                     // Retries on contention so concurrent subscribers to onDblClickXAxis are all kept.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickXAxisEventHandler>(ref onDblClickXAxis, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickXAxisEventHandler>(ref onDblClickXAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnDblClickXAxisEventHandler e = onDblClickXAxis;
-                IiXYPlotXEvents_OnDblClickXAxisEventHandler x;
+                IiXYPlotXEvents_OnDblClickXAxisEventHandler current = onDblClickXAxis;
+                IiXYPlotXEvents_OnDblClickXAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickXAxisEventHandler y = ((IiXYPlotXEvents_OnDblClickXAxisEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickXAxisEventHandler>(ref onDblClickXAxis, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickXAxisEventHandler updated = ((IiXYPlotXEvents_OnDblClickXAxisEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickXAxisEventHandler>(ref onDblClickXAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -524,25 +524,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickYAxisEventHandler OnDblClickYAxis {
             add {
-                IiXYPlotXEvents_OnDblClickYAxisEventHandler e = onDblClickYAxis;
-                IiXYPlotXEvents_OnDblClickYAxisEventHandler x;
+                IiXYPlotXEvents_OnDblClickYAxisEventHandler current = onDblClickYAxis;
+                IiXYPlotXEvents_OnDblClickYAxisEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickYAxisEventHandler y = ((IiXYPlotXEvents_OnDblClickYAxisEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickYAxisEventHandler>(ref onDblClickYAxis, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickYAxisEventHandler updated = ((IiXYPlotXEvents_OnDblClickYAxisEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickYAxisEventHandler>(ref onDblClickYAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnDblClickYAxisEventHandler e = onDblClickYAxis;
-                IiXYPlotXEvents_OnDblClickYAxisEventHandler x;
+                IiXYPlotXEvents_OnDblClickYAxisEventHandler current = onDblClickYAxis;
+                IiXYPlotXEvents_OnDblClickYAxisEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Detaching an unknown handler leaves onDblClickYAxis unchanged.
-                    IiXYPlotXEvents_OnDblClickYAxisEventHandler y = ((IiXYPlotXEvents_OnDblClickYAxisEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickYAxisEventHandler>(ref onDblClickYAxis, y, x);
+                    IiXYPlotXEvents_OnDblClickYAxisEventHandler updated = ((IiXYPlotXEvents_OnDblClickYAxisEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickYAxisEventHandler>(ref onDblClickYAxis, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -551,25 +551,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickDataViewEventHandler OnDblClickDataView {
             add {
-                IiXYPlotXEvents_OnDblClickDataViewEventHandler e = onDblClickDataView;
-                IiXYPlotXEvents_OnDblClickDataViewEventHandler x;
+                IiXYPlotXEvents_OnDblClickDataViewEventHandler current = onDblClickDataView;
+                IiXYPlotXEvents_OnDblClickDataViewEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickDataViewEventHandler y = ((IiXYPlotXEvents_OnDblClickDataViewEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickDataViewEventHandler updated = ((IiXYPlotXEvents_OnDblClickDataViewEventHandler)(System.Delegate.Combine(previous, value)));
                     // onDblClickDataView is replaced whole and never edited in place.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickDataViewEventHandler>(ref onDblClickDataView, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickDataViewEventHandler>(ref onDblClickDataView, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnDblClickDataViewEventHandler e = onDblClickDataView;
-                IiXYPlotXEvents_OnDblClickDataViewEventHandler x;
+                IiXYPlotXEvents_OnDblClickDataViewEventHandler current = onDblClickDataView;
+                IiXYPlotXEvents_OnDblClickDataViewEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickDataViewEventHandler y = ((IiXYPlotXEvents_OnDblClickDataViewEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickDataViewEventHandler>(ref onDblClickDataView, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickDataViewEventHandler updated = ((IiXYPlotXEvents_OnDblClickDataViewEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickDataViewEventHandler>(ref onDblClickDataView, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -578,25 +578,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickLegendEventHandler OnDblClickLegend {
             add {
-                IiXYPlotXEvents_OnDblClickLegendEventHandler e = onDblClickLegend;
-                IiXYPlotXEvents_OnDblClickLegendEventHandler x;
+                IiXYPlotXEvents_OnDblClickLegendEventHandler current = onDblClickLegend;
+                IiXYPlotXEvents_OnDblClickLegendEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // The first subscriber becomes the whole list in onDblClickLegend.
-                    IiXYPlotXEvents_OnDblClickLegendEventHandler y = ((IiXYPlotXEvents_OnDblClickLegendEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLegendEventHandler>(ref onDblClickLegend, y, x);
+                    IiXYPlotXEvents_OnDblClickLegendEventHandler updated = ((IiXYPlotXEvents_OnDblClickLegendEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLegendEventHandler>(ref onDblClickLegend, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnDblClickLegendEventHandler e = onDblClickLegend;
-                IiXYPlotXEvents_OnDblClickLegendEventHandler x;
+                IiXYPlotXEvents_OnDblClickLegendEventHandler current = onDblClickLegend;
+                IiXYPlotXEvents_OnDblClickLegendEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickLegendEventHandler y = ((IiXYPlotXEvents_OnDblClickLegendEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLegendEventHandler>(ref onDblClickLegend, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickLegendEventHandler updated = ((IiXYPlotXEvents_OnDblClickLegendEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLegendEventHandler>(ref onDblClickLegend, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -605,25 +605,25 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickChannelEventHandler OnDblClickChannel {
             add {
-                IiXYPlotXEvents_OnDblClickChannelEventHandler e = onDblClickChannel;
-                IiXYPlotXEvents_OnDblClickChannelEventHandler x;
+                IiXYPlotXEvents_OnDblClickChannelEventHandler current = onDblClickChannel;
+                IiXYPlotXEvents_OnDblClickChannelEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickChannelEventHandler y = ((IiXYPlotXEvents_OnDblClickChannelEventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickChannelEventHandler>(ref onDblClickChannel, y, x);
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickChannelEventHandler updated = ((IiXYPlotXEvents_OnDblClickChannelEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickChannelEventHandler>(ref onDblClickChannel, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnDblClickChannelEventHandler e = onDblClickChannel;
-                IiXYPlotXEvents_OnDblClickChannelEventHandler x;
+                IiXYPlotXEvents_OnDblClickChannelEventHandler current = onDblClickChannel;
+                IiXYPlotXEvents_OnDblClickChannelEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Only the last matching entry in onDblClickChannel is removed per call.
-                    IiXYPlotXEvents_OnDblClickChannelEventHandler y = ((IiXYPlotXEvents_OnDblClickChannelEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickChannelEventHandler>(ref onDblClickChannel, y, x);
+                    IiXYPlotXEvents_OnDblClickChannelEventHandler updated = ((IiXYPlotXEvents_OnDblClickChannelEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickChannelEventHandler>(ref onDblClickChannel, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         
@@ -632,27 +632,27 @@ namespace AxiPlotLibrary {
         /// </summary>
         public event IiXYPlotXEvents_OnDblClickLimitEventHandler OnDblClickLimit {
             add {
-                IiXYPlotXEvents_OnDblClickLimitEventHandler e = onDblClickLimit;
-                IiXYPlotXEvents_OnDblClickLimitEventHandler x;
+                IiXYPlotXEvents_OnDblClickLimitEventHandler current = onDblClickLimit;
+                IiXYPlotXEvents_OnDblClickLimitEventHandler previous;
                 do {
-                    x = e;
-                    IiXYPlotXEvents_OnDblClickLimitEventHandler y = ((IiXYPlotXEvents_OnDblClickLimitEventHandler)(System.Delegate.Combine(x, value)));
+                    previous = current;
+                    IiXYPlotXEvents_OnDblClickLimitEventHandler updated = ((IiXYPlotXEvents_OnDblClickLimitEventHandler)(System.Delegate.Combine(previous, value)));
                     // The swap succeeds only if onDblClickLimit still holds the snapshot taken for this
                     // attempt.
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLimitEventHandler>(ref onDblClickLimit, y, x);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLimitEventHandler>(ref onDblClickLimit, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                IiXYPlotXEvents_OnDblClickLimitEventHandler e = onDblClickLimit;
-                IiXYPlotXEvents_OnDblClickLimitEventHandler x;
+                IiXYPlotXEvents_OnDblClickLimitEventHandler current = onDblClickLimit;
+                IiXYPlotXEvents_OnDblClickLimitEventHandler previous;
                 do {
-                    x = e;
+                    previous = current;
                     // Removing the last handler sets onDblClickLimit back to null.
-                    IiXYPlotXEvents_OnDblClickLimitEventHandler y = ((IiXYPlotXEvents_OnDblClickLimitEventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLimitEventHandler>(ref onDblClickLimit, y, x);
+                    IiXYPlotXEvents_OnDblClickLimitEventHandler updated = ((IiXYPlotXEvents_OnDblClickLimitEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnDblClickLimitEventHandler>(ref onDblClickLimit, updated, previous);
                 }
-                while (((object)(e) != (object)(x)));
+                while (((object)(current) != (object)(previous)));
             }
         }
     }

@@ -8,7 +8,7 @@ namespace iPlotLibrary
 		/// does nothing when a was never added, when a is null, or when no handler of any kind is
 		/// registered.
 		/// </summary>
-		public void remove_OnRemoveXAxis(iPlotLibrary.IiXYPlotXEvents_OnRemoveXAxisEventHandler a)
+		public void remove_OnRemoveXAxis(iPlotLibrary.IiXYPlotXEvents_OnRemoveXAxisEventHandler handler)
 		{
 			int count;
 			int index;
@@ -40,7 +40,7 @@ namespace iPlotLibrary
 							// only its own delegate set, so the null test skips sinks registered
 							// for other events. Delegate equality compares target and method, so a
 							// newly built delegate for the same instance method still matches.
-							if (sinkHelper.m_OnRemoveXAxisDelegate != null && sinkHelper.m_OnRemoveXAxisDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveXAxisDelegate != null && sinkHelper.m_OnRemoveXAxisDelegate.Equals(handler))
 							{
 								// Only the first match is removed before the loop ends. A handler
 								// added twice needs two removes, one for each sink and cookie.
@@ -90,7 +90,7 @@ namespace iPlotLibrary
 		/// Attaches an OnRemoveYAxis handler through a new sink of its own, so each registration
 		/// gets a separate cookie and can be removed on its own.
 		/// </summary>
-		public void add_OnRemoveYAxis(iPlotLibrary.IiXYPlotXEvents_OnRemoveYAxisEventHandler a)
+		public void add_OnRemoveYAxis(iPlotLibrary.IiXYPlotXEvents_OnRemoveYAxisEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -103,19 +103,19 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
 				// Advise runs before the sink is stored, so if it throws, the sink is never listed
 				// and no later remove tries to unadvise it.
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
 				// The cookie must stay on the sink because remove passes it to Unadvise to detach
 				// exactly this sink.
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_dwCookie = cookie;
 				// Only this delegate field is set, which is how remove tells an OnRemoveYAxis sink
 				// apart from sinks of other events in the shared list.
-				iiXYPlotXEvents_SinkHelper.m_OnRemoveYAxisDelegate = a;
+				sinkHelper.m_OnRemoveYAxisDelegate = handler;
 				// Listing comes last, so the list only holds sinks whose Advise returned a cookie.
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -129,7 +129,7 @@ namespace iPlotLibrary
 		/// Follows the same steps as remove_OnRemoveXAxis, matching on m_OnRemoveYAxisDelegate. The
 		/// connection point is released when the removed sink was the only one of any kind.
 		/// </summary>
-		public void remove_OnRemoveYAxis(iPlotLibrary.IiXYPlotXEvents_OnRemoveYAxisEventHandler a)
+		public void remove_OnRemoveYAxis(iPlotLibrary.IiXYPlotXEvents_OnRemoveYAxisEventHandler handler)
 		{
 			int count;
 			int index;
@@ -147,7 +147,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnRemoveYAxisDelegate != null && sinkHelper.m_OnRemoveYAxisDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveYAxisDelegate != null && sinkHelper.m_OnRemoveYAxisDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -181,7 +181,7 @@ namespace iPlotLibrary
 		/// Attaches an OnRemoveDataCursor handler on a sink of its own, with the same steps and
 		/// order as add_OnRemoveYAxis.
 		/// </summary>
-		public void add_OnRemoveDataCursor(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataCursorEventHandler a)
+		public void add_OnRemoveDataCursor(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -191,12 +191,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnRemoveDataCursorDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnRemoveDataCursorDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -210,7 +210,7 @@ namespace iPlotLibrary
 		/// Detaches the first sink whose OnRemoveDataCursor delegate equals a. A null or unknown a
 		/// leaves the list and connection as they are.
 		/// </summary>
-		public void remove_OnRemoveDataCursor(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataCursorEventHandler a)
+		public void remove_OnRemoveDataCursor(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataCursorEventHandler handler)
 		{
 			int count;
 			int index;
@@ -228,7 +228,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnRemoveDataCursorDelegate != null && sinkHelper.m_OnRemoveDataCursorDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveDataCursorDelegate != null && sinkHelper.m_OnRemoveDataCursorDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -262,7 +262,7 @@ namespace iPlotLibrary
 		/// Attaches an OnRemoveDataView handler. The first add after the connection was released
 		/// calls Init again.
 		/// </summary>
-		public void add_OnRemoveDataView(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataViewEventHandler a)
+		public void add_OnRemoveDataView(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataViewEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -272,12 +272,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnRemoveDataViewDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnRemoveDataViewDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -291,7 +291,7 @@ namespace iPlotLibrary
 		/// Detaches one OnRemoveDataView handler. Sinks of other events never match, since this
 		/// delegate field is null on them.
 		/// </summary>
-		public void remove_OnRemoveDataView(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataViewEventHandler a)
+		public void remove_OnRemoveDataView(iPlotLibrary.IiXYPlotXEvents_OnRemoveDataViewEventHandler handler)
 		{
 			int count;
 			int index;
@@ -309,7 +309,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnRemoveDataViewDelegate != null && sinkHelper.m_OnRemoveDataViewDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveDataViewDelegate != null && sinkHelper.m_OnRemoveDataViewDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -343,7 +343,7 @@ namespace iPlotLibrary
 		/// Attaches an OnRemoveLegend handler. Registering the same delegate twice creates two
 		/// sinks and two cookies.
 		/// </summary>
-		public void add_OnRemoveLegend(iPlotLibrary.IiXYPlotXEvents_OnRemoveLegendEventHandler a)
+		public void add_OnRemoveLegend(iPlotLibrary.IiXYPlotXEvents_OnRemoveLegendEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -353,12 +353,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnRemoveLegendDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnRemoveLegendDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -372,7 +372,7 @@ namespace iPlotLibrary
 		/// Detaches one OnRemoveLegend handler. With a duplicate registration, only the
 		/// earliest-added sink goes on each call.
 		/// </summary>
-		public void remove_OnRemoveLegend(iPlotLibrary.IiXYPlotXEvents_OnRemoveLegendEventHandler a)
+		public void remove_OnRemoveLegend(iPlotLibrary.IiXYPlotXEvents_OnRemoveLegendEventHandler handler)
 		{
 			int count;
 			int index;
@@ -390,7 +390,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnRemoveLegendDelegate != null && sinkHelper.m_OnRemoveLegendDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveLegendDelegate != null && sinkHelper.m_OnRemoveLegendDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -424,7 +424,7 @@ namespace iPlotLibrary
 		/// Attaches an OnRemoveLimit handler with its own sink and cookie, under the same lock as
 		/// every other add and remove.
 		/// </summary>
-		public void add_OnRemoveLimit(iPlotLibrary.IiXYPlotXEvents_OnRemoveLimitEventHandler a)
+		public void add_OnRemoveLimit(iPlotLibrary.IiXYPlotXEvents_OnRemoveLimitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -434,12 +434,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnRemoveLimitDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnRemoveLimitDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -453,7 +453,7 @@ namespace iPlotLibrary
 		/// Detaches one OnRemoveLimit handler. The connection point is released only if this was
 		/// the last sink of any event.
 		/// </summary>
-		public void remove_OnRemoveLimit(iPlotLibrary.IiXYPlotXEvents_OnRemoveLimitEventHandler a)
+		public void remove_OnRemoveLimit(iPlotLibrary.IiXYPlotXEvents_OnRemoveLimitEventHandler handler)
 		{
 			int count;
 			int index;
@@ -471,7 +471,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnRemoveLimitDelegate != null && sinkHelper.m_OnRemoveLimitDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveLimitDelegate != null && sinkHelper.m_OnRemoveLimitDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -505,7 +505,7 @@ namespace iPlotLibrary
 		/// Attaches an OnRemoveTable handler. The sink is listed only after Advise has returned its
 		/// cookie.
 		/// </summary>
-		public void add_OnRemoveTable(iPlotLibrary.IiXYPlotXEvents_OnRemoveTableEventHandler a)
+		public void add_OnRemoveTable(iPlotLibrary.IiXYPlotXEvents_OnRemoveTableEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -515,12 +515,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnRemoveTableDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnRemoveTableDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -533,7 +533,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Detaches one OnRemoveTable handler by unadvising the cookie stored on the matching sink.
 		/// </summary>
-		public void remove_OnRemoveTable(iPlotLibrary.IiXYPlotXEvents_OnRemoveTableEventHandler a)
+		public void remove_OnRemoveTable(iPlotLibrary.IiXYPlotXEvents_OnRemoveTableEventHandler handler)
 		{
 			int count;
 			int index;
@@ -551,7 +551,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnRemoveTableDelegate != null && sinkHelper.m_OnRemoveTableDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveTableDelegate != null && sinkHelper.m_OnRemoveTableDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -585,7 +585,7 @@ namespace iPlotLibrary
 		/// Attaches an OnRemoveAnnotation handler on a new sink, calling Init first if the
 		/// connection point is null.
 		/// </summary>
-		public void add_OnRemoveAnnotation(iPlotLibrary.IiXYPlotXEvents_OnRemoveAnnotationEventHandler a)
+		public void add_OnRemoveAnnotation(iPlotLibrary.IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -595,12 +595,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnRemoveAnnotationDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnRemoveAnnotationDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -614,7 +614,7 @@ namespace iPlotLibrary
 		/// Detaches one OnRemoveAnnotation handler. The list size before removal decides whether
 		/// the connection point is kept.
 		/// </summary>
-		public void remove_OnRemoveAnnotation(iPlotLibrary.IiXYPlotXEvents_OnRemoveAnnotationEventHandler a)
+		public void remove_OnRemoveAnnotation(iPlotLibrary.IiXYPlotXEvents_OnRemoveAnnotationEventHandler handler)
 		{
 			int count;
 			int index;
@@ -632,7 +632,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnRemoveAnnotationDelegate != null && sinkHelper.m_OnRemoveAnnotationDelegate.Equals(a))
+							if (sinkHelper.m_OnRemoveAnnotationDelegate != null && sinkHelper.m_OnRemoveAnnotationDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -665,7 +665,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Attaches an OnDataPointMoved handler on a new sink with its own cookie.
 		/// </summary>
-		public void add_OnDataPointMoved(iPlotLibrary.IiXYPlotXEvents_OnDataPointMovedEventHandler a)
+		public void add_OnDataPointMoved(iPlotLibrary.IiXYPlotXEvents_OnDataPointMovedEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -675,12 +675,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnDataPointMovedDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnDataPointMovedDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -693,7 +693,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Detaches one OnDataPointMoved handler. Nothing happens while the sink list is null.
 		/// </summary>
-		public void remove_OnDataPointMoved(iPlotLibrary.IiXYPlotXEvents_OnDataPointMovedEventHandler a)
+		public void remove_OnDataPointMoved(iPlotLibrary.IiXYPlotXEvents_OnDataPointMovedEventHandler handler)
 		{
 			int count;
 			int index;
@@ -711,7 +711,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnDataPointMovedDelegate != null && sinkHelper.m_OnDataPointMovedDelegate.Equals(a))
+							if (sinkHelper.m_OnDataPointMovedDelegate != null && sinkHelper.m_OnDataPointMovedDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -745,7 +745,7 @@ namespace iPlotLibrary
 		/// Attaches an OnMouseWheelXAxis handler. Only m_OnMouseWheelXAxisDelegate is set on the
 		/// new sink.
 		/// </summary>
-		public void add_OnMouseWheelXAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelXAxisEventHandler a)
+		public void add_OnMouseWheelXAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -755,12 +755,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelXAxisDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseWheelXAxisDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -774,7 +774,7 @@ namespace iPlotLibrary
 		/// Detaches the first sink whose OnMouseWheelXAxis delegate equals a, then releases the
 		/// connection if no sinks are left.
 		/// </summary>
-		public void remove_OnMouseWheelXAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelXAxisEventHandler a)
+		public void remove_OnMouseWheelXAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelXAxisEventHandler handler)
 		{
 			int count;
 			int index;
@@ -792,7 +792,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnMouseWheelXAxisDelegate != null && sinkHelper.m_OnMouseWheelXAxisDelegate.Equals(a))
+							if (sinkHelper.m_OnMouseWheelXAxisDelegate != null && sinkHelper.m_OnMouseWheelXAxisDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -825,7 +825,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Attaches an OnMouseWheelYAxis handler on a sink of its own.
 		/// </summary>
-		public void add_OnMouseWheelYAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelYAxisEventHandler a)
+		public void add_OnMouseWheelYAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -835,12 +835,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelYAxisDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseWheelYAxisDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -853,7 +853,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Detaches one OnMouseWheelYAxis handler. Each call removes at most one sink.
 		/// </summary>
-		public void remove_OnMouseWheelYAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelYAxisEventHandler a)
+		public void remove_OnMouseWheelYAxis(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelYAxisEventHandler handler)
 		{
 			int count;
 			int index;
@@ -871,7 +871,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnMouseWheelYAxisDelegate != null && sinkHelper.m_OnMouseWheelYAxisDelegate.Equals(a))
+							if (sinkHelper.m_OnMouseWheelYAxisDelegate != null && sinkHelper.m_OnMouseWheelYAxisDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -904,7 +904,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Attaches an OnMouseWheelDataView handler, advising the sink before it is listed.
 		/// </summary>
-		public void add_OnMouseWheelDataView(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataViewEventHandler a)
+		public void add_OnMouseWheelDataView(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -914,12 +914,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelDataViewDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseWheelDataViewDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -933,7 +933,7 @@ namespace iPlotLibrary
 		/// Detaches one OnMouseWheelDataView handler, using the pre-removal count to decide on
 		/// releasing the connection.
 		/// </summary>
-		public void remove_OnMouseWheelDataView(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataViewEventHandler a)
+		public void remove_OnMouseWheelDataView(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataViewEventHandler handler)
 		{
 			int count;
 			int index;
@@ -951,7 +951,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnMouseWheelDataViewDelegate != null && sinkHelper.m_OnMouseWheelDataViewDelegate.Equals(a))
+							if (sinkHelper.m_OnMouseWheelDataViewDelegate != null && sinkHelper.m_OnMouseWheelDataViewDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -984,7 +984,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Attaches an OnMouseWheelLegend handler on a new sink.
 		/// </summary>
-		public void add_OnMouseWheelLegend(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLegendEventHandler a)
+		public void add_OnMouseWheelLegend(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -994,12 +994,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelLegendDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseWheelLegendDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -1013,7 +1013,7 @@ namespace iPlotLibrary
 		/// Detaches one OnMouseWheelLegend handler. Sinks for other events are skipped by the null
 		/// test.
 		/// </summary>
-		public void remove_OnMouseWheelLegend(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLegendEventHandler a)
+		public void remove_OnMouseWheelLegend(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLegendEventHandler handler)
 		{
 			int count;
 			int index;
@@ -1031,7 +1031,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnMouseWheelLegendDelegate != null && sinkHelper.m_OnMouseWheelLegendDelegate.Equals(a))
+							if (sinkHelper.m_OnMouseWheelLegendDelegate != null && sinkHelper.m_OnMouseWheelLegendDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1064,7 +1064,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Attaches an OnMouseWheelChannel handler with its own cookie.
 		/// </summary>
-		public void add_OnMouseWheelChannel(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelChannelEventHandler a)
+		public void add_OnMouseWheelChannel(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1074,12 +1074,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelChannelDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseWheelChannelDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -1093,7 +1093,7 @@ namespace iPlotLibrary
 		/// Detaches one OnMouseWheelChannel handler. The lock is released in the finally block even
 		/// if Unadvise or the release throws.
 		/// </summary>
-		public void remove_OnMouseWheelChannel(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelChannelEventHandler a)
+		public void remove_OnMouseWheelChannel(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelChannelEventHandler handler)
 		{
 			int count;
 			int index;
@@ -1111,7 +1111,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnMouseWheelChannelDelegate != null && sinkHelper.m_OnMouseWheelChannelDelegate.Equals(a))
+							if (sinkHelper.m_OnMouseWheelChannelDelegate != null && sinkHelper.m_OnMouseWheelChannelDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1144,7 +1144,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Attaches an OnMouseWheelLimit handler on a new sink.
 		/// </summary>
-		public void add_OnMouseWheelLimit(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLimitEventHandler a)
+		public void add_OnMouseWheelLimit(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1154,12 +1154,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelLimitDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseWheelLimitDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -1172,7 +1172,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Detaches one OnMouseWheelLimit handler. An empty or null list makes this a no-op.
 		/// </summary>
-		public void remove_OnMouseWheelLimit(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLimitEventHandler a)
+		public void remove_OnMouseWheelLimit(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelLimitEventHandler handler)
 		{
 			int count;
 			int index;
@@ -1190,7 +1190,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnMouseWheelLimitDelegate != null && sinkHelper.m_OnMouseWheelLimitDelegate.Equals(a))
+							if (sinkHelper.m_OnMouseWheelLimitDelegate != null && sinkHelper.m_OnMouseWheelLimitDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1224,7 +1224,7 @@ namespace iPlotLibrary
 		/// Attaches an OnMouseWheelDataCursor handler, with the same order as every other add: Init
 		/// if needed, Advise, store the cookie, then list the sink.
 		/// </summary>
-		public void add_OnMouseWheelDataCursor(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler a)
+		public void add_OnMouseWheelDataCursor(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1234,12 +1234,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)iiXYPlotXEvents_SinkHelper, out cookie);
-				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
-				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelDataCursorDelegate = a;
-				this.m_aEventSinkHelpers.Add((object)iiXYPlotXEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseWheelDataCursorDelegate = handler;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
 			}
 			finally
 			{
@@ -1253,7 +1253,7 @@ namespace iPlotLibrary
 		/// Detaches one OnMouseWheelDataCursor handler. Removing the last sink of any event
 		/// releases the connection point and nulls the list.
 		/// </summary>
-		public void remove_OnMouseWheelDataCursor(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler a)
+		public void remove_OnMouseWheelDataCursor(iPlotLibrary.IiXYPlotXEvents_OnMouseWheelDataCursorEventHandler handler)
 		{
 			int count;
 			int index;
@@ -1271,7 +1271,7 @@ namespace iPlotLibrary
 						while (true)
 						{
 							sinkHelper = (iPlotLibrary.IiXYPlotXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnMouseWheelDataCursorDelegate != null && sinkHelper.m_OnMouseWheelDataCursorDelegate.Equals(a))
+							if (sinkHelper.m_OnMouseWheelDataCursorDelegate != null && sinkHelper.m_OnMouseWheelDataCursorDelegate.Equals(handler))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -10,7 +10,7 @@ namespace iPlotLibrary
 		/// subscribing the same delegate twice creates two connections, and two removes are needed
 		/// to undo it.
 		/// </summary>
-		public void add_OnMouseWheelAnnotation(IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler a)
+		public void add_OnMouseWheelAnnotation(IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -38,7 +38,7 @@ namespace iPlotLibrary
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
 				// A helper carries exactly one delegate. Every other delegate field on it stays
 				// null, which is what lets each remove method skip helpers of other event kinds.
-				aEventSinkHelper.m_OnMouseWheelAnnotationDelegate = a;
+				aEventSinkHelper.m_OnMouseWheelAnnotationDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
@@ -47,7 +47,7 @@ namespace iPlotLibrary
 		/// Removes one matching handler. Nothing happens when the list is null (no subscriptions
 		/// yet, or all were removed) or when no helper holds an equal delegate.
 		/// </summary>
-		public void remove_OnMouseWheelAnnotation(IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler a)
+		public void remove_OnMouseWheelAnnotation(IiXYPlotXEvents_OnMouseWheelAnnotationEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -73,7 +73,7 @@ namespace iPlotLibrary
 							// delegate for the same handler method on the same object matches. If
 							// several helpers hold equal delegates, only the first in list order
 							// is removed per call.
-							if ((aEventSinkHelper.m_OnMouseWheelAnnotationDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnMouseWheelAnnotationDelegate.Equals(handler)))
 							{
 								// The helper leaves the list before Unadvise runs. If Unadvise
 								// throws, the helper is no longer listed but its cookie may still
@@ -107,7 +107,7 @@ namespace iPlotLibrary
 		/// Same subscription pattern as the other add methods: one advised sink helper per added
 		/// delegate.
 		/// </summary>
-		public void add_OnDataPointCustomizeHint(IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler a)
+		public void add_OnDataPointCustomizeHint(IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -125,7 +125,7 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnDataPointCustomizeHintDelegate = a;
+				aEventSinkHelper.m_OnDataPointCustomizeHintDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
@@ -134,7 +134,7 @@ namespace iPlotLibrary
 		/// Removing a data-point hint handler follows the same rule: only the first equal delegate
 		/// goes, and the connection point is released when the list would become empty.
 		/// </summary>
-		public void remove_OnDataPointCustomizeHint(IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler a)
+		public void remove_OnDataPointCustomizeHint(IiXYPlotXEvents_OnDataPointCustomizeHintEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -151,7 +151,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnDataPointCustomizeHintDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnDataPointCustomizeHintDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnDataPointCustomizeHintDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -173,7 +173,7 @@ namespace iPlotLibrary
 		/// Each add creates its own COM connection through Advise rather than sharing one sink
 		/// among all handlers.
 		/// </summary>
-		public void add_OnMouseDownDataPoint(IiXYPlotXEvents_OnMouseDownDataPointEventHandler a)
+		public void add_OnMouseDownDataPoint(IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -191,7 +191,7 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnMouseDownDataPointDelegate = a;
+				aEventSinkHelper.m_OnMouseDownDataPointDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
@@ -199,7 +199,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Match, unadvise and release behave the same as in the other remove methods.
 		/// </summary>
-		public void remove_OnMouseDownDataPoint(IiXYPlotXEvents_OnMouseDownDataPointEventHandler a)
+		public void remove_OnMouseDownDataPoint(IiXYPlotXEvents_OnMouseDownDataPointEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -216,7 +216,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnMouseDownDataPointDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnMouseDownDataPointDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnMouseDownDataPointDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -234,7 +234,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnMouseMoveDataPoint(IiXYPlotXEvents_OnMouseMoveDataPointEventHandler a)
+		public void add_OnMouseMoveDataPoint(IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -252,12 +252,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnMouseMoveDataPointDelegate = a;
+				aEventSinkHelper.m_OnMouseMoveDataPointDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnMouseMoveDataPoint(IiXYPlotXEvents_OnMouseMoveDataPointEventHandler a)
+		public void remove_OnMouseMoveDataPoint(IiXYPlotXEvents_OnMouseMoveDataPointEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -274,7 +274,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnMouseMoveDataPointDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnMouseMoveDataPointDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnMouseMoveDataPointDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -292,7 +292,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnMouseUpDataPoint(IiXYPlotXEvents_OnMouseUpDataPointEventHandler a)
+		public void add_OnMouseUpDataPoint(IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -310,12 +310,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnMouseUpDataPointDelegate = a;
+				aEventSinkHelper.m_OnMouseUpDataPointDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnMouseUpDataPoint(IiXYPlotXEvents_OnMouseUpDataPointEventHandler a)
+		public void remove_OnMouseUpDataPoint(IiXYPlotXEvents_OnMouseUpDataPointEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -332,7 +332,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnMouseUpDataPointDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnMouseUpDataPointDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnMouseUpDataPointDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -353,7 +353,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Annotation-move handlers are advised individually, like the other events.
 		/// </summary>
-		public void add_OnAnnotationMoveUser(IiXYPlotXEvents_OnAnnotationMoveUserEventHandler a)
+		public void add_OnAnnotationMoveUser(IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -371,7 +371,7 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnAnnotationMoveUserDelegate = a;
+				aEventSinkHelper.m_OnAnnotationMoveUserDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
@@ -380,7 +380,7 @@ namespace iPlotLibrary
 		/// Removal here also releases the shared connection point when this helper was the only one
 		/// left of any kind.
 		/// </summary>
-		public void remove_OnAnnotationMoveUser(IiXYPlotXEvents_OnAnnotationMoveUserEventHandler a)
+		public void remove_OnAnnotationMoveUser(IiXYPlotXEvents_OnAnnotationMoveUserEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -397,7 +397,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnAnnotationMoveUserDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnAnnotationMoveUserDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnAnnotationMoveUserDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -415,7 +415,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnAnnotationResizeUser(IiXYPlotXEvents_OnAnnotationResizeUserEventHandler a)
+		public void add_OnAnnotationResizeUser(IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -433,12 +433,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnAnnotationResizeUserDelegate = a;
+				aEventSinkHelper.m_OnAnnotationResizeUserDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnAnnotationResizeUser(IiXYPlotXEvents_OnAnnotationResizeUserEventHandler a)
+		public void remove_OnAnnotationResizeUser(IiXYPlotXEvents_OnAnnotationResizeUserEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -455,7 +455,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnAnnotationResizeUserDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnAnnotationResizeUserDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnAnnotationResizeUserDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -476,7 +476,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Print-page handlers are stored on their own helper, just like the mouse handlers.
 		/// </summary>
-		public void add_OnBeforePrintPage(IiXYPlotXEvents_OnBeforePrintPageEventHandler a)
+		public void add_OnBeforePrintPage(IiXYPlotXEvents_OnBeforePrintPageEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -494,12 +494,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnBeforePrintPageDelegate = a;
+				aEventSinkHelper.m_OnBeforePrintPageDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnBeforePrintPage(IiXYPlotXEvents_OnBeforePrintPageEventHandler a)
+		public void remove_OnBeforePrintPage(IiXYPlotXEvents_OnBeforePrintPageEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -516,7 +516,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnBeforePrintPageDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnBeforePrintPageDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnBeforePrintPageDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -537,7 +537,7 @@ namespace iPlotLibrary
 		/// <summary>
 		/// The mouse-cursor query events each use the same one-helper-per-delegate rule.
 		/// </summary>
-		public void add_OnGetMouseCursorChannel(IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler a)
+		public void add_OnGetMouseCursorChannel(IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -555,7 +555,7 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorChannelDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorChannelDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
@@ -564,7 +564,7 @@ namespace iPlotLibrary
 		/// The cursor-channel removal uses the same count taken before RemoveAt to decide whether
 		/// to release the connection point.
 		/// </summary>
-		public void remove_OnGetMouseCursorChannel(IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler a)
+		public void remove_OnGetMouseCursorChannel(IiXYPlotXEvents_OnGetMouseCursorChannelEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -581,7 +581,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorChannelDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorChannelDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorChannelDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -599,7 +599,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnGetMouseCursorXAxis(IiXYPlotXEvents_OnGetMouseCursorXAxisEventHandler a)
+		public void add_OnGetMouseCursorXAxis(IiXYPlotXEvents_OnGetMouseCursorXAxisEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -617,12 +617,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorXAxisDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorXAxisDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnGetMouseCursorXAxis(IiXYPlotXEvents_OnGetMouseCursorXAxisEventHandler a)
+		public void remove_OnGetMouseCursorXAxis(IiXYPlotXEvents_OnGetMouseCursorXAxisEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -639,7 +639,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorXAxisDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorXAxisDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorXAxisDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -657,7 +657,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnGetMouseCursorYAxis(IiXYPlotXEvents_OnGetMouseCursorYAxisEventHandler a)
+		public void add_OnGetMouseCursorYAxis(IiXYPlotXEvents_OnGetMouseCursorYAxisEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -675,12 +675,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorYAxisDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorYAxisDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnGetMouseCursorYAxis(IiXYPlotXEvents_OnGetMouseCursorYAxisEventHandler a)
+		public void remove_OnGetMouseCursorYAxis(IiXYPlotXEvents_OnGetMouseCursorYAxisEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -697,7 +697,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorYAxisDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorYAxisDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorYAxisDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -715,7 +715,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnGetMouseCursorDataCursor(IiXYPlotXEvents_OnGetMouseCursorDataCursorEventHandler a)
+		public void add_OnGetMouseCursorDataCursor(IiXYPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -733,12 +733,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorDataCursorDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorDataCursorDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnGetMouseCursorDataCursor(IiXYPlotXEvents_OnGetMouseCursorDataCursorEventHandler a)
+		public void remove_OnGetMouseCursorDataCursor(IiXYPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -755,7 +755,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorDataCursorDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorDataCursorDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorDataCursorDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -773,7 +773,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnGetMouseCursorDataView(IiXYPlotXEvents_OnGetMouseCursorDataViewEventHandler a)
+		public void add_OnGetMouseCursorDataView(IiXYPlotXEvents_OnGetMouseCursorDataViewEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -791,12 +791,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorDataViewDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorDataViewDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnGetMouseCursorDataView(IiXYPlotXEvents_OnGetMouseCursorDataViewEventHandler a)
+		public void remove_OnGetMouseCursorDataView(IiXYPlotXEvents_OnGetMouseCursorDataViewEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -813,7 +813,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorDataViewDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorDataViewDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorDataViewDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -831,7 +831,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnGetMouseCursorLegend(IiXYPlotXEvents_OnGetMouseCursorLegendEventHandler a)
+		public void add_OnGetMouseCursorLegend(IiXYPlotXEvents_OnGetMouseCursorLegendEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -849,12 +849,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorLegendDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorLegendDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnGetMouseCursorLegend(IiXYPlotXEvents_OnGetMouseCursorLegendEventHandler a)
+		public void remove_OnGetMouseCursorLegend(IiXYPlotXEvents_OnGetMouseCursorLegendEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -871,7 +871,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorLegendDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorLegendDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorLegendDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -889,7 +889,7 @@ namespace iPlotLibrary
 
 			}
 		}
-		public void add_OnGetMouseCursorLimit(IiXYPlotXEvents_OnGetMouseCursorLimitEventHandler a)
+		public void add_OnGetMouseCursorLimit(IiXYPlotXEvents_OnGetMouseCursorLimitEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -907,12 +907,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorLimitDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorLimitDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnGetMouseCursorLimit(IiXYPlotXEvents_OnGetMouseCursorLimitEventHandler a)
+		public void remove_OnGetMouseCursorLimit(IiXYPlotXEvents_OnGetMouseCursorLimitEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -929,7 +929,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorLimitDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorLimitDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorLimitDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -951,7 +951,7 @@ namespace iPlotLibrary
 		/// Table cursor handlers are added the same way. The connection point is initialised on
 		/// first use, the cookie is stored, and the helper is appended under the lock.
 		/// </summary>
-		public void add_OnGetMouseCursorTable(IiXYPlotXEvents_OnGetMouseCursorTableEventHandler a)
+		public void add_OnGetMouseCursorTable(IiXYPlotXEvents_OnGetMouseCursorTableEventHandler handler)
 		{
 			IiXYPlotXEvents_SinkHelper aEventSinkHelper;
 			int nConnectionCookie;
@@ -969,12 +969,12 @@ namespace iPlotLibrary
 				m_ConnectionPoint.Advise(aEventSinkHelper, out nConnectionCookie);
 
 				aEventSinkHelper.m_dwCookie = nConnectionCookie;
-				aEventSinkHelper.m_OnGetMouseCursorTableDelegate = a;
+				aEventSinkHelper.m_OnGetMouseCursorTableDelegate = handler;
 				m_aEventSinkHelpers.Add(aEventSinkHelper);
 			}
 		}
 
-		public void remove_OnGetMouseCursorTable(IiXYPlotXEvents_OnGetMouseCursorTableEventHandler a)
+		public void remove_OnGetMouseCursorTable(IiXYPlotXEvents_OnGetMouseCursorTableEventHandler handler)
 		{
 			int nEventSinkCounter;
 			int nEventSinkCount;
@@ -991,7 +991,7 @@ namespace iPlotLibrary
 						aEventSinkHelper = (IiXYPlotXEvents_SinkHelper) m_aEventSinkHelpers[nEventSinkCounter];
 						if (!(aEventSinkHelper.m_OnGetMouseCursorTableDelegate is null))
 						{
-							if ((aEventSinkHelper.m_OnGetMouseCursorTableDelegate.Equals(a)))
+							if ((aEventSinkHelper.m_OnGetMouseCursorTableDelegate.Equals(handler)))
 							{
 								m_aEventSinkHelpers.RemoveAt(nEventSinkCounter);
 								m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);

@@ -19,9 +19,9 @@ namespace iPlotLibrary
 		/// Subscribes a handler by advising a new sink whose only non-null delegate is this
 		/// handler. The lock on this instance covers both the lazy setup and the list update.
 		/// </summary>
-		public void add_OnDataPointCustomizeHint(iPlotLibrary.IiPlotXEvents_OnDataPointCustomizeHintEventHandler a)
+		public void add_OnDataPointCustomizeHint(iPlotLibrary.IiPlotXEvents_OnDataPointCustomizeHintEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -35,20 +35,20 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
 				// Each subscription advises a separate sink on the shared connection point. Two
 				// handlers therefore mean two advises and two cookies, not one sink holding a
 				// combined delegate.
-				m_ConnectionPoint.Advise(siH, out cookie);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				// The cookie is kept on the sink so the matching remove can pass it to Unadvise.
 				// If Advise throws, the sink is never added to the list, and nothing is left for
 				// remove to undo.
-				siH.m_dwCookie = cookie;
-				siH.m_OnDataPointCustomizeHintDelegate = a;
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnDataPointCustomizeHintDelegate = handler;
 				// The sink joins the list only after Advise has succeeded. Every entry in the list
 				// therefore holds a live cookie.
-				m_aEventSinkHelpers.Add(siH);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -63,13 +63,13 @@ namespace iPlotLibrary
 		/// Unsubscribes by finding the first sink whose delegate for this event equals the handler.
 		/// If no sink matches, or no connection exists, the call does nothing.
 		/// </summary>
-		public void remove_OnDataPointCustomizeHint(iPlotLibrary.IiPlotXEvents_OnDataPointCustomizeHintEventHandler a)
+		public void remove_OnDataPointCustomizeHint(iPlotLibrary.IiPlotXEvents_OnDataPointCustomizeHintEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				// A null list means nothing is subscribed, either because no add has run yet or
@@ -81,12 +81,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
 						// Each sink carries a delegate for only one event. Sinks created by other
 						// add methods have a null delegate here, and the null check skips them
 						// before Equals is called.
-						if (siH.m_OnDataPointCustomizeHintDelegate != null &&
-							siH.m_OnDataPointCustomizeHintDelegate.Equals(a))
+						if (sinkHelper.m_OnDataPointCustomizeHintDelegate != null &&
+							sinkHelper.m_OnDataPointCustomizeHintDelegate.Equals(handler))
 						{
 							// The entry is removed from the list before Unadvise is called. If
 							// Unadvise throws, the sink is already gone from the list, and the
@@ -95,7 +95,7 @@ namespace iPlotLibrary
 							// The cookie saved on the sink when it was advised identifies this one
 							// sink to the connection point. Other sinks on the same connection
 							// point keep receiving events.
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// count was read before RemoveAt, so a value of 1 means the sink just
 							// removed was the only one left in the list. Only then is the
 							// connection point released and both fields cleared, so the next add
@@ -133,9 +133,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern as the other adds, for the mouse-down event: one advised sink per handler.
 		/// </summary>
-		public void add_OnMouseDownDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseDownDataPointEventHandler a)
+		public void add_OnMouseDownDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseDownDataPointEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -145,12 +145,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnMouseDownDataPointDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseDownDataPointDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -163,13 +163,13 @@ namespace iPlotLibrary
 		/// Same pattern as the other removes. The last remaining sink of any event type releases
 		/// the shared connection point.
 		/// </summary>
-		public void remove_OnMouseDownDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseDownDataPointEventHandler a)
+		public void remove_OnMouseDownDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseDownDataPointEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -177,12 +177,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnMouseDownDataPointDelegate != null &&
-							siH.m_OnMouseDownDataPointDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnMouseDownDataPointDelegate != null &&
+							sinkHelper.m_OnMouseDownDataPointDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// count covers sinks of all event types, not only mouse-down ones. The
 							// release happens only when no subscription of any kind remains.
 							if (count <= 1)
@@ -206,9 +206,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the mouse-move event.
 		/// </summary>
-		public void add_OnMouseMoveDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseMoveDataPointEventHandler a)
+		public void add_OnMouseMoveDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseMoveDataPointEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -218,12 +218,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnMouseMoveDataPointDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseMoveDataPointDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -235,13 +235,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the mouse-move event. Only the first matching sink is removed.
 		/// </summary>
-		public void remove_OnMouseMoveDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseMoveDataPointEventHandler a)
+		public void remove_OnMouseMoveDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseMoveDataPointEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -249,12 +249,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnMouseMoveDataPointDelegate != null &&
-							siH.m_OnMouseMoveDataPointDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnMouseMoveDataPointDelegate != null &&
+							sinkHelper.m_OnMouseMoveDataPointDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -276,9 +276,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the mouse-up event.
 		/// </summary>
-		public void add_OnMouseUpDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseUpDataPointEventHandler a)
+		public void add_OnMouseUpDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseUpDataPointEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -288,12 +288,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnMouseUpDataPointDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnMouseUpDataPointDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -305,13 +305,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the mouse-up event.
 		/// </summary>
-		public void remove_OnMouseUpDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseUpDataPointEventHandler a)
+		public void remove_OnMouseUpDataPoint(iPlotLibrary.IiPlotXEvents_OnMouseUpDataPointEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -319,12 +319,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnMouseUpDataPointDelegate != null &&
-							siH.m_OnMouseUpDataPointDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnMouseUpDataPointDelegate != null &&
+							sinkHelper.m_OnMouseUpDataPointDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -346,9 +346,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the annotation-move event.
 		/// </summary>
-		public void add_OnAnnotationMoveUser(iPlotLibrary.IiPlotXEvents_OnAnnotationMoveUserEventHandler a)
+		public void add_OnAnnotationMoveUser(iPlotLibrary.IiPlotXEvents_OnAnnotationMoveUserEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -358,12 +358,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnAnnotationMoveUserDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnAnnotationMoveUserDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -375,13 +375,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the annotation-move event.
 		/// </summary>
-		public void remove_OnAnnotationMoveUser(iPlotLibrary.IiPlotXEvents_OnAnnotationMoveUserEventHandler a)
+		public void remove_OnAnnotationMoveUser(iPlotLibrary.IiPlotXEvents_OnAnnotationMoveUserEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -389,12 +389,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnAnnotationMoveUserDelegate != null &&
-							siH.m_OnAnnotationMoveUserDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnAnnotationMoveUserDelegate != null &&
+							sinkHelper.m_OnAnnotationMoveUserDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -416,9 +416,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the annotation-resize event.
 		/// </summary>
-		public void add_OnAnnotationResizeUser(iPlotLibrary.IiPlotXEvents_OnAnnotationResizeUserEventHandler a)
+		public void add_OnAnnotationResizeUser(iPlotLibrary.IiPlotXEvents_OnAnnotationResizeUserEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -428,12 +428,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnAnnotationResizeUserDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnAnnotationResizeUserDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -445,13 +445,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the annotation-resize event.
 		/// </summary>
-		public void remove_OnAnnotationResizeUser(iPlotLibrary.IiPlotXEvents_OnAnnotationResizeUserEventHandler a)
+		public void remove_OnAnnotationResizeUser(iPlotLibrary.IiPlotXEvents_OnAnnotationResizeUserEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -459,12 +459,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnAnnotationResizeUserDelegate != null &&
-							siH.m_OnAnnotationResizeUserDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnAnnotationResizeUserDelegate != null &&
+							sinkHelper.m_OnAnnotationResizeUserDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -486,9 +486,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the before-print-page event.
 		/// </summary>
-		public void add_OnBeforePrintPage(iPlotLibrary.IiPlotXEvents_OnBeforePrintPageEventHandler a)
+		public void add_OnBeforePrintPage(iPlotLibrary.IiPlotXEvents_OnBeforePrintPageEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -498,12 +498,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnBeforePrintPageDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnBeforePrintPageDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -515,13 +515,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the before-print-page event.
 		/// </summary>
-		public void remove_OnBeforePrintPage(iPlotLibrary.IiPlotXEvents_OnBeforePrintPageEventHandler a)
+		public void remove_OnBeforePrintPage(iPlotLibrary.IiPlotXEvents_OnBeforePrintPageEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -529,12 +529,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnBeforePrintPageDelegate != null &&
-							siH.m_OnBeforePrintPageDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnBeforePrintPageDelegate != null &&
+							sinkHelper.m_OnBeforePrintPageDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -556,9 +556,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the channel mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorChannel(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorChannelEventHandler a)
+		public void add_OnGetMouseCursorChannel(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorChannelEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -568,12 +568,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorChannelDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorChannelDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -585,13 +585,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the channel mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorChannel(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorChannelEventHandler a)
+		public void remove_OnGetMouseCursorChannel(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorChannelEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -599,12 +599,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorChannelDelegate != null &&
-							siH.m_OnGetMouseCursorChannelDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorChannelDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorChannelDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -626,9 +626,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the X-axis mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorXAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorXAxisEventHandler a)
+		public void add_OnGetMouseCursorXAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorXAxisEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -638,12 +638,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorXAxisDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorXAxisDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -655,13 +655,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the X-axis mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorXAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorXAxisEventHandler a)
+		public void remove_OnGetMouseCursorXAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorXAxisEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -669,12 +669,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorXAxisDelegate != null &&
-							siH.m_OnGetMouseCursorXAxisDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorXAxisDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorXAxisDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -696,9 +696,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the Y-axis mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorYAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorYAxisEventHandler a)
+		public void add_OnGetMouseCursorYAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorYAxisEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -708,12 +708,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorYAxisDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorYAxisDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -725,13 +725,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the Y-axis mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorYAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorYAxisEventHandler a)
+		public void remove_OnGetMouseCursorYAxis(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorYAxisEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -739,12 +739,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorYAxisDelegate != null &&
-							siH.m_OnGetMouseCursorYAxisDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorYAxisDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorYAxisDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -766,9 +766,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the data-cursor mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorDataCursor(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataCursorEventHandler a)
+		public void add_OnGetMouseCursorDataCursor(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -778,12 +778,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorDataCursorDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorDataCursorDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -795,13 +795,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the data-cursor mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorDataCursor(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataCursorEventHandler a)
+		public void remove_OnGetMouseCursorDataCursor(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataCursorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -809,12 +809,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorDataCursorDelegate != null &&
-							siH.m_OnGetMouseCursorDataCursorDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorDataCursorDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorDataCursorDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -836,9 +836,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the data-view mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorDataView(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataViewEventHandler a)
+		public void add_OnGetMouseCursorDataView(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataViewEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -848,12 +848,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorDataViewDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorDataViewDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -865,13 +865,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the data-view mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorDataView(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataViewEventHandler a)
+		public void remove_OnGetMouseCursorDataView(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorDataViewEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -879,12 +879,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorDataViewDelegate != null &&
-							siH.m_OnGetMouseCursorDataViewDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorDataViewDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorDataViewDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -906,9 +906,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the legend mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorLegend(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLegendEventHandler a)
+		public void add_OnGetMouseCursorLegend(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLegendEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -918,12 +918,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorLegendDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorLegendDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -935,13 +935,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the legend mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorLegend(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLegendEventHandler a)
+		public void remove_OnGetMouseCursorLegend(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLegendEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -949,12 +949,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorLegendDelegate != null &&
-							siH.m_OnGetMouseCursorLegendDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorLegendDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorLegendDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -976,9 +976,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the limit mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorLimit(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLimitEventHandler a)
+		public void add_OnGetMouseCursorLimit(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLimitEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -988,12 +988,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorLimitDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorLimitDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1005,13 +1005,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the limit mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorLimit(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLimitEventHandler a)
+		public void remove_OnGetMouseCursorLimit(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorLimitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -1019,12 +1019,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorLimitDelegate != null &&
-							siH.m_OnGetMouseCursorLimitDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorLimitDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorLimitDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1046,9 +1046,9 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the table mouse-cursor query event.
 		/// </summary>
-		public void add_OnGetMouseCursorTable(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorTableEventHandler a)
+		public void add_OnGetMouseCursorTable(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorTableEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -1058,12 +1058,12 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorTableDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorTableDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1075,13 +1075,13 @@ namespace iPlotLibrary
 		/// <summary>
 		/// Same pattern, for the table mouse-cursor query event.
 		/// </summary>
-		public void remove_OnGetMouseCursorTable(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorTableEventHandler a)
+		public void remove_OnGetMouseCursorTable(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorTableEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -1089,12 +1089,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorTableDelegate != null &&
-							siH.m_OnGetMouseCursorTableDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorTableDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorTableDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1117,9 +1117,9 @@ namespace iPlotLibrary
 		/// Same pattern, for the annotation mouse-cursor query event. Its sink is removed only
 		/// through the matching remove, which compares this same delegate field.
 		/// </summary>
-		public void add_OnGetMouseCursorAnnotation(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler a)
+		public void add_OnGetMouseCursorAnnotation(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler handler)
 		{
-			iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+			iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 			int cookie;
 			bool lockTaken = false;
 
@@ -1129,14 +1129,14 @@ namespace iPlotLibrary
 				if (m_ConnectionPoint == null)
 					Init();
 
-				siH = new iPlotLibrary.IiPlotXEvents_SinkHelper();
+				sinkHelper = new iPlotLibrary.IiPlotXEvents_SinkHelper();
 				cookie = 0;
 				// Advise runs under the lock. A concurrent remove therefore cannot release the
 				// connection point between Init and this call.
-				m_ConnectionPoint.Advise(siH, out cookie);
-				siH.m_dwCookie = cookie;
-				siH.m_OnGetMouseCursorAnnotationDelegate = a;
-				m_aEventSinkHelpers.Add(siH);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnGetMouseCursorAnnotationDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1145,13 +1145,13 @@ namespace iPlotLibrary
 			}
 		}
 
-		public void remove_OnGetMouseCursorAnnotation(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler a)
+		public void remove_OnGetMouseCursorAnnotation(iPlotLibrary.IiPlotXEvents_OnGetMouseCursorAnnotationEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
 			{
 				int i, count;
-				iPlotLibrary.IiPlotXEvents_SinkHelper siH;
+				iPlotLibrary.IiPlotXEvents_SinkHelper sinkHelper;
 
 				Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
@@ -1159,12 +1159,12 @@ namespace iPlotLibrary
 					count = m_aEventSinkHelpers.Count;
 					for (i = 0; i < count; i++)
 					{
-						siH = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (siH.m_OnGetMouseCursorAnnotationDelegate != null &&
-							siH.m_OnGetMouseCursorAnnotationDelegate.Equals(a))
+						sinkHelper = (iPlotLibrary.IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnGetMouseCursorAnnotationDelegate != null &&
+							sinkHelper.m_OnGetMouseCursorAnnotationDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(siH.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
