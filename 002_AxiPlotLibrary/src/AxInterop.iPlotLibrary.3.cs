@@ -363,8 +363,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Channel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotChannelX ret = ocx.get_Channel(index);
-            return ret;
+            return ocx.get_Channel(index);
         }
 
         public virtual iPlotLibrary.iPlotChannelX GetChannelByName(string value)
@@ -373,8 +372,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotChannelX ret = ocx.GetChannelByName(value);
-            return ret;
+            return ocx.GetChannelByName(value);
         }
 
         public virtual void SaveAnnotationsToFile(string fileName)
@@ -446,8 +444,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Table", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotTableX ret = ocx.get_Table(index);
-            return ret;
+            return ocx.get_Table(index);
         }
 
         /// <summary>
@@ -460,8 +457,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AddTable();
-            return ret;
+            return ocx.AddTable();
         }
 
         public virtual void DeleteTable(int index)
@@ -529,8 +525,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataViewIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetDataViewIndexByName(value);
-            return ret;
+            return ocx.GetDataViewIndexByName(value);
         }
 
         public virtual int GetToolBarIndexByName(string value)
@@ -539,8 +534,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolBarIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetToolBarIndexByName(value);
-            return ret;
+            return ocx.GetToolBarIndexByName(value);
         }
 
         public virtual int GetLegendIndexByName(string value)
@@ -549,8 +543,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLegendIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetLegendIndexByName(value);
-            return ret;
+            return ocx.GetLegendIndexByName(value);
         }
 
         public virtual int GetAnnotationIndexByName(string value)
@@ -559,8 +552,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotationIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetAnnotationIndexByName(value);
-            return ret;
+            return ocx.GetAnnotationIndexByName(value);
         }
 
         public virtual int GetDataCursorIndexByName(string value)
@@ -569,8 +561,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataCursorIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetDataCursorIndexByName(value);
-            return ret;
+            return ocx.GetDataCursorIndexByName(value);
         }
 
         public virtual int GetLabelIndexByName(string value)
@@ -579,8 +570,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLabelIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetLabelIndexByName(value);
-            return ret;
+            return ocx.GetLabelIndexByName(value);
         }
 
         public virtual int GetLimitIndexByName(string value)
@@ -589,8 +579,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLimitIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetLimitIndexByName(value);
-            return ret;
+            return ocx.GetLimitIndexByName(value);
         }
 
         public virtual int GetTableIndexByName(string value)
@@ -599,8 +588,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetTableIndexByName(value);
-            return ret;
+            return ocx.GetTableIndexByName(value);
         }
 
         /// <summary>
@@ -612,8 +600,7 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolBarByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotToolBarX ret = ocx.GetToolBarByName(value);
-            return ret;
+            return ocx.GetToolBarByName(value);
         }
     }
 }

@@ -18,72 +18,63 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLegendByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLegendX ret = this.ocx.GetLegendByName(value);
-            return ret;
+            return this.ocx.GetLegendByName(value);
         }
         
         public virtual iPlotLibrary.iPlotTableX GetTableByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotTableX ret = this.ocx.GetTableByName(value);
-            return ret;
+            return this.ocx.GetTableByName(value);
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetXAxisByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXAxisByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.GetXAxisByName(value);
-            return ret;
+            return this.ocx.GetXAxisByName(value);
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetYAxisByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetYAxisByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.GetYAxisByName(value);
-            return ret;
+            return this.ocx.GetYAxisByName(value);
         }
         
         public virtual iPlotLibrary.iPlotDataViewX GetDataViewByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataViewByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataViewX ret = this.ocx.GetDataViewByName(value);
-            return ret;
+            return this.ocx.GetDataViewByName(value);
         }
         
         public virtual iPlotLibrary.iPlotDataCursorX GetDataCursorByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataCursorByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataCursorX ret = this.ocx.GetDataCursorByName(value);
-            return ret;
+            return this.ocx.GetDataCursorByName(value);
         }
         
         public virtual iPlotLibrary.iPlotLimitX GetLimitByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLimitByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLimitX ret = this.ocx.GetLimitByName(value);
-            return ret;
+            return this.ocx.GetLimitByName(value);
         }
         
         public virtual iPlotLibrary.iPlotLabelX GetLabelByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLabelByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLabelX ret = this.ocx.GetLabelByName(value);
-            return ret;
+            return this.ocx.GetLabelByName(value);
         }
         
         public virtual iPlotLibrary.iPlotAnnotationX GetAnnotationByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotationByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAnnotationX ret = this.ocx.GetAnnotationByName(value);
-            return ret;
+            return this.ocx.GetAnnotationByName(value);
         }
         
         /// <summary>
@@ -95,8 +86,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBytesPNG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetBytesPNG(compression);
-            return ret;
+            return this.ocx.GetBytesPNG(compression);
         }
         
         /// <summary>
@@ -146,8 +136,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddAnnotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddAnnotation();
-            return ret;
+            return this.ocx.AddAnnotation();
         }
         
         /// <summary>
@@ -158,8 +147,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Annotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAnnotationX ret = this.ocx.get_Annotation(index);
-            return ret;
+            return this.ocx.get_Annotation(index);
         }
         
         /// <summary>
@@ -170,8 +158,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetChannelIndexByName(value);
-            return ret;
+            return this.ocx.GetChannelIndexByName(value);
         }
         
         /// <summary>
@@ -182,8 +169,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXAxisIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetXAxisIndexByName(value);
-            return ret;
+            return this.ocx.GetXAxisIndexByName(value);
         }
         
         /// <summary>
@@ -194,8 +180,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetYAxisIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetYAxisIndexByName(value);
-            return ret;
+            return this.ocx.GetYAxisIndexByName(value);
         }
         
         /// <summary>
@@ -232,14 +217,14 @@ namespace AxiPlotLibrary {
         
         /// <summary>
         /// The control hands back a COM picture. AxHost.GetPictureFromIPicture turns it into a
-        /// managed image, and the cast fixes the public type as Image.
+        /// managed image.
         /// </summary>
         public virtual System.Drawing.Image GetSnapShotPicture() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSnapShotPicture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             stdole.IPictureDisp temp = this.ocx.GetSnapShotPicture();
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(temp)));
+            return System.Windows.Forms.AxHost.GetPictureFromIPicture(temp);
         }
         
         public virtual void RepaintAll() {
@@ -320,8 +305,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = ((double)(this.ocx.GetNow()));
-            return ret;
+            return this.ocx.GetNow();
         }
         
         /// <summary>
@@ -387,16 +371,14 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DataCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataCursorX ret = this.ocx.get_DataCursor(index);
-            return ret;
+            return this.ocx.get_DataCursor(index);
         }
         
         public virtual int AddDataCursor() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddDataCursor();
-            return ret;
+            return this.ocx.AddDataCursor();
         }
         
         public virtual void DeleteDataCursor(int index) {
@@ -417,16 +399,14 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Limit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLimitX ret = this.ocx.get_Limit(index);
-            return ret;
+            return this.ocx.get_Limit(index);
         }
         
         public virtual int AddLimit() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLimit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddLimit();
-            return ret;
+            return this.ocx.AddLimit();
         }
         
         public virtual void DeleteLimit(int index) {
@@ -514,8 +494,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTranslation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddTranslation(originalString, replacementString);
-            return ret;
+            return this.ocx.AddTranslation(originalString, replacementString);
         }
         
         /// <summary>
@@ -527,8 +506,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TranslationCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.TranslationCount();
-            return ret;
+            return this.ocx.TranslationCount();
         }
         
         /// <summary>
@@ -539,8 +517,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTranslationOriginalString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetTranslationOriginalString(index);
-            return ret;
+            return this.ocx.GetTranslationOriginalString(index);
         }
         
         /// <summary>
@@ -551,24 +528,21 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTranslationReplacementString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetTranslationReplacementString(index);
-            return ret;
+            return this.ocx.GetTranslationReplacementString(index);
         }
         
         public virtual iPlotLibrary.iPlotLabelX get_Labels(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Labels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLabelX ret = this.ocx.get_Labels(index);
-            return ret;
+            return this.ocx.get_Labels(index);
         }
         
         public virtual int AddLabel() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddLabel();
-            return ret;
+            return this.ocx.AddLabel();
         }
         
         public virtual void DeleteLabel(int index) {
@@ -593,8 +567,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBytesJPEG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetBytesJPEG(compression, progressive);
-            return ret;
+            return this.ocx.GetBytesJPEG(compression, progressive);
         }
         
         /// <summary>
@@ -604,8 +577,7 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetObjectPointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetObjectPointer();
-            return ret;
+            return this.ocx.GetObjectPointer();
         }
         
         /// <summary>
@@ -622,40 +594,35 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_XAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.get_XAxis(index);
-            return ret;
+            return this.ocx.get_XAxis(index);
         }
         
         public virtual iPlotLibrary.iPlotAxisX get_YAxis(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_YAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.get_YAxis(index);
-            return ret;
+            return this.ocx.get_YAxis(index);
         }
         
         public virtual iPlotLibrary.iPlotLegendX get_Legend(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Legend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLegendX ret = this.ocx.get_Legend(index);
-            return ret;
+            return this.ocx.get_Legend(index);
         }
         
         public virtual iPlotLibrary.iPlotToolBarX get_ToolBar(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotToolBarX ret = this.ocx.get_ToolBar(index);
-            return ret;
+            return this.ocx.get_ToolBar(index);
         }
         
         public virtual iPlotLibrary.iPlotDataViewX get_DataView(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataViewX ret = this.ocx.get_DataView(index);
-            return ret;
+            return this.ocx.get_DataView(index);
         }
         
         /// <summary>
@@ -702,48 +669,42 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddXAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddXAxis();
-            return ret;
+            return this.ocx.AddXAxis();
         }
         
         public virtual int AddYAxis() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddYAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddYAxis();
-            return ret;
+            return this.ocx.AddYAxis();
         }
         
         public virtual int AddLegend() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLegend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddLegend();
-            return ret;
+            return this.ocx.AddLegend();
         }
         
         public virtual int AddToolBar() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddToolBar();
-            return ret;
+            return this.ocx.AddToolBar();
         }
         
         public virtual int AddDataView() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddDataView();
-            return ret;
+            return this.ocx.AddDataView();
         }
         
         public virtual int AddChannel() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddChannel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddChannel();
-            return ret;
+            return this.ocx.AddChannel();
         }
         
         /// <summary>

@@ -734,7 +734,7 @@ namespace AxiPlotLibrary
 				// The control keeps colors as a uint OLE color, and AxHost's helper turns that
 				// into a Color. OLE colors store red in the low byte, so 0x000000FF comes back as
 				// pure red.
-				return ((System.Drawing.Color)(GetColorFromOleColor(ocx.BackGroundColor)));
+				return GetColorFromOleColor(ocx.BackGroundColor);
 			}
 			set
 			{
@@ -743,9 +743,8 @@ namespace AxiPlotLibrary
 					throw new InvalidActiveXStateException("BackGroundColor", ActiveXInvokeKind.PropertySet);
 				}
 				// This is the reverse of the getter's conversion. Color.FromArgb(255, 0, 0)
-				// becomes 0x000000FF, and the cast to uint must match the UInt32 that ComAliasName
-				// declares for the COM side.
-				ocx.BackGroundColor = ((uint)(GetOleColorFromColor(value)));
+				// becomes 0x000000FF, the UInt32 that ComAliasName declares for the COM side.
+				ocx.BackGroundColor = GetOleColorFromColor(value);
 			}
 		}
 		

@@ -79,8 +79,7 @@ namespace AxiPlotLibrary
             }
             // The int returned by the control is passed back unchanged. This host does not check
             // it or turn it into an exception.
-            int _retval = ocx.AddXAxis();
-            return _retval;
+            return ocx.AddXAxis();
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -92,8 +91,7 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddYAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            int _retval = ocx.AddYAxis();
-            return _retval;
+            return ocx.AddYAxis();
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -105,8 +103,7 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLegend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            int _retval = ocx.AddLegend();
-            return _retval;
+            return ocx.AddLegend();
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -118,8 +115,7 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            int _retval = ocx.AddToolBar();
-            return _retval;
+            return ocx.AddToolBar();
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -131,8 +127,7 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            int _retval = ocx.AddDataView();
-            return _retval;
+            return ocx.AddDataView();
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -144,8 +139,7 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddChannel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            int _retval = ocx.AddChannel();
-            return _retval;
+            return ocx.AddChannel();
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]

@@ -15,9 +15,8 @@ namespace AxiPlotLibrary
         /// <summary>
         /// Interface pointer to the created control. While it is null, every property below throws
         /// AxHost.InvalidActiveXStateException instead of a NullReferenceException. The exception
-        /// carries the property's own name and whether it was a get or a set. The cast to object
-        /// makes the test a plain reference comparison. Any new pass-through property should keep
-        /// the same guard and pass its own name and access kind.
+        /// carries the property's own name and whether it was a get or a set. Any new pass-through
+        /// property should keep the same guard and pass its own name and access kind.
         /// </summary>
         private iPlotLibrary.IiPlotX ocx = null;
 
@@ -212,7 +211,7 @@ namespace AxiPlotLibrary
         /// generated code.
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(28)]
-        public virtual int DataViewZHorz { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZHorz", ActiveXInvokeKind.PropertyGet); }; return this.ocx.DataViewZHorz; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZHorz", ActiveXInvokeKind.PropertySet); }; this.ocx.DataViewZHorz = value; } }
+        public virtual int DataViewZHorz { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZHorz", ActiveXInvokeKind.PropertyGet); }; return this.ocx.DataViewZHorz; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZHorz", ActiveXInvokeKind.PropertySet); }; this.ocx.DataViewZHorz = value; } }
 
 
         /// <summary>
@@ -220,7 +219,7 @@ namespace AxiPlotLibrary
         /// the base member also skips the null guard and the check for a created control.
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(29)]
-        public virtual int DataViewZVert { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZVert", ActiveXInvokeKind.PropertyGet); }; return this.ocx.DataViewZVert; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZVert", ActiveXInvokeKind.PropertySet); }; this.ocx.DataViewZVert = value; } }
+        public virtual int DataViewZVert { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZVert", ActiveXInvokeKind.PropertyGet); }; return this.ocx.DataViewZVert; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewZVert", ActiveXInvokeKind.PropertySet); }; this.ocx.DataViewZVert = value; } }
 
 
         /// <summary>
@@ -229,29 +228,29 @@ namespace AxiPlotLibrary
         /// renumbered.
         /// </summary>
         [DispId(30), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool XYAxesReverse { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("XYAxesReverse", ActiveXInvokeKind.PropertyGet); }; return this.ocx.XYAxesReverse; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("XYAxesReverse", ActiveXInvokeKind.PropertySet); }; this.ocx.XYAxesReverse = value; } }
+        public virtual bool XYAxesReverse { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("XYAxesReverse", ActiveXInvokeKind.PropertyGet); }; return this.ocx.XYAxesReverse; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("XYAxesReverse", ActiveXInvokeKind.PropertySet); }; this.ocx.XYAxesReverse = value; } }
         /// <summary>
         /// The four outer margins are passed through as given, with no range check. Zero or
         /// negative values reach the control unchanged.
         /// </summary>
         [DispId(32), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int OuterMarginLeft { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginLeft", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginLeft; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginLeft", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginLeft = value; } }
+        public virtual int OuterMarginLeft { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginLeft", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginLeft; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginLeft", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginLeft = value; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(33)]
-        public virtual int OuterMarginTop { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginTop", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginTop; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginTop", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginTop = value; } }
+        public virtual int OuterMarginTop { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginTop", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginTop; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginTop", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginTop = value; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(34)]
-        public virtual int OuterMarginRight { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginRight", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginRight; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginRight", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginRight = value; } }
+        public virtual int OuterMarginRight { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginRight", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginRight; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginRight", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginRight = value; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(35)]
-        public virtual int OuterMarginBottom { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginBottom", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginBottom; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginBottom", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginBottom = value; } }
+        public virtual int OuterMarginBottom { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginBottom", ActiveXInvokeKind.PropertyGet); }; return this.ocx.OuterMarginBottom; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("OuterMarginBottom", ActiveXInvokeKind.PropertySet); }; this.ocx.OuterMarginBottom = value; } }
 
         /// <summary>
         /// PrintOrientation and, further down, BorderStyle use the library's own enum types and are
         /// passed through without conversion.
         /// </summary>
         [DispId(36), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual iPlotLibrary.TxPrinterOrientation PrintOrientation { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintOrientation", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintOrientation; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintOrientation", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintOrientation = value; } }
+        public virtual iPlotLibrary.TxPrinterOrientation PrintOrientation { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintOrientation", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintOrientation; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintOrientation", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintOrientation = value; } }
 
 
         /// <summary>
@@ -259,23 +258,23 @@ namespace AxiPlotLibrary
         /// go to the control as set.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(37)]
-        public virtual double PrintMarginLeft { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginLeft", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginLeft; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginLeft", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginLeft = value; } }
+        public virtual double PrintMarginLeft { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginLeft", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginLeft; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginLeft", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginLeft = value; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(38)]
-        public virtual double PrintMarginTop { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginTop", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginTop; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginTop", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginTop = value; } }
+        public virtual double PrintMarginTop { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginTop", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginTop; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginTop", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginTop = value; } }
 
         [DispId(39), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual double PrintMarginRight { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginRight", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginRight; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginRight", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginRight = value; } }
+        public virtual double PrintMarginRight { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginRight", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginRight; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginRight", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginRight = value; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(40)]
-        public virtual double PrintMarginBottom { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginBottom", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginBottom; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginBottom", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginBottom = value; } }
+        public virtual double PrintMarginBottom { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginBottom", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintMarginBottom; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintMarginBottom", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintMarginBottom = value; } }
 
         /// <summary>
         /// PrintShowDialog is stored on the control only. Nothing in this class prints or opens a
         /// dialog.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(41)]
-        public virtual bool PrintShowDialog { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintShowDialog", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintShowDialog; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintShowDialog", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintShowDialog = value; } }
+        public virtual bool PrintShowDialog { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintShowDialog", ActiveXInvokeKind.PropertyGet); }; return this.ocx.PrintShowDialog; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("PrintShowDialog", ActiveXInvokeKind.PropertySet); }; this.ocx.PrintShowDialog = value; } }
 
 
         /// <summary>
@@ -283,7 +282,7 @@ namespace AxiPlotLibrary
         /// relates them nor checks that the frame rate is positive.
         /// </summary>
         [DispId(42), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int UpdateFrameRate { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("UpdateFrameRate", ActiveXInvokeKind.PropertyGet); }; return this.ocx.UpdateFrameRate; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("UpdateFrameRate", ActiveXInvokeKind.PropertySet); }; this.ocx.UpdateFrameRate = value; } }
+        public virtual int UpdateFrameRate { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("UpdateFrameRate", ActiveXInvokeKind.PropertyGet); }; return this.ocx.UpdateFrameRate; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("UpdateFrameRate", ActiveXInvokeKind.PropertySet); }; this.ocx.UpdateFrameRate = value; } }
 
 
         /// <summary>
@@ -294,14 +293,14 @@ namespace AxiPlotLibrary
         /// half-transparent colour set here reads back opaque.
         /// </summary>
         [DispId(43), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), ComAliasName("System.UInt32")]
-        public virtual System.Drawing.Color BackGroundColor { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BackGroundColor", ActiveXInvokeKind.PropertyGet); }; return GetColorFromOleColor(this.ocx.BackGroundColor); } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BackGroundColor", ActiveXInvokeKind.PropertySet); }; this.ocx.BackGroundColor = GetOleColorFromColor(value); } }
+        public virtual System.Drawing.Color BackGroundColor { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BackGroundColor", ActiveXInvokeKind.PropertyGet); }; return GetColorFromOleColor(this.ocx.BackGroundColor); } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BackGroundColor", ActiveXInvokeKind.PropertySet); }; this.ocx.BackGroundColor = GetOleColorFromColor(value); } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(44)]
-        public virtual iPlotLibrary.TxiBevelStyle BorderStyle { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BorderStyle", ActiveXInvokeKind.PropertyGet); }; return this.ocx.BorderStyle; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BorderStyle", ActiveXInvokeKind.PropertySet); }; this.ocx.BorderStyle = value; } }
+        public virtual iPlotLibrary.TxiBevelStyle BorderStyle { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BorderStyle", ActiveXInvokeKind.PropertyGet); }; return this.ocx.BorderStyle; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("BorderStyle", ActiveXInvokeKind.PropertySet); }; this.ocx.BorderStyle = value; } }
 
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(45)]
-        public virtual bool AutoFrameRate { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("AutoFrameRate", ActiveXInvokeKind.PropertyGet); }; return this.ocx.AutoFrameRate; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("AutoFrameRate", ActiveXInvokeKind.PropertySet); }; this.ocx.AutoFrameRate = value; } }
+        public virtual bool AutoFrameRate { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("AutoFrameRate", ActiveXInvokeKind.PropertyGet); }; return this.ocx.AutoFrameRate; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("AutoFrameRate", ActiveXInvokeKind.PropertySet); }; this.ocx.AutoFrameRate = value; } }
 
 
 
@@ -312,25 +311,25 @@ namespace AxiPlotLibrary
         /// ChannelCount.
         /// </summary>
         [DispId(22), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int XAxisCount { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("XAxisCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.XAxisCount; } }
+        public virtual int XAxisCount { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("XAxisCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.XAxisCount; } }
 
 
         [DispId(23), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int YAxisCount { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("YAxisCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.YAxisCount; } }
+        public virtual int YAxisCount { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("YAxisCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.YAxisCount; } }
 
         [DispId(24), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int LegendCount { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("LegendCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.LegendCount; } }
+        public virtual int LegendCount { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("LegendCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.LegendCount; } }
 
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(25)]
-        public virtual int ToolBarCount { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("ToolBarCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.ToolBarCount; } }
+        public virtual int ToolBarCount { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("ToolBarCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.ToolBarCount; } }
 
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(21)]
-        public virtual int DataViewCount { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.DataViewCount; } }
+        public virtual int DataViewCount { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("DataViewCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.DataViewCount; } }
 
         [DispId(19), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int ChannelCount { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("ChannelCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.ChannelCount; } }
+        public virtual int ChannelCount { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("ChannelCount", ActiveXInvokeKind.PropertyGet); }; return this.ocx.ChannelCount; } }
 
 
 
@@ -339,7 +338,7 @@ namespace AxiPlotLibrary
         /// are 3, 20 and 31, so they are not adjacent in the control's dispatch table.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(3)]
-        public virtual bool HintsShow { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsShow", ActiveXInvokeKind.PropertyGet); }; return this.ocx.HintsShow; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsShow", ActiveXInvokeKind.PropertySet); }; this.ocx.HintsShow = value; } }
+        public virtual bool HintsShow { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsShow", ActiveXInvokeKind.PropertyGet); }; return this.ocx.HintsShow; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsShow", ActiveXInvokeKind.PropertySet); }; this.ocx.HintsShow = value; } }
 
 
         /// <summary>
@@ -347,15 +346,15 @@ namespace AxiPlotLibrary
         /// given.
         /// </summary>
         [DispId(20), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int HintsPause { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsPause", ActiveXInvokeKind.PropertyGet); }; return this.ocx.HintsPause; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsPause", ActiveXInvokeKind.PropertySet); }; this.ocx.HintsPause = value; } }
+        public virtual int HintsPause { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsPause", ActiveXInvokeKind.PropertyGet); }; return this.ocx.HintsPause; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsPause", ActiveXInvokeKind.PropertySet); }; this.ocx.HintsPause = value; } }
 
 
         [DispId(31), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int HintsHidePause { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsHidePause", ActiveXInvokeKind.PropertyGet); }; return this.ocx.HintsHidePause; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsHidePause", ActiveXInvokeKind.PropertySet); }; this.ocx.HintsHidePause = value; } }
+        public virtual int HintsHidePause { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsHidePause", ActiveXInvokeKind.PropertyGet); }; return this.ocx.HintsHidePause; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("HintsHidePause", ActiveXInvokeKind.PropertySet); }; this.ocx.HintsHidePause = value; } }
 
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(55)]
-        public virtual bool TitleVisible { get { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("TitleVisible", ActiveXInvokeKind.PropertyGet); }; return this.ocx.TitleVisible; } set { if ((object)this.ocx == null) { throw new AxHost.InvalidActiveXStateException("TitleVisible", ActiveXInvokeKind.PropertySet); }; this.ocx.TitleVisible = value; } }
+        public virtual bool TitleVisible { get { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("TitleVisible", ActiveXInvokeKind.PropertyGet); }; return this.ocx.TitleVisible; } set { if (this.ocx == null) { throw new AxHost.InvalidActiveXStateException("TitleVisible", ActiveXInvokeKind.PropertySet); }; this.ocx.TitleVisible = value; } }
 
         /// <summary>
         /// Raise methods that AxiPlotXEventMulticaster calls for the control's events: each invokes its

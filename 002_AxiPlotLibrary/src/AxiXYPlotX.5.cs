@@ -234,8 +234,7 @@ namespace AxiPlotLibrary
             }
             // The index is not range-checked here; any out-of-range handling, including its
             // exception or result, comes from the control.
-            iPlotLibrary.iXYPlotChannelX __retVal = ocx.get_Channel(index);
-            return __retVal;
+            return ocx.get_Channel(index);
         }
 
         //
@@ -253,8 +252,7 @@ namespace AxiPlotLibrary
             }
             // The name is passed through as given, so matching rules, duplicate names and the
             // result for an unknown name all depend on the control.
-            iPlotLibrary.iXYPlotChannelX __retVal = ocx.GetChannelByName(value);
-            return __retVal;
+            return ocx.GetChannelByName(value);
         }
 
         //

@@ -23,7 +23,7 @@ namespace AxiPlotLibrary
                 // the host control has created it. Without this check, a call made too early or
                 // after disposal would fail with a NullReferenceException; instead it raises the
                 // AxHost state exception naming the member and whether it was a get or a set.
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TableCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -44,7 +44,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DataFileColumnSeparator", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -52,7 +52,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DataFileColumnSeparator", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -68,7 +68,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DataFileFormat", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -76,7 +76,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DataFileFormat", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -90,7 +90,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LastPropertiesFileName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -104,7 +104,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("LastDataFileName", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -118,7 +118,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReference", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -126,7 +126,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReference", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -140,7 +140,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     // The ToString call on a string literal returns the same text, so the
                     // exception message matches the other members.
@@ -150,7 +150,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferencePositionX".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -164,7 +164,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferencePositionY".ToString(), AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -172,7 +172,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferencePositionY".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -186,7 +186,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeX".ToString(), AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -194,7 +194,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeX".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -208,7 +208,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeY".ToString(), AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -216,7 +216,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("AnnotationDefaultReferenceSizeY".ToString(), AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -230,7 +230,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintXStart", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -238,7 +238,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintXStart", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -252,7 +252,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintXStop", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -260,7 +260,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintXStop", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -274,7 +274,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrinterPaperWidthInches", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -288,7 +288,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrinterPaperHeightInches", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -302,7 +302,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrinterPaperWidthCentimeters", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -316,7 +316,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrinterPaperHeightCentimeters", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -330,7 +330,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrinterPaperWidthPixels", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -344,7 +344,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrinterPaperHeightPixels", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -358,7 +358,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultSaveImageDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -366,7 +366,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultSaveImageDirectory", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -380,7 +380,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultSaveImageFormat", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -388,7 +388,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultSaveImageFormat", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -402,7 +402,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultPropertyDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -410,7 +410,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultPropertyDirectory", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -424,7 +424,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultDataDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -432,7 +432,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultDataDirectory", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -446,7 +446,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultAnnotationDirectory", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -454,7 +454,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DefaultAnnotationDirectory", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -468,7 +468,7 @@ namespace AxiPlotLibrary
         {
             get
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DifferentialPropertySave", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -476,7 +476,7 @@ namespace AxiPlotLibrary
             }
             set
             {
-                if ((object)this.ocx == null)
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DifferentialPropertySave", AxHost.ActiveXInvokeKind.PropertySet);
                 }

@@ -81,8 +81,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Table", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotTableX ret = this.ocx.get_Table(index);
-            return ret;
+            return this.ocx.get_Table(index);
         }
 
         /// <summary>
@@ -95,8 +94,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddTable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddTable();
-            return ret;
+            return this.ocx.AddTable();
         }
         
         /// <summary>
@@ -169,8 +167,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataViewIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetDataViewIndexByName(value);
-            return ret;
+            return this.ocx.GetDataViewIndexByName(value);
         }
         
         public virtual int GetToolBarIndexByName(string value)
@@ -179,8 +176,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetToolBarIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetToolBarIndexByName(value);
-            return ret;
+            return this.ocx.GetToolBarIndexByName(value);
         }
         
         public virtual int GetLegendIndexByName(string value)
@@ -189,8 +185,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLegendIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetLegendIndexByName(value);
-            return ret;
+            return this.ocx.GetLegendIndexByName(value);
         }
         
         public virtual int GetAnnotationIndexByName(string value)
@@ -199,8 +194,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetAnnotationIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetAnnotationIndexByName(value);
-            return ret;
+            return this.ocx.GetAnnotationIndexByName(value);
         }
         
         public virtual int GetDataCursorIndexByName(string value)
@@ -209,8 +203,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataCursorIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetDataCursorIndexByName(value);
-            return ret;
+            return this.ocx.GetDataCursorIndexByName(value);
         }
         
         public virtual int GetLabelIndexByName(string value)
@@ -219,8 +212,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLabelIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetLabelIndexByName(value);
-            return ret;
+            return this.ocx.GetLabelIndexByName(value);
         }
         
         public virtual int GetLimitIndexByName(string value)
@@ -229,8 +221,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLimitIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetLimitIndexByName(value);
-            return ret;
+            return this.ocx.GetLimitIndexByName(value);
         }
         
         public virtual int GetTableIndexByName(string value)
@@ -239,8 +230,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTableIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetTableIndexByName(value);
-            return ret;
+            return this.ocx.GetTableIndexByName(value);
         }
         
         public virtual iPlotLibrary.iPlotToolBarX GetToolBarByName(string value)
@@ -249,8 +239,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetToolBarByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotToolBarX ret = this.ocx.GetToolBarByName(value);
-            return ret;
+            return this.ocx.GetToolBarByName(value);
         }
         
         public virtual iPlotLibrary.iPlotLegendX GetLegendByName(string value)
@@ -259,8 +248,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLegendByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLegendX ret = this.ocx.GetLegendByName(value);
-            return ret;
+            return this.ocx.GetLegendByName(value);
         }
         
         public virtual iPlotLibrary.iPlotTableX GetTableByName(string value)
@@ -269,8 +257,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTableByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotTableX ret = this.ocx.GetTableByName(value);
-            return ret;
+            return this.ocx.GetTableByName(value);
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetXAxisByName(string value)
@@ -279,8 +266,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetXAxisByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.GetXAxisByName(value);
-            return ret;
+            return this.ocx.GetXAxisByName(value);
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetYAxisByName(string value)
@@ -289,8 +275,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetYAxisByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.GetYAxisByName(value);
-            return ret;
+            return this.ocx.GetYAxisByName(value);
         }
         
         public virtual iPlotLibrary.iPlotDataViewX GetDataViewByName(string value)
@@ -299,8 +284,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataViewByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataViewX ret = this.ocx.GetDataViewByName(value);
-            return ret;
+            return this.ocx.GetDataViewByName(value);
         }
         
         public virtual iPlotLibrary.iPlotDataCursorX GetDataCursorByName(string value)
@@ -309,8 +293,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataCursorByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataCursorX ret = this.ocx.GetDataCursorByName(value);
-            return ret;
+            return this.ocx.GetDataCursorByName(value);
         }
         
         public virtual iPlotLibrary.iPlotLimitX GetLimitByName(string value)
@@ -319,8 +302,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLimitByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLimitX ret = this.ocx.GetLimitByName(value);
-            return ret;
+            return this.ocx.GetLimitByName(value);
         }
         
         public virtual iPlotLibrary.iPlotLabelX GetLabelByName(string value)
@@ -329,8 +311,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLabelByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLabelX ret = this.ocx.GetLabelByName(value);
-            return ret;
+            return this.ocx.GetLabelByName(value);
         }
         
         public virtual iPlotLibrary.iPlotAnnotationX GetAnnotationByName(string value)
@@ -339,8 +320,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetAnnotationByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAnnotationX ret = this.ocx.GetAnnotationByName(value);
-            return ret;
+            return this.ocx.GetAnnotationByName(value);
         }
         
         /// <summary>
@@ -354,8 +334,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetBytesPNG(compression);
-            return ret;
+            return this.ocx.GetBytesPNG(compression);
         }
         
         /// <summary>
@@ -405,8 +384,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddAnnotation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddAnnotation();
-            return ret;
+            return this.ocx.AddAnnotation();
         }
         
         public virtual iPlotLibrary.iPlotAnnotationX get_Annotation(int index)
@@ -415,8 +393,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Annotation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAnnotationX ret = this.ocx.get_Annotation(index);
-            return ret;
+            return this.ocx.get_Annotation(index);
         }
         
         public virtual int GetChannelIndexByName(string value)
@@ -425,8 +402,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetChannelIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetChannelIndexByName(value);
-            return ret;
+            return this.ocx.GetChannelIndexByName(value);
         }
         
         public virtual int GetXAxisIndexByName(string value)
@@ -435,8 +411,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetXAxisIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetXAxisIndexByName(value);
-            return ret;
+            return this.ocx.GetXAxisIndexByName(value);
         }
         
         public virtual int GetYAxisIndexByName(string value)
@@ -445,8 +420,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetYAxisIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetYAxisIndexByName(value);
-            return ret;
+            return this.ocx.GetYAxisIndexByName(value);
         }
         
         public virtual void PrintChart()
@@ -572,10 +546,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetNow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast fixes the wrapper's return type as double. If the control already returns a
-            // double, the cast changes nothing.
-            double ret = ((double)(this.ocx.GetNow()));
-            return ret;
+            return this.ocx.GetNow();
         }
         
         /// <summary>
@@ -652,8 +623,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_DataCursor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataCursorX ret = this.ocx.get_DataCursor(index);
-            return ret;
+            return this.ocx.get_DataCursor(index);
         }
         
         public virtual int AddDataCursor()
@@ -662,8 +632,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddDataCursor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddDataCursor();
-            return ret;
+            return this.ocx.AddDataCursor();
         }
         
         public virtual void DeleteDataCursor(int index)
@@ -690,8 +659,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Limit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLimitX ret = this.ocx.get_Limit(index);
-            return ret;
+            return this.ocx.get_Limit(index);
         }
 
         public virtual int AddLimit()
@@ -700,8 +668,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddLimit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddLimit();
-            return ret;
+            return this.ocx.AddLimit();
         }
         
         public virtual void DeleteLimit(int index)
@@ -800,8 +767,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddTranslation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddTranslation(originalString, replacementString);
-            return ret;
+            return this.ocx.AddTranslation(originalString, replacementString);
         }
         
         /// <summary>
@@ -814,8 +780,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("TranslationCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.TranslationCount();
-            return ret;
+            return this.ocx.TranslationCount();
         }
         
         /// <summary>
@@ -829,8 +794,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTranslationOriginalString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetTranslationOriginalString(index);
-            return ret;
+            return this.ocx.GetTranslationOriginalString(index);
         }
         
         public virtual string GetTranslationReplacementString(int index)
@@ -839,8 +803,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTranslationReplacementString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetTranslationReplacementString(index);
-            return ret;
+            return this.ocx.GetTranslationReplacementString(index);
         }
         
         public virtual iPlotLibrary.iPlotLabelX get_Labels(int index)
@@ -849,8 +812,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Labels", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLabelX ret = this.ocx.get_Labels(index);
-            return ret;
+            return this.ocx.get_Labels(index);
         }
 
         public virtual int AddLabel()
@@ -859,8 +821,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AddLabel();
-            return ret;
+            return this.ocx.AddLabel();
         }
         
         public virtual void DeleteLabel(int index)
@@ -891,8 +852,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetBytesJPEG(compression, progressive);
-            return ret;
+            return this.ocx.GetBytesJPEG(compression, progressive);
         }
         
         public virtual int GetObjectPointer()
@@ -901,8 +861,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetObjectPointer();
-            return ret;
+            return this.ocx.GetObjectPointer();
         }
         
         public virtual void AboutBox()
@@ -925,8 +884,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_XAxis", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.get_XAxis(index);
-            return ret;
+            return this.ocx.get_XAxis(index);
         }
         
         public virtual iPlotLibrary.iPlotAxisX get_YAxis(int index)
@@ -935,8 +893,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_YAxis", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotAxisX ret = this.ocx.get_YAxis(index);
-            return ret;
+            return this.ocx.get_YAxis(index);
         }
         
         public virtual iPlotLibrary.iPlotLegendX get_Legend(int index)
@@ -945,8 +902,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Legend", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotLegendX ret = this.ocx.get_Legend(index);
-            return ret;
+            return this.ocx.get_Legend(index);
         }
         
         public virtual iPlotLibrary.iPlotToolBarX get_ToolBar(int index)
@@ -955,8 +911,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_ToolBar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotToolBarX ret = this.ocx.get_ToolBar(index);
-            return ret;
+            return this.ocx.get_ToolBar(index);
         }
         
         public virtual iPlotLibrary.iPlotDataViewX get_DataView(int index)
@@ -965,8 +920,7 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_DataView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            iPlotLibrary.iPlotDataViewX ret = this.ocx.get_DataView(index);
-            return ret;
+            return this.ocx.get_DataView(index);
         }
     }
 }

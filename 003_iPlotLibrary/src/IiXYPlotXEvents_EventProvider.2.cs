@@ -20,7 +20,7 @@ namespace iPlotLibrary
 				// exits only a lock this call owns. Every add and remove locks this same object,
 				// so the sink list and the connection point never change under a concurrent add or
 				// remove.
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The list is null before the first add and again after the last sink is removed,
 				// so a remove in either state returns without touching the connection point.
 				if (this.m_aEventSinkHelpers != null)
@@ -60,7 +60,7 @@ namespace iPlotLibrary
 								// Reached only when the removed sink was the last one. Nulling the
 								// field after the release keeps later calls off the released
 								// wrapper, and the next add sees null and calls Init.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								// The list is nulled along with the connection point, so removes
 								// return early until an add runs Init again.
@@ -82,7 +82,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -95,7 +95,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The connection point is null before the first add and after the last remove, and
 				// Init is called in both cases. The Add call below expects m_aEventSinkHelpers to
 				// be non-null once Init returns.
@@ -107,7 +107,7 @@ namespace iPlotLibrary
 				int cookie = 0;
 				// Advise runs before the sink is stored, so if it throws, the sink is never listed
 				// and no later remove tries to unadvise it.
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				// The cookie must stay on the sink because remove passes it to Unadvise to detach
 				// exactly this sink.
 				sinkHelper.m_dwCookie = cookie;
@@ -115,13 +115,13 @@ namespace iPlotLibrary
 				// apart from sinks of other events in the shared list.
 				sinkHelper.m_OnRemoveYAxisDelegate = handler;
 				// Listing comes last, so the list only holds sinks whose Advise returned a cookie.
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -137,7 +137,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -155,7 +155,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -173,7 +173,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -186,23 +186,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnRemoveDataCursorDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -218,7 +218,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -236,7 +236,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -254,7 +254,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -267,23 +267,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnRemoveDataViewDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -299,7 +299,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -317,7 +317,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -335,7 +335,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -348,23 +348,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnRemoveLegendDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -380,7 +380,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -398,7 +398,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -416,7 +416,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -429,23 +429,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnRemoveLimitDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -461,7 +461,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -479,7 +479,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -497,7 +497,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -510,23 +510,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnRemoveTableDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -541,7 +541,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -559,7 +559,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -577,7 +577,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -590,23 +590,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnRemoveAnnotationDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -622,7 +622,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -640,7 +640,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -658,7 +658,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -670,23 +670,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnDataPointMovedDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -701,7 +701,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -719,7 +719,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -737,7 +737,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -750,23 +750,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnMouseWheelXAxisDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -782,7 +782,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -800,7 +800,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -818,7 +818,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -830,23 +830,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnMouseWheelYAxisDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -861,7 +861,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -879,7 +879,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -897,7 +897,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -909,23 +909,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnMouseWheelDataViewDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -941,7 +941,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -959,7 +959,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -977,7 +977,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -989,23 +989,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnMouseWheelLegendDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -1021,7 +1021,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -1039,7 +1039,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -1057,7 +1057,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -1069,23 +1069,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnMouseWheelChannelDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -1101,7 +1101,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -1119,7 +1119,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -1137,7 +1137,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -1149,23 +1149,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnMouseWheelLimitDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -1180,7 +1180,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -1198,7 +1198,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -1216,7 +1216,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -1229,23 +1229,23 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
 				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OnMouseWheelDataCursorDelegate = handler;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
@@ -1261,7 +1261,7 @@ namespace iPlotLibrary
 			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter((object)this, ref lockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					count = this.m_aEventSinkHelpers.Count;
@@ -1279,7 +1279,7 @@ namespace iPlotLibrary
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -1297,7 +1297,7 @@ namespace iPlotLibrary
 			{
 				if (lockTaken)
 				{
-					System.Threading.Monitor.Exit((object)this);
+					System.Threading.Monitor.Exit(this);
 				}
 			}
 		}
