@@ -1,14 +1,9 @@
-using ATSCPI;
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.IO.Ports;
-using System.Reflection.Emit;
-using System.Runtime.ExceptionServices;
-using System.Security.Cryptography;
 using System.Threading;
 using System.Timers;
-using static System.Collections.Specialized.BitVector32;
 
 namespace ATSCPI
 {
@@ -641,7 +636,7 @@ namespace ATSCPI
                 try
                 {
                     InputData = new Byte[NumBytes];
-                    int readi = serialPort.Read(InputData, 0, NumBytes);
+                    serialPort.Read(InputData, 0, NumBytes);
                 }
                 catch (System.TimeoutException)
                 {
@@ -750,8 +745,6 @@ namespace ATSCPI
         {
             byte[] user_data = new byte[6];
             byte[] nCRC = new byte[2];
-            // Not used below; the expected reply length is computed separately.
-            byte data_size = (byte)(regsize * 2);
             user_data[0] = (byte)cSlave;
             user_data[1] = 0x03;//地址标识  地址+03读功能
             user_data[2] = (byte)(reg >> 8);
@@ -802,8 +795,8 @@ namespace ATSCPI
             for (int i = 0; i < nCount; i++)
             {
                 //高位在前，低位在后
-                int cpbl_i = 3 + i * 2;
-                RetData[i] = (ushort)((retData[cpbl_i] << 8) | retData[cpbl_i + 1]);
+                int nPos = 3 + i * 2;
+                RetData[i] = (ushort)((retData[nPos] << 8) | retData[nPos + 1]);
             }
             return CommPort.eMODBUS_STATUS.MB_OK;
         }
@@ -903,10 +896,10 @@ namespace ATSCPI
                     a2 >>= 1;
                     a1 >>= 1;
                     // A bit moving from the high byte into the low byte carries across.
-                    if ((byte)(tempa2 & 1) == 1)
+                    if ((tempa2 & 1) == 1)
                         a1 |= 0x80;
                     // The test uses the low bit before shifting; when set, XOR with 0xA001.
-                    if ((byte)(tempa1 & 1) == 1)
+                    if ((tempa1 & 1) == 1)
                     {
                         a2 = (byte)(a2 ^ POLY2);
                         a1 = (byte)(a1 ^ POLY1);

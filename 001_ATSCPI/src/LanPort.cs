@@ -1,7 +1,4 @@
-using ATSCPI;
 using System;
-using System.Data;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
