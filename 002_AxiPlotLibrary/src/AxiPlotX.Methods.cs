@@ -18,63 +18,72 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLegendByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLegendByName(value);
+            iPlotLibrary.iPlotLegendX ret = this.ocx.GetLegendByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotTableX GetTableByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetTableByName(value);
+            iPlotLibrary.iPlotTableX ret = this.ocx.GetTableByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetXAxisByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXAxisByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetXAxisByName(value);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.GetXAxisByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetYAxisByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetYAxisByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetYAxisByName(value);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.GetYAxisByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotDataViewX GetDataViewByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataViewByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetDataViewByName(value);
+            iPlotLibrary.iPlotDataViewX ret = this.ocx.GetDataViewByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotDataCursorX GetDataCursorByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataCursorByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetDataCursorByName(value);
+            iPlotLibrary.iPlotDataCursorX ret = this.ocx.GetDataCursorByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLimitX GetLimitByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLimitByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLimitByName(value);
+            iPlotLibrary.iPlotLimitX ret = this.ocx.GetLimitByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLabelX GetLabelByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLabelByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLabelByName(value);
+            iPlotLibrary.iPlotLabelX ret = this.ocx.GetLabelByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAnnotationX GetAnnotationByName(string value) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotationByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetAnnotationByName(value);
+            iPlotLibrary.iPlotAnnotationX ret = this.ocx.GetAnnotationByName(value);
+            return ret;
         }
         
         /// <summary>
@@ -86,7 +95,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBytesPNG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetBytesPNG(compression);
+            object ret = this.ocx.GetBytesPNG(compression);
+            return ret;
         }
         
         /// <summary>
@@ -136,7 +146,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddAnnotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddAnnotation();
+            int ret = this.ocx.AddAnnotation();
+            return ret;
         }
         
         /// <summary>
@@ -147,7 +158,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Annotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Annotation(index);
+            iPlotLibrary.iPlotAnnotationX ret = this.ocx.get_Annotation(index);
+            return ret;
         }
         
         /// <summary>
@@ -158,7 +170,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetChannelIndexByName(value);
+            int ret = this.ocx.GetChannelIndexByName(value);
+            return ret;
         }
         
         /// <summary>
@@ -169,7 +182,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXAxisIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetXAxisIndexByName(value);
+            int ret = this.ocx.GetXAxisIndexByName(value);
+            return ret;
         }
         
         /// <summary>
@@ -180,7 +194,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetYAxisIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetYAxisIndexByName(value);
+            int ret = this.ocx.GetYAxisIndexByName(value);
+            return ret;
         }
         
         /// <summary>
@@ -305,7 +320,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetNow();
+            double ret = this.ocx.GetNow();
+            return ret;
         }
         
         /// <summary>
@@ -371,14 +387,16 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DataCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DataCursor(index);
+            iPlotLibrary.iPlotDataCursorX ret = this.ocx.get_DataCursor(index);
+            return ret;
         }
         
         public virtual int AddDataCursor() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddDataCursor();
+            int ret = this.ocx.AddDataCursor();
+            return ret;
         }
         
         public virtual void DeleteDataCursor(int index) {
@@ -399,14 +417,16 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Limit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Limit(index);
+            iPlotLibrary.iPlotLimitX ret = this.ocx.get_Limit(index);
+            return ret;
         }
         
         public virtual int AddLimit() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLimit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddLimit();
+            int ret = this.ocx.AddLimit();
+            return ret;
         }
         
         public virtual void DeleteLimit(int index) {
@@ -494,7 +514,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTranslation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddTranslation(originalString, replacementString);
+            int ret = this.ocx.AddTranslation(originalString, replacementString);
+            return ret;
         }
         
         /// <summary>
@@ -506,7 +527,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TranslationCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.TranslationCount();
+            int ret = this.ocx.TranslationCount();
+            return ret;
         }
         
         /// <summary>
@@ -517,7 +539,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTranslationOriginalString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetTranslationOriginalString(index);
+            string ret = this.ocx.GetTranslationOriginalString(index);
+            return ret;
         }
         
         /// <summary>
@@ -528,21 +551,24 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTranslationReplacementString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetTranslationReplacementString(index);
+            string ret = this.ocx.GetTranslationReplacementString(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLabelX get_Labels(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Labels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Labels(index);
+            iPlotLibrary.iPlotLabelX ret = this.ocx.get_Labels(index);
+            return ret;
         }
         
         public virtual int AddLabel() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddLabel();
+            int ret = this.ocx.AddLabel();
+            return ret;
         }
         
         public virtual void DeleteLabel(int index) {
@@ -567,7 +593,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBytesJPEG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetBytesJPEG(compression, progressive);
+            object ret = this.ocx.GetBytesJPEG(compression, progressive);
+            return ret;
         }
         
         /// <summary>
@@ -577,7 +604,8 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetObjectPointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetObjectPointer();
+            int ret = this.ocx.GetObjectPointer();
+            return ret;
         }
         
         /// <summary>
@@ -594,35 +622,40 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_XAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_XAxis(index);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.get_XAxis(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAxisX get_YAxis(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_YAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_YAxis(index);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.get_YAxis(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLegendX get_Legend(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Legend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Legend(index);
+            iPlotLibrary.iPlotLegendX ret = this.ocx.get_Legend(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotToolBarX get_ToolBar(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_ToolBar(index);
+            iPlotLibrary.iPlotToolBarX ret = this.ocx.get_ToolBar(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotDataViewX get_DataView(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DataView(index);
+            iPlotLibrary.iPlotDataViewX ret = this.ocx.get_DataView(index);
+            return ret;
         }
         
         /// <summary>
@@ -669,42 +702,48 @@ namespace AxiPlotLibrary {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddXAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddXAxis();
+            int ret = this.ocx.AddXAxis();
+            return ret;
         }
         
         public virtual int AddYAxis() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddYAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddYAxis();
+            int ret = this.ocx.AddYAxis();
+            return ret;
         }
         
         public virtual int AddLegend() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLegend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddLegend();
+            int ret = this.ocx.AddLegend();
+            return ret;
         }
         
         public virtual int AddToolBar() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddToolBar();
+            int ret = this.ocx.AddToolBar();
+            return ret;
         }
         
         public virtual int AddDataView() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddDataView();
+            int ret = this.ocx.AddDataView();
+            return ret;
         }
         
         public virtual int AddChannel() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddChannel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddChannel();
+            int ret = this.ocx.AddChannel();
+            return ret;
         }
         
         /// <summary>

@@ -363,7 +363,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Channel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.get_Channel(index);
+            iPlotLibrary.iPlotChannelX ret = ocx.get_Channel(index);
+            return ret;
         }
 
         public virtual iPlotLibrary.iPlotChannelX GetChannelByName(string value)
@@ -372,7 +373,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetChannelByName(value);
+            iPlotLibrary.iPlotChannelX ret = ocx.GetChannelByName(value);
+            return ret;
         }
 
         public virtual void SaveAnnotationsToFile(string fileName)
@@ -444,7 +446,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Table", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.get_Table(index);
+            iPlotLibrary.iPlotTableX ret = ocx.get_Table(index);
+            return ret;
         }
 
         /// <summary>
@@ -457,7 +460,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.AddTable();
+            int ret = ocx.AddTable();
+            return ret;
         }
 
         public virtual void DeleteTable(int index)
@@ -525,7 +529,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataViewIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetDataViewIndexByName(value);
+            int ret = ocx.GetDataViewIndexByName(value);
+            return ret;
         }
 
         public virtual int GetToolBarIndexByName(string value)
@@ -534,7 +539,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolBarIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetToolBarIndexByName(value);
+            int ret = ocx.GetToolBarIndexByName(value);
+            return ret;
         }
 
         public virtual int GetLegendIndexByName(string value)
@@ -543,7 +549,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLegendIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetLegendIndexByName(value);
+            int ret = ocx.GetLegendIndexByName(value);
+            return ret;
         }
 
         public virtual int GetAnnotationIndexByName(string value)
@@ -552,7 +559,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotationIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetAnnotationIndexByName(value);
+            int ret = ocx.GetAnnotationIndexByName(value);
+            return ret;
         }
 
         public virtual int GetDataCursorIndexByName(string value)
@@ -561,7 +569,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataCursorIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetDataCursorIndexByName(value);
+            int ret = ocx.GetDataCursorIndexByName(value);
+            return ret;
         }
 
         public virtual int GetLabelIndexByName(string value)
@@ -570,7 +579,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLabelIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetLabelIndexByName(value);
+            int ret = ocx.GetLabelIndexByName(value);
+            return ret;
         }
 
         public virtual int GetLimitIndexByName(string value)
@@ -579,7 +589,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLimitIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetLimitIndexByName(value);
+            int ret = ocx.GetLimitIndexByName(value);
+            return ret;
         }
 
         public virtual int GetTableIndexByName(string value)
@@ -588,7 +599,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTableIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetTableIndexByName(value);
+            int ret = ocx.GetTableIndexByName(value);
+            return ret;
         }
 
         /// <summary>
@@ -600,7 +612,8 @@ namespace AxiPlotLibrary
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolBarByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.GetToolBarByName(value);
+            iPlotLibrary.iPlotToolBarX ret = ocx.GetToolBarByName(value);
+            return ret;
         }
     }
 }

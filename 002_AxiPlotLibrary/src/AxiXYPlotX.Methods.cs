@@ -81,7 +81,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Table", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Table(index);
+            iPlotLibrary.iPlotTableX ret = this.ocx.get_Table(index);
+            return ret;
         }
 
         /// <summary>
@@ -94,7 +95,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddTable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddTable();
+            int ret = this.ocx.AddTable();
+            return ret;
         }
         
         /// <summary>
@@ -167,7 +169,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataViewIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetDataViewIndexByName(value);
+            int ret = this.ocx.GetDataViewIndexByName(value);
+            return ret;
         }
         
         public virtual int GetToolBarIndexByName(string value)
@@ -176,7 +179,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetToolBarIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetToolBarIndexByName(value);
+            int ret = this.ocx.GetToolBarIndexByName(value);
+            return ret;
         }
         
         public virtual int GetLegendIndexByName(string value)
@@ -185,7 +189,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLegendIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLegendIndexByName(value);
+            int ret = this.ocx.GetLegendIndexByName(value);
+            return ret;
         }
         
         public virtual int GetAnnotationIndexByName(string value)
@@ -194,7 +199,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetAnnotationIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetAnnotationIndexByName(value);
+            int ret = this.ocx.GetAnnotationIndexByName(value);
+            return ret;
         }
         
         public virtual int GetDataCursorIndexByName(string value)
@@ -203,7 +209,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataCursorIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetDataCursorIndexByName(value);
+            int ret = this.ocx.GetDataCursorIndexByName(value);
+            return ret;
         }
         
         public virtual int GetLabelIndexByName(string value)
@@ -212,7 +219,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLabelIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLabelIndexByName(value);
+            int ret = this.ocx.GetLabelIndexByName(value);
+            return ret;
         }
         
         public virtual int GetLimitIndexByName(string value)
@@ -221,7 +229,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLimitIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLimitIndexByName(value);
+            int ret = this.ocx.GetLimitIndexByName(value);
+            return ret;
         }
         
         public virtual int GetTableIndexByName(string value)
@@ -230,7 +239,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTableIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetTableIndexByName(value);
+            int ret = this.ocx.GetTableIndexByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotToolBarX GetToolBarByName(string value)
@@ -239,7 +249,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetToolBarByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetToolBarByName(value);
+            iPlotLibrary.iPlotToolBarX ret = this.ocx.GetToolBarByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLegendX GetLegendByName(string value)
@@ -248,7 +259,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLegendByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLegendByName(value);
+            iPlotLibrary.iPlotLegendX ret = this.ocx.GetLegendByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotTableX GetTableByName(string value)
@@ -257,7 +269,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTableByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetTableByName(value);
+            iPlotLibrary.iPlotTableX ret = this.ocx.GetTableByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetXAxisByName(string value)
@@ -266,7 +279,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetXAxisByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetXAxisByName(value);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.GetXAxisByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAxisX GetYAxisByName(string value)
@@ -275,7 +289,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetYAxisByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetYAxisByName(value);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.GetYAxisByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotDataViewX GetDataViewByName(string value)
@@ -284,7 +299,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataViewByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetDataViewByName(value);
+            iPlotLibrary.iPlotDataViewX ret = this.ocx.GetDataViewByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotDataCursorX GetDataCursorByName(string value)
@@ -293,7 +309,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataCursorByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetDataCursorByName(value);
+            iPlotLibrary.iPlotDataCursorX ret = this.ocx.GetDataCursorByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLimitX GetLimitByName(string value)
@@ -302,7 +319,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLimitByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLimitByName(value);
+            iPlotLibrary.iPlotLimitX ret = this.ocx.GetLimitByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLabelX GetLabelByName(string value)
@@ -311,7 +329,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetLabelByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetLabelByName(value);
+            iPlotLibrary.iPlotLabelX ret = this.ocx.GetLabelByName(value);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAnnotationX GetAnnotationByName(string value)
@@ -320,7 +339,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetAnnotationByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetAnnotationByName(value);
+            iPlotLibrary.iPlotAnnotationX ret = this.ocx.GetAnnotationByName(value);
+            return ret;
         }
         
         /// <summary>
@@ -334,7 +354,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetBytesPNG(compression);
+            object ret = this.ocx.GetBytesPNG(compression);
+            return ret;
         }
         
         /// <summary>
@@ -384,7 +405,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddAnnotation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddAnnotation();
+            int ret = this.ocx.AddAnnotation();
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAnnotationX get_Annotation(int index)
@@ -393,7 +415,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Annotation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Annotation(index);
+            iPlotLibrary.iPlotAnnotationX ret = this.ocx.get_Annotation(index);
+            return ret;
         }
         
         public virtual int GetChannelIndexByName(string value)
@@ -402,7 +425,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetChannelIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetChannelIndexByName(value);
+            int ret = this.ocx.GetChannelIndexByName(value);
+            return ret;
         }
         
         public virtual int GetXAxisIndexByName(string value)
@@ -411,7 +435,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetXAxisIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetXAxisIndexByName(value);
+            int ret = this.ocx.GetXAxisIndexByName(value);
+            return ret;
         }
         
         public virtual int GetYAxisIndexByName(string value)
@@ -420,7 +445,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetYAxisIndexByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetYAxisIndexByName(value);
+            int ret = this.ocx.GetYAxisIndexByName(value);
+            return ret;
         }
         
         public virtual void PrintChart()
@@ -546,7 +572,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetNow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetNow();
+            double ret = this.ocx.GetNow();
+            return ret;
         }
         
         /// <summary>
@@ -623,7 +650,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_DataCursor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DataCursor(index);
+            iPlotLibrary.iPlotDataCursorX ret = this.ocx.get_DataCursor(index);
+            return ret;
         }
         
         public virtual int AddDataCursor()
@@ -632,7 +660,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddDataCursor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddDataCursor();
+            int ret = this.ocx.AddDataCursor();
+            return ret;
         }
         
         public virtual void DeleteDataCursor(int index)
@@ -659,7 +688,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Limit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Limit(index);
+            iPlotLibrary.iPlotLimitX ret = this.ocx.get_Limit(index);
+            return ret;
         }
 
         public virtual int AddLimit()
@@ -668,7 +698,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddLimit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddLimit();
+            int ret = this.ocx.AddLimit();
+            return ret;
         }
         
         public virtual void DeleteLimit(int index)
@@ -767,7 +798,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddTranslation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddTranslation(originalString, replacementString);
+            int ret = this.ocx.AddTranslation(originalString, replacementString);
+            return ret;
         }
         
         /// <summary>
@@ -780,7 +812,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("TranslationCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.TranslationCount();
+            int ret = this.ocx.TranslationCount();
+            return ret;
         }
         
         /// <summary>
@@ -794,7 +827,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTranslationOriginalString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetTranslationOriginalString(index);
+            string ret = this.ocx.GetTranslationOriginalString(index);
+            return ret;
         }
         
         public virtual string GetTranslationReplacementString(int index)
@@ -803,7 +837,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetTranslationReplacementString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetTranslationReplacementString(index);
+            string ret = this.ocx.GetTranslationReplacementString(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLabelX get_Labels(int index)
@@ -812,7 +847,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Labels", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Labels(index);
+            iPlotLibrary.iPlotLabelX ret = this.ocx.get_Labels(index);
+            return ret;
         }
 
         public virtual int AddLabel()
@@ -821,7 +857,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("AddLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.AddLabel();
+            int ret = this.ocx.AddLabel();
+            return ret;
         }
         
         public virtual void DeleteLabel(int index)
@@ -852,7 +889,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetBytesJPEG(compression, progressive);
+            object ret = this.ocx.GetBytesJPEG(compression, progressive);
+            return ret;
         }
         
         public virtual int GetObjectPointer()
@@ -861,7 +899,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.GetObjectPointer();
+            int ret = this.ocx.GetObjectPointer();
+            return ret;
         }
         
         public virtual void AboutBox()
@@ -884,7 +923,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_XAxis", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_XAxis(index);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.get_XAxis(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotAxisX get_YAxis(int index)
@@ -893,7 +933,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_YAxis", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_YAxis(index);
+            iPlotLibrary.iPlotAxisX ret = this.ocx.get_YAxis(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotLegendX get_Legend(int index)
@@ -902,7 +943,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_Legend", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Legend(index);
+            iPlotLibrary.iPlotLegendX ret = this.ocx.get_Legend(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotToolBarX get_ToolBar(int index)
@@ -911,7 +953,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_ToolBar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_ToolBar(index);
+            iPlotLibrary.iPlotToolBarX ret = this.ocx.get_ToolBar(index);
+            return ret;
         }
         
         public virtual iPlotLibrary.iPlotDataViewX get_DataView(int index)
@@ -920,7 +963,8 @@ namespace AxiPlotLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("get_DataView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DataView(index);
+            iPlotLibrary.iPlotDataViewX ret = this.ocx.get_DataView(index);
+            return ret;
         }
     }
 }

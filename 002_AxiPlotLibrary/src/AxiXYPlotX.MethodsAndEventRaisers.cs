@@ -79,7 +79,8 @@ namespace AxiPlotLibrary
             }
             // The int returned by the control is passed back unchanged. This host does not check
             // it or turn it into an exception.
-            return ocx.AddXAxis();
+            int _retval = ocx.AddXAxis();
+            return _retval;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -91,7 +92,8 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddYAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            return ocx.AddYAxis();
+            int _retval = ocx.AddYAxis();
+            return _retval;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -103,7 +105,8 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLegend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            return ocx.AddLegend();
+            int _retval = ocx.AddLegend();
+            return _retval;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -115,7 +118,8 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            return ocx.AddToolBar();
+            int _retval = ocx.AddToolBar();
+            return _retval;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -127,7 +131,8 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDataView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            return ocx.AddDataView();
+            int _retval = ocx.AddDataView();
+            return _retval;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -139,7 +144,8 @@ namespace AxiPlotLibrary
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddChannel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed back unchanged, as in AddXAxis.
-            return ocx.AddChannel();
+            int _retval = ocx.AddChannel();
+            return _retval;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]

@@ -234,7 +234,8 @@ namespace AxiPlotLibrary
             }
             // The index is not range-checked here; any out-of-range handling, including its
             // exception or result, comes from the control.
-            return ocx.get_Channel(index);
+            iPlotLibrary.iXYPlotChannelX __retVal = ocx.get_Channel(index);
+            return __retVal;
         }
 
         //
@@ -252,7 +253,8 @@ namespace AxiPlotLibrary
             }
             // The name is passed through as given, so matching rules, duplicate names and the
             // result for an unknown name all depend on the control.
-            return ocx.GetChannelByName(value);
+            iPlotLibrary.iXYPlotChannelX __retVal = ocx.GetChannelByName(value);
+            return __retVal;
         }
 
         //

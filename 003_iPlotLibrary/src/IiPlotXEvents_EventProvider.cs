@@ -42,9 +42,9 @@ namespace iPlotLibrary
                 {
                     return;
                 }
-                foreach (IiPlotXEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                foreach (IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper in m_aEventSinkHelpers)
                 {
-                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                 }
                 Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
@@ -60,13 +60,13 @@ namespace iPlotLibrary
                 {
                     Init();
                 }
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnMouseMoveAnnotationDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnMouseMoveAnnotationDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -95,14 +95,14 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
                             // Each sink carries only the delegate of the event it was created for,
                             // so sinks for other events have null here and are skipped. The null
                             // check keeps Equals from being called on null. Delegate equality
                             // compares target and method, so a new delegate built from the same
                             // instance and method still matches.
-                            if (sinkHelper.m_OnMouseMoveAnnotationDelegate != null
-                                 && sinkHelper.m_OnMouseMoveAnnotationDelegate
+                            if (iiplotxevents_sinkhelper.m_OnMouseMoveAnnotationDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnMouseMoveAnnotationDelegate
                                 .Equals(handler))
                             {
                                 // The index is still valid. The loop breaks right after this
@@ -112,7 +112,7 @@ namespace iPlotLibrary
                                 // The cookie from Advise identifies exactly this sink's
                                 // subscription, so other sinks on the same connection point stay
                                 // advised.
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // Example: with three sinks of any events, i_count is 3 and the
                                 // connection point is kept. With a single sink, i_count is 1, the
                                 // list is now empty, and the connection point is let go.
@@ -161,17 +161,17 @@ namespace iPlotLibrary
 
                 // A fresh sink per handler keeps one delegate and one cookie together. That
                 // pairing is what lets a remove find and unadvise exactly one subscription.
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
                 // From this call on, the control can call into the sink.
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
                 // Kept for the Unadvise in the matching remove method.
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAfterPaintDelegate = handler;
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAfterPaintDelegate = handler;
                 // The sink is listed only after Advise has returned. If Advise throws, no sink
                 // without a valid cookie ends up in the list.
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -194,13 +194,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAfterPaintDelegate != null
-                                 && sinkHelper.m_OnAfterPaintDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAfterPaintDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAfterPaintDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // An i_count of 1 before removal means the list is now empty.
                                 // Clearing both fields makes the next add call Init again.
                                 if (i_count <= 1)
@@ -235,15 +235,15 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
                 // Only this delegate field is set on the sink, which is how the matching remove
                 // tells its sinks apart from those of other events.
-                sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                iiplotxevents_sinkhelper.m_OnXAxisMinSpanChangeFinishedDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -263,13 +263,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate != null
-                                 && sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnXAxisMinSpanChangeFinishedDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnXAxisMinSpanChangeFinishedDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // This was the last sink of any event, so the shared connection
                                 // point is released.
                                 if (i_count <= 1)
@@ -304,13 +304,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnYAxisMinSpanChangeFinishedDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -330,13 +330,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate != null
-                                 && sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnYAxisMinSpanChangeFinishedDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnYAxisMinSpanChangeFinishedDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // The connection point is released only when the removed sink was
                                 // the only one left across all events.
                                 if (i_count <= 1)
@@ -371,13 +371,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnBeforeToolBarButtonClickDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnBeforeToolBarButtonClickDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -397,13 +397,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnBeforeToolBarButtonClickDelegate != null
-                                 && sinkHelper.m_OnBeforeToolBarButtonClickDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnBeforeToolBarButtonClickDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnBeforeToolBarButtonClickDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // The list was emptied by this removal, so the connection point is
                                 // released and both fields are cleared for a later Init.
                                 if (i_count <= 1)
@@ -438,13 +438,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddChannelDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddChannelDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -464,13 +464,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddChannelDelegate != null
-                                 && sinkHelper.m_OnAddChannelDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddChannelDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddChannelDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // Release happens only on the last sink of any event. Otherwise
                                 // other subscriptions keep the connection point alive.
                                 if (i_count <= 1)
@@ -504,13 +504,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddXAxisDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddXAxisDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -529,13 +529,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddXAxisDelegate != null
-                                 && sinkHelper.m_OnAddXAxisDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddXAxisDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddXAxisDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // Example: two sinks give i_count 2 and the connection point is
                                 // kept; one sink gives i_count 1 and it is released.
                                 if (i_count <= 1)
@@ -569,13 +569,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddYAxisDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddYAxisDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -594,13 +594,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddYAxisDelegate != null
-                                 && sinkHelper.m_OnAddYAxisDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddYAxisDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddYAxisDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // Releasing and clearing both fields lets the next add start over
                                 // through Init.
                                 if (i_count <= 1)
@@ -634,13 +634,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddDataCursorDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddDataCursorDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -659,13 +659,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddDataCursorDelegate != null
-                                 && sinkHelper.m_OnAddDataCursorDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddDataCursorDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddDataCursorDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // Release happens only once no sink of any event is left.
                                 if (i_count <= 1)
                                 {
@@ -698,13 +698,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddDataViewDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddDataViewDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -723,13 +723,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddDataViewDelegate != null
-                                 && sinkHelper.m_OnAddDataViewDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddDataViewDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddDataViewDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 // The connection point is kept while sinks for other events still
                                 // exist.
                                 if (i_count <= 1)
@@ -763,13 +763,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddLegendDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddLegendDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -789,13 +789,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddLegendDelegate != null
-                                 && sinkHelper.m_OnAddLegendDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddLegendDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddLegendDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 if (i_count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -827,13 +827,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddLimitDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddLimitDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -852,13 +852,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddLimitDelegate != null
-                                 && sinkHelper.m_OnAddLimitDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddLimitDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddLimitDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 if (i_count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -890,13 +890,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddTableDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddTableDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -915,13 +915,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddTableDelegate != null
-                                 && sinkHelper.m_OnAddTableDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddTableDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddTableDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 if (i_count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -953,13 +953,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnAddAnnotationDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnAddAnnotationDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -978,13 +978,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnAddAnnotationDelegate != null
-                                 && sinkHelper.m_OnAddAnnotationDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnAddAnnotationDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnAddAnnotationDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 if (i_count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1016,13 +1016,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnRemoveChannelDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnRemoveChannelDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -1042,13 +1042,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnRemoveChannelDelegate != null
-                                 && sinkHelper.m_OnRemoveChannelDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnRemoveChannelDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnRemoveChannelDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 if (i_count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1080,13 +1080,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnRemoveXAxisDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnRemoveXAxisDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
 
@@ -1105,13 +1105,13 @@ namespace iPlotLibrary
                     {
                         do
                         {
-                            IiPlotXEvents_SinkHelper sinkHelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
-                            if (sinkHelper.m_OnRemoveXAxisDelegate != null
-                                 && sinkHelper.m_OnRemoveXAxisDelegate
+                            IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = (IiPlotXEvents_SinkHelper)m_aEventSinkHelpers[i_index];
+                            if (iiplotxevents_sinkhelper.m_OnRemoveXAxisDelegate != null
+                                 && iiplotxevents_sinkhelper.m_OnRemoveXAxisDelegate
                                 .Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i_index);
-                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iiplotxevents_sinkhelper.m_dwCookie);
                                 if (i_count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1144,13 +1144,13 @@ namespace iPlotLibrary
                     Init();
                 }
 
-                IiPlotXEvents_SinkHelper sinkHelper = new IiPlotXEvents_SinkHelper();
+                IiPlotXEvents_SinkHelper iiplotxevents_sinkhelper = new IiPlotXEvents_SinkHelper();
 
                 int i_cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out i_cookie);
-                sinkHelper.m_dwCookie = i_cookie;
-                sinkHelper.m_OnRemoveYAxisDelegate = handler;
-                m_aEventSinkHelpers.Add(sinkHelper);
+                m_ConnectionPoint.Advise(iiplotxevents_sinkhelper, out i_cookie);
+                iiplotxevents_sinkhelper.m_dwCookie = i_cookie;
+                iiplotxevents_sinkhelper.m_OnRemoveYAxisDelegate = handler;
+                m_aEventSinkHelpers.Add(iiplotxevents_sinkhelper);
             }
         }
     }

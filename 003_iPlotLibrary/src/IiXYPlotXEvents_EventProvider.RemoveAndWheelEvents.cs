@@ -103,19 +103,19 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
 				// Advise runs before the sink is stored, so if it throws, the sink is never listed
 				// and no later remove tries to unadvise it.
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
 				// The cookie must stay on the sink because remove passes it to Unadvise to detach
 				// exactly this sink.
-				sinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
 				// Only this delegate field is set, which is how remove tells an OnRemoveYAxis sink
 				// apart from sinks of other events in the shared list.
-				sinkHelper.m_OnRemoveYAxisDelegate = handler;
+				iiXYPlotXEvents_SinkHelper.m_OnRemoveYAxisDelegate = handler;
 				// Listing comes last, so the list only holds sinks whose Advise returned a cookie.
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -191,12 +191,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnRemoveDataCursorDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnRemoveDataCursorDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -272,12 +272,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnRemoveDataViewDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnRemoveDataViewDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -353,12 +353,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnRemoveLegendDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnRemoveLegendDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -434,12 +434,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnRemoveLimitDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnRemoveLimitDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -515,12 +515,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnRemoveTableDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnRemoveTableDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -595,12 +595,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnRemoveAnnotationDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnRemoveAnnotationDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -675,12 +675,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnDataPointMovedDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnDataPointMovedDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -755,12 +755,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnMouseWheelXAxisDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelXAxisDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -835,12 +835,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnMouseWheelYAxisDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelYAxisDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -914,12 +914,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnMouseWheelDataViewDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelDataViewDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -994,12 +994,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnMouseWheelLegendDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelLegendDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -1074,12 +1074,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnMouseWheelChannelDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelChannelDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -1154,12 +1154,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnMouseWheelLimitDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelLimitDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{
@@ -1234,12 +1234,12 @@ namespace iPlotLibrary
 				{
 					this.Init();
 				}
-				iPlotLibrary.IiXYPlotXEvents_SinkHelper sinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
+				iPlotLibrary.IiXYPlotXEvents_SinkHelper iiXYPlotXEvents_SinkHelper = new iPlotLibrary.IiXYPlotXEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
-				sinkHelper.m_OnMouseWheelDataCursorDelegate = handler;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
+				this.m_ConnectionPoint.Advise(iiXYPlotXEvents_SinkHelper, out cookie);
+				iiXYPlotXEvents_SinkHelper.m_dwCookie = cookie;
+				iiXYPlotXEvents_SinkHelper.m_OnMouseWheelDataCursorDelegate = handler;
+				this.m_aEventSinkHelpers.Add(iiXYPlotXEvents_SinkHelper);
 			}
 			finally
 			{

@@ -61,7 +61,7 @@ namespace iPlotLibrary
       /// adding the same delegate twice creates two separate connections. Each of those needs its
       /// own matching remove.
       /// </summary>
-      public void add_OnMouseMoveAnnotation(IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler)
+      public void add_OnMouseMoveAnnotation(IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler eventSink)
       {
          // The lock keeps the null check, the Init call and the list update from interleaving with
          // other add or remove calls on this provider. Without it, two first subscribers could
@@ -86,7 +86,7 @@ namespace iPlotLibrary
                sinkHelper.m_dwCookie = dwCookie;
                // Only this event's delegate field is set on the helper. The remove method uses
                // that field to tell which helper belongs to which event and handler.
-               sinkHelper.m_OnMouseMoveAnnotationDelegate = handler;
+               sinkHelper.m_OnMouseMoveAnnotationDelegate = eventSink;
                // The helper goes into the list only after Advise has succeeded, so every entry in
                // the list always has a live cookie.
                m_aEventSinkHelpers.Add(sinkHelper);
@@ -98,7 +98,7 @@ namespace iPlotLibrary
       /// nothing has been subscribed, the list is null and nothing happens. A handler that was
       /// never added also leaves everything unchanged.
       /// </summary>
-      public void remove_OnMouseMoveAnnotation(IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler)
+      public void remove_OnMouseMoveAnnotation(IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler eventSink)
       {
          lock(this)
          {
@@ -117,7 +117,7 @@ namespace iPlotLibrary
                      // Delegate equality compares the target and the method, so a newly created
                      // delegate for the same method on the same object still matches. A stored
                      // null field is skipped, so passing null never matches anything.
-                     if (null != sinkHelper.m_OnMouseMoveAnnotationDelegate && sinkHelper.m_OnMouseMoveAnnotationDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnMouseMoveAnnotationDelegate && sinkHelper.m_OnMouseMoveAnnotationDelegate.Equals(eventSink)) 
                      {
                            // The helper is taken out of the list before Unadvise. If Unadvise
                            // throws, the list no longer refers to this helper.
@@ -154,7 +154,7 @@ namespace iPlotLibrary
       /// Same rules as the annotation-move add: one helper and one Advise cookie for each handler,
       /// with Init run first if nothing is connected.
       /// </summary>
-      public void add_OnAfterPaint(IiXYPlotXEvents_OnAfterPaintEventHandler handler)
+      public void add_OnAfterPaint(IiXYPlotXEvents_OnAfterPaintEventHandler eventSink)
       {
          lock(this)
          {
@@ -165,7 +165,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAfterPaintDelegate = handler;
+               sinkHelper.m_OnAfterPaintDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -174,7 +174,7 @@ namespace iPlotLibrary
       /// Removes one after-paint subscription that equals the handler, and releases the connection
       /// when it was the last of any event type.
       /// </summary>
-      public void remove_OnAfterPaint(IiXYPlotXEvents_OnAfterPaintEventHandler handler)
+      public void remove_OnAfterPaint(IiXYPlotXEvents_OnAfterPaintEventHandler eventSink)
       {
          lock(this)
          {
@@ -185,7 +185,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAfterPaintDelegate && sinkHelper.m_OnAfterPaintDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAfterPaintDelegate && sinkHelper.m_OnAfterPaintDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -208,7 +208,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnXAxisMinSpanChangeFinished(IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler handler)
+      public void add_OnXAxisMinSpanChangeFinished(IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler eventSink)
       {
          lock(this)
          {
@@ -219,7 +219,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate = handler;
+               sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -227,7 +227,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Removes one matching subscription. Duplicates need repeated calls.
       /// </summary>
-      public void remove_OnXAxisMinSpanChangeFinished(IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler handler)
+      public void remove_OnXAxisMinSpanChangeFinished(IiXYPlotXEvents_OnXAxisMinSpanChangeFinishedEventHandler eventSink)
       {
          lock(this)
          {
@@ -238,7 +238,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate && sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate && sinkHelper.m_OnXAxisMinSpanChangeFinishedDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -261,7 +261,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnYAxisMinSpanChangeFinished(IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler handler)
+      public void add_OnYAxisMinSpanChangeFinished(IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler eventSink)
       {
          lock(this)
          {
@@ -272,7 +272,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate = handler;
+               sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -281,7 +281,7 @@ namespace iPlotLibrary
       /// Removes one matching subscription, and does nothing if the list is null or there is no
       /// match.
       /// </summary>
-      public void remove_OnYAxisMinSpanChangeFinished(IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler handler)
+      public void remove_OnYAxisMinSpanChangeFinished(IiXYPlotXEvents_OnYAxisMinSpanChangeFinishedEventHandler eventSink)
       {
          lock(this)
          {
@@ -292,7 +292,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate && sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate && sinkHelper.m_OnYAxisMinSpanChangeFinishedDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -315,7 +315,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnBeforeToolBarButtonClick(IiXYPlotXEvents_OnBeforeToolBarButtonClickEventHandler handler)
+      public void add_OnBeforeToolBarButtonClick(IiXYPlotXEvents_OnBeforeToolBarButtonClickEventHandler eventSink)
       {
          lock(this)
          {
@@ -326,7 +326,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnBeforeToolBarButtonClickDelegate = handler;
+               sinkHelper.m_OnBeforeToolBarButtonClickDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -334,7 +334,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Removes one matching subscription. Duplicates need repeated calls.
       /// </summary>
-      public void remove_OnBeforeToolBarButtonClick(IiXYPlotXEvents_OnBeforeToolBarButtonClickEventHandler handler)
+      public void remove_OnBeforeToolBarButtonClick(IiXYPlotXEvents_OnBeforeToolBarButtonClickEventHandler eventSink)
       {
          lock(this)
          {
@@ -345,7 +345,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnBeforeToolBarButtonClickDelegate && sinkHelper.m_OnBeforeToolBarButtonClickDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnBeforeToolBarButtonClickDelegate && sinkHelper.m_OnBeforeToolBarButtonClickDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -368,7 +368,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddChannel(IiXYPlotXEvents_OnAddChannelEventHandler handler)
+      public void add_OnAddChannel(IiXYPlotXEvents_OnAddChannelEventHandler eventSink)
       {
          lock(this)
          {
@@ -379,7 +379,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddChannelDelegate = handler;
+               sinkHelper.m_OnAddChannelDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -388,7 +388,7 @@ namespace iPlotLibrary
       /// Removes one matching subscription, and does nothing if the list is null or there is no
       /// match.
       /// </summary>
-      public void remove_OnAddChannel(IiXYPlotXEvents_OnAddChannelEventHandler handler)
+      public void remove_OnAddChannel(IiXYPlotXEvents_OnAddChannelEventHandler eventSink)
       {
          lock(this)
          {
@@ -399,7 +399,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddChannelDelegate && sinkHelper.m_OnAddChannelDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddChannelDelegate && sinkHelper.m_OnAddChannelDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -422,7 +422,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddXAxis(IiXYPlotXEvents_OnAddXAxisEventHandler handler)
+      public void add_OnAddXAxis(IiXYPlotXEvents_OnAddXAxisEventHandler eventSink)
       {
          lock(this)
          {
@@ -433,7 +433,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddXAxisDelegate = handler;
+               sinkHelper.m_OnAddXAxisDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -441,7 +441,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Removes one matching subscription. Duplicates need repeated calls.
       /// </summary>
-      public void remove_OnAddXAxis(IiXYPlotXEvents_OnAddXAxisEventHandler handler)
+      public void remove_OnAddXAxis(IiXYPlotXEvents_OnAddXAxisEventHandler eventSink)
       {
          lock(this)
          {
@@ -452,7 +452,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddXAxisDelegate && sinkHelper.m_OnAddXAxisDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddXAxisDelegate && sinkHelper.m_OnAddXAxisDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -475,7 +475,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddYAxis(IiXYPlotXEvents_OnAddYAxisEventHandler handler)
+      public void add_OnAddYAxis(IiXYPlotXEvents_OnAddYAxisEventHandler eventSink)
       {
          lock(this)
          {
@@ -486,7 +486,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddYAxisDelegate = handler;
+               sinkHelper.m_OnAddYAxisDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -495,7 +495,7 @@ namespace iPlotLibrary
       /// Removes one matching subscription, and does nothing if the list is null or there is no
       /// match.
       /// </summary>
-      public void remove_OnAddYAxis(IiXYPlotXEvents_OnAddYAxisEventHandler handler)
+      public void remove_OnAddYAxis(IiXYPlotXEvents_OnAddYAxisEventHandler eventSink)
       {
          lock(this)
          {
@@ -506,7 +506,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddYAxisDelegate && sinkHelper.m_OnAddYAxisDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddYAxisDelegate && sinkHelper.m_OnAddYAxisDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -529,7 +529,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddDataCursor(IiXYPlotXEvents_OnAddDataCursorEventHandler handler)
+      public void add_OnAddDataCursor(IiXYPlotXEvents_OnAddDataCursorEventHandler eventSink)
       {
          lock(this)
          {
@@ -540,7 +540,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddDataCursorDelegate = handler;
+               sinkHelper.m_OnAddDataCursorDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -548,7 +548,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Removes one matching subscription. Duplicates need repeated calls.
       /// </summary>
-      public void remove_OnAddDataCursor(IiXYPlotXEvents_OnAddDataCursorEventHandler handler)
+      public void remove_OnAddDataCursor(IiXYPlotXEvents_OnAddDataCursorEventHandler eventSink)
       {
          lock(this)
          {
@@ -559,7 +559,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddDataCursorDelegate && sinkHelper.m_OnAddDataCursorDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddDataCursorDelegate && sinkHelper.m_OnAddDataCursorDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -582,7 +582,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddDataView(IiXYPlotXEvents_OnAddDataViewEventHandler handler)
+      public void add_OnAddDataView(IiXYPlotXEvents_OnAddDataViewEventHandler eventSink)
       {
          lock(this)
          {
@@ -593,7 +593,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddDataViewDelegate = handler;
+               sinkHelper.m_OnAddDataViewDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -602,7 +602,7 @@ namespace iPlotLibrary
       /// Removes one matching subscription, and does nothing if the list is null or there is no
       /// match.
       /// </summary>
-      public void remove_OnAddDataView(IiXYPlotXEvents_OnAddDataViewEventHandler handler)
+      public void remove_OnAddDataView(IiXYPlotXEvents_OnAddDataViewEventHandler eventSink)
       {
          lock(this)
          {
@@ -613,7 +613,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddDataViewDelegate && sinkHelper.m_OnAddDataViewDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddDataViewDelegate && sinkHelper.m_OnAddDataViewDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -636,7 +636,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddLegend(IiXYPlotXEvents_OnAddLegendEventHandler handler)
+      public void add_OnAddLegend(IiXYPlotXEvents_OnAddLegendEventHandler eventSink)
       {
          lock(this)
          {
@@ -647,7 +647,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddLegendDelegate = handler;
+               sinkHelper.m_OnAddLegendDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -655,7 +655,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Removes one matching subscription. Duplicates need repeated calls.
       /// </summary>
-      public void remove_OnAddLegend(IiXYPlotXEvents_OnAddLegendEventHandler handler)
+      public void remove_OnAddLegend(IiXYPlotXEvents_OnAddLegendEventHandler eventSink)
       {
          lock(this)
          {
@@ -666,7 +666,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddLegendDelegate && sinkHelper.m_OnAddLegendDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddLegendDelegate && sinkHelper.m_OnAddLegendDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -689,7 +689,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddLimit(IiXYPlotXEvents_OnAddLimitEventHandler handler)
+      public void add_OnAddLimit(IiXYPlotXEvents_OnAddLimitEventHandler eventSink)
       {
          lock(this)
          {
@@ -700,7 +700,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddLimitDelegate = handler;
+               sinkHelper.m_OnAddLimitDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -709,7 +709,7 @@ namespace iPlotLibrary
       /// Removes one matching subscription, and does nothing if the list is null or there is no
       /// match.
       /// </summary>
-      public void remove_OnAddLimit(IiXYPlotXEvents_OnAddLimitEventHandler handler)
+      public void remove_OnAddLimit(IiXYPlotXEvents_OnAddLimitEventHandler eventSink)
       {
          lock(this)
          {
@@ -720,7 +720,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddLimitDelegate && sinkHelper.m_OnAddLimitDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddLimitDelegate && sinkHelper.m_OnAddLimitDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -743,7 +743,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddTable(IiXYPlotXEvents_OnAddTableEventHandler handler)
+      public void add_OnAddTable(IiXYPlotXEvents_OnAddTableEventHandler eventSink)
       {
          lock(this)
          {
@@ -754,7 +754,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddTableDelegate = handler;
+               sinkHelper.m_OnAddTableDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -762,7 +762,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Removes one matching subscription. Duplicates need repeated calls.
       /// </summary>
-      public void remove_OnAddTable(IiXYPlotXEvents_OnAddTableEventHandler handler)
+      public void remove_OnAddTable(IiXYPlotXEvents_OnAddTableEventHandler eventSink)
       {
          lock(this)
          {
@@ -773,7 +773,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddTableDelegate && sinkHelper.m_OnAddTableDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddTableDelegate && sinkHelper.m_OnAddTableDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -796,7 +796,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnAddAnnotation(IiXYPlotXEvents_OnAddAnnotationEventHandler handler)
+      public void add_OnAddAnnotation(IiXYPlotXEvents_OnAddAnnotationEventHandler eventSink)
       {
          lock(this)
          {
@@ -807,7 +807,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnAddAnnotationDelegate = handler;
+               sinkHelper.m_OnAddAnnotationDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -816,7 +816,7 @@ namespace iPlotLibrary
       /// Removes one matching subscription, and does nothing if the list is null or there is no
       /// match.
       /// </summary>
-      public void remove_OnAddAnnotation(IiXYPlotXEvents_OnAddAnnotationEventHandler handler)
+      public void remove_OnAddAnnotation(IiXYPlotXEvents_OnAddAnnotationEventHandler eventSink)
       {
          lock(this)
          {
@@ -827,7 +827,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnAddAnnotationDelegate && sinkHelper.m_OnAddAnnotationDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnAddAnnotationDelegate && sinkHelper.m_OnAddAnnotationDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -850,7 +850,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Same subscription pattern as above. Each handler gets its own helper and cookie.
       /// </summary>
-      public void add_OnRemoveChannel(IiXYPlotXEvents_OnRemoveChannelEventHandler handler)
+      public void add_OnRemoveChannel(IiXYPlotXEvents_OnRemoveChannelEventHandler eventSink)
       {
          lock(this)
          {
@@ -861,7 +861,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnRemoveChannelDelegate = handler;
+               sinkHelper.m_OnRemoveChannelDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
@@ -869,7 +869,7 @@ namespace iPlotLibrary
       /// <summary>
       /// Removes one matching subscription. Duplicates need repeated calls.
       /// </summary>
-      public void remove_OnRemoveChannel(IiXYPlotXEvents_OnRemoveChannelEventHandler handler)
+      public void remove_OnRemoveChannel(IiXYPlotXEvents_OnRemoveChannelEventHandler eventSink)
       {
          lock(this)
          {
@@ -880,7 +880,7 @@ namespace iPlotLibrary
                   for (iEventCounter = 0; iEventCounter < count; ++iEventCounter)
                   {
                      IiXYPlotXEvents_SinkHelper sinkHelper = (IiXYPlotXEvents_SinkHelper)m_aEventSinkHelpers[iEventCounter];
-                     if (null != sinkHelper.m_OnRemoveChannelDelegate && sinkHelper.m_OnRemoveChannelDelegate.Equals(handler)) 
+                     if (null != sinkHelper.m_OnRemoveChannelDelegate && sinkHelper.m_OnRemoveChannelDelegate.Equals(eventSink)) 
                      {
                            m_aEventSinkHelpers.RemoveAt(iEventCounter);
                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -904,7 +904,7 @@ namespace iPlotLibrary
       /// Same subscription pattern as above. Each handler gets its own helper and cookie, and Init
       /// runs first if the connection was released.
       /// </summary>
-      public void add_OnRemoveXAxis(IiXYPlotXEvents_OnRemoveXAxisEventHandler handler)
+      public void add_OnRemoveXAxis(IiXYPlotXEvents_OnRemoveXAxisEventHandler eventSink)
       {
          lock(this)
          {
@@ -915,7 +915,7 @@ namespace iPlotLibrary
                int dwCookie;
                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                sinkHelper.m_dwCookie = dwCookie;
-               sinkHelper.m_OnRemoveXAxisDelegate = handler;
+               sinkHelper.m_OnRemoveXAxisDelegate = eventSink;
                m_aEventSinkHelpers.Add(sinkHelper);
          }
       }
