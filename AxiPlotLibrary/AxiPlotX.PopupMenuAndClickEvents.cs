@@ -1,4 +1,3 @@
-using AxiPlotLibrary;
 using System;
 using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ namespace AxiPlotLibrary {
     
     public partial class AxiXYPlotX : System.Windows.Forms.AxHost {
 
-#line hidden
         /// <summary>
         /// Every event in this class uses the same lock-free add/remove pattern over its own field.
         /// Handlers can be attached or detached from any thread without a lock. Events never
