@@ -506,7 +506,7 @@ namespace AxiPlotLibrary
                     // publish it only if the field still holds that same snapshot. If another
                     // thread changed the field meanwhile, CompareExchange returns the newer value
                     // and the loop retries with it, so no concurrent subscription is lost.
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -523,7 +523,7 @@ namespace AxiPlotLibrary
                     // matching entry, so a handler added twice must be removed twice. Removing a
                     // handler that was never added leaves the list unchanged and still ends the
                     // loop on the first pass.
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpXAxisEventHandler>(ref this.onMouseUpXAxis, (IiXYPlotXEvents_OnMouseUpXAxisEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -541,7 +541,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -552,7 +552,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpYAxisEventHandler>(ref this.onMouseUpYAxis, (IiXYPlotXEvents_OnMouseUpYAxisEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -570,7 +570,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -581,7 +581,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataViewEventHandler>(ref this.onMouseUpDataView, (IiXYPlotXEvents_OnMouseUpDataViewEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -598,7 +598,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -609,7 +609,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLegendEventHandler>(ref this.onMouseUpLegend, (IiXYPlotXEvents_OnMouseUpLegendEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -626,7 +626,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -637,7 +637,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpChannelEventHandler>(ref this.onMouseUpChannel, (IiXYPlotXEvents_OnMouseUpChannelEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -655,7 +655,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -666,7 +666,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpLimitEventHandler>(ref this.onMouseUpLimit, (IiXYPlotXEvents_OnMouseUpLimitEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -684,7 +684,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -695,7 +695,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpDataCursorEventHandler>(ref this.onMouseUpDataCursor, (IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -713,7 +713,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -724,7 +724,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseUpAnnotationEventHandler>(ref this.onMouseUpAnnotation, (IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -743,7 +743,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Combine(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Combine(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -754,7 +754,7 @@ namespace AxiPlotLibrary
                 do
                 {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Remove(previous, value), current);
+                    current = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnMouseMoveXAxisEventHandler>(ref this.onMouseMoveXAxis, (IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)Delegate.Remove(previous, value), previous);
                 }
                 while ((object)current != (object)previous);
             }
